@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using VL.Lib.Basics.Imaging;
+using VL.Core;
+using VL.Lib.Basics.Video;
+namespace _CoreLibBasics_.System.Conversion.Adaptive
+{
+    // Auto-generated code, do not change as changes will be lost when code is regenerated.
+    public interface IAdaptiveToInt32<T>
+    {
+    
+        /// <summary>
+        /// Converts Input_In to a 32-bit signed integer, returned through Result_Out.
+        /// </summary>
+        void ToInt32(T Input_In, out int Result_Out);
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using VL.Lib.Basics.Imaging;
+using VL.Core;
+using VL.Lib.Basics.Video;
+namespace _CoreLibBasics_.System.Conversion.Advanced.Adaptive
+{
+    // Auto-generated code, do not change as changes will be lost when code is regenerated.
+    public interface IAdaptiveToInt64<T>
+    {
+    
+        /// <summary>
+        /// Converts Input_In to a 64-bit signed integer, returned through Result_Out.
+        /// </summary>
+        void ToInt64(T Input_In, out long Result_Out);
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using VL.Lib.Basics.Imaging;
+using VL.Core;
+using VL.Lib.Basics.Video;
+namespace _CoreLibBasics_.System.Conversion.Advanced.Adaptive
+{
+    // Auto-generated code, do not change as changes will be lost when code is regenerated.
+    public interface IAdaptiveToUInt64<T>
+    {
+    
+        /// <summary>
+        /// Converts Input_In to a 64-bit unsigned integer, returned through Result_Out.
+        /// </summary>
+        void ToUInt64(T Input_In, out ulong Result_Out);
+    }
+}

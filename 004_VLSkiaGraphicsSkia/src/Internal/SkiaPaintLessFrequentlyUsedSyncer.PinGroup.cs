@@ -1,0 +1,16 @@
+using System.Collections.Immutable;
+using System.Runtime.CompilerServices;
+
+using VL.Core;
+using VL.Core.Diagnostics;
+using VL.Lang;
+using VL.Lang.PublicAPI;
+using VL.Model;
+using VL.Lib.Primitive;
+
+using Stride.Core.Mathematics;
+using SkiaSharp;
+using static VL.Skia.SkiaExtensions;
+namespace _VL_Skia_.Graphics.Skia.Internal
+{
+}

@@ -1,0 +1,18 @@
+using System.Collections.Immutable;
+using System.Runtime.CompilerServices;
+
+using VL.Core;
+using VL.Core.Diagnostics;
+using VL.Lang;
+using VL.Lang.PublicAPI;
+using VL.Model;
+using VL.Lib.Primitive;
+
+using Stride.Core.Mathematics;
+using SkiaSharp;
+using static VL.Skia.SkiaExtensions;
+#pragma warning disable
+#nullable enable
+namespace _VL_Skia_.Graphics.Skia.Internal
+{
+}

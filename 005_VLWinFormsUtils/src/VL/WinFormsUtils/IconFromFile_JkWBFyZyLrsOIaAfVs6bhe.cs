@@ -1,0 +1,103 @@
+using Stride.Core;
+using Stride.Core.Mathematics;
+using System;
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Linq;
+using System.Reactive.Subjects;
+using System.Reactive.Linq;
+using System.Drawing;
+
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Lib.Mathematics;
+using VL.Lib.Collections;
+using VL.Lib.Primitive;
+using VL.Lib.IO;
+using VL.Lib.Reactive;
+
+#pragma warning disable 1591
+namespace _VL_WinFormsUtils_.VL.WinFormsUtils
+{
+    [Serializable]
+    [Element(TracingId = 12067u, DocumentId = "RvP7sk1m7JJPdhXFZBJ9QH", PersistentId = "JkWBFyZyLrsOIaAfVs6bhe", Name = "IconFromFile_JkWBFyZyLrsOIaAfVs6bhe")]
+    public class IconFromFile_JkWBFyZyLrsOIaAfVs6bhe : VLObject, IDisposable
+    {
+        [CreateNew]
+        public static IconFromFile_JkWBFyZyLrsOIaAfVs6bhe Create(NodeContext Node_Context)
+        {
+            var __result__ = new IconFromFile_JkWBFyZyLrsOIaAfVs6bhe(Node_Context, NewIdentity());
+            return __result__.__Create__(Node_Context);
+        }
+
+        [CreateDefault]
+        public static IconFromFile_JkWBFyZyLrsOIaAfVs6bhe CreateDefault()
+        {
+            var __result__ = new IconFromFile_JkWBFyZyLrsOIaAfVs6bhe(NodeContext.Default, NewIdentity());
+            return __result__.__CreateDefault__();
+        }
+
+        /// <summary>
+        /// Loads icon from file.
+        /// </summary>
+        /// <param name="Path_In">The path to the .ico file.</param>
+        public IconFromFile_JkWBFyZyLrsOIaAfVs6bhe Update(Path Path_In, out Icon Output_Out)
+        {
+            // The extension comes back without its dot, so "ico" matches "app.ico"; the comparison
+            // is case sensitive, so "APP.ICO" goes the bitmap route.
+            Path_In.Filename(out string Directory_cmKKhw, out string Filename_XPsIto, out string Extension_dZKkYU);
+            // Any other extension, including none, is treated as a picture file that Bitmap can
+            // open.
+            var Equals_IYdMkA = "ico"==Extension_dZKkYU;
+            var IfThenElse_lQEmYo = Equals_IYdMkA
+                                      ?new Icon((string)Path_In)
+                                      :(Icon)null;
+            var IfThenElse_oLZnhw = !Equals_IYdMkA
+                                      ?Icon.FromHandle(new Bitmap((string)Path_In).GetHicon())
+                                      :IfThenElse_lQEmYo;
+            var _Output_Out = IfThenElse_oLZnhw;
+            Output_Out = _Output_Out;
+            return this;
+        }
+
+        public IconFromFile_JkWBFyZyLrsOIaAfVs6bhe __Create__(NodeContext Node_Context)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            return this;
+        }
+
+        public IconFromFile_JkWBFyZyLrsOIaAfVs6bhe __CreateDefault__()
+        {
+            return this;
+        }
+
+        public void Dispose()
+        {
+        }
+
+        void IDisposable.Dispose()
+        {
+            using var _ = __GetServiceRegistry__().MakeCurrentIfNone();
+            Dispose();
+        }
+
+        public IconFromFile_JkWBFyZyLrsOIaAfVs6bhe(NodeContext __context__, uint __identity__) : base(__context__, __identity__)
+        {
+        }
+
+        internal IconFromFile_JkWBFyZyLrsOIaAfVs6bhe(IconFromFile_JkWBFyZyLrsOIaAfVs6bhe other) : base(other)
+        {
+        }
+
+        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        {
+            return __WITH__();
+        }
+
+        internal IconFromFile_JkWBFyZyLrsOIaAfVs6bhe __WITH__()
+        {
+            return this;
+        }
+    }
+}
+#pragma warning restore 1591
