@@ -1,6 +1,6 @@
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
 using System.Windows.Forms;
-using static _VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers;
+using _VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers;
 
 namespace _VL_WinFormsUtils_
 {

@@ -93,20 +93,20 @@ namespace _TexConvGui_.TexConvGui.Utils
                 // one, so the order here is the order the properties are applied. Title comes
                 // first, then border style, then control box, then icon, then maximize box. Moving
                 // a call means rewiring which output feeds which input.
-                var __p_TXokH2HYysnOkaAAo7Tjmi_1 = __s__.__p_TXokH2HYysnOkaAAo7Tjmi.Update(Input_In, __slot_N0mO4WfdW8kMgA70fscMFM, __slot_N0mO4WfdW8kMgA70fscMFM, ref Output_Out_1);
+                var __p_TXokH2HYysnOkaAAo7Tjmi_1 = __s__.__p_TXokH2HYysnOkaAAo7Tjmi.Update(Input_In, __slot_N0mO4WfdW8kMgA70fscMFM, __slot_N0mO4WfdW8kMgA70fscMFM, out Output_Out_1);
                 // The border style is the static value deserialized from "FixedSingle" in the
                 // static constructor.
-                var __p_Np71zqwhZQOQXPTeWzDndo_1 = __s__.__p_Np71zqwhZQOQXPTeWzDndo.Update(Output_Out_1, __c_Ijfh4YSxPtUND21P9sLrGa, ref __Output_Out__1);
-                var __p_J0PgutP8t4aMgJJZQkwoZ8_1 = __s__.__p_J0PgutP8t4aMgJJZQkwoZ8.Update(__Output_Out__1, true, ref Output_Out_2);
+                var __p_Np71zqwhZQOQXPTeWzDndo_1 = __s__.__p_Np71zqwhZQOQXPTeWzDndo.Update(Output_Out_1, __c_Ijfh4YSxPtUND21P9sLrGa, out __Output_Out__1);
+                var __p_J0PgutP8t4aMgJJZQkwoZ8_1 = __s__.__p_J0PgutP8t4aMgJJZQkwoZ8.Update(__Output_Out__1, true, out Output_Out_2);
                 var __p_RC5BUtnYlNDPOoNOuZCjsC_1 = __s__.__p_RC5BUtnYlNDPOoNOuZCjsC.Update(out string __Path__);
                 // The icon path is the application path joined to Icon_In by plain string
                 // concatenation, with no separator added, so the result depends on whether the
                 // application path already ends in one. For example, a path ending in a backslash
                 // plus "Icon.ico" gives the icon next to the executable. An absolute Icon_In is
                 // not treated specially and is still appended.
-                var __p_R2v1WH8bZxFMrSncT7vub5_1 = __s__.__p_R2v1WH8bZxFMrSncT7vub5.Update(Output_Out_2, VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(__Path__, Icon_In)), ref Output_Out_3);
+                var __p_R2v1WH8bZxFMrSncT7vub5_1 = __s__.__p_R2v1WH8bZxFMrSncT7vub5.Update(Output_Out_2, VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(__Path__, Icon_In)), out Output_Out_3);
                 // Passing false hides the maximize button; it is applied last, after the icon.
-                var __p_GklqwAavHAJOjYO68v0qVW_1 = __s__.__p_GklqwAavHAJOjYO68v0qVW.Update(Output_Out_3, false, ref Output_Out_4);
+                var __p_GklqwAavHAJOjYO68v0qVW_1 = __s__.__p_GklqwAavHAJOjYO68v0qVW.Update(Output_Out_3, false, out Output_Out_4);
                 // In an immutable context the state is never mutated in place. If every setter
                 // returned the same instance, the old state is kept; otherwise a copy is made with
                 // the new node instances. In a mutable context the fields are simply overwritten.

@@ -58,7 +58,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
             {
                 // ax is always 1, so HoldLatest is updated every frame; passing false for the
                 // reset flag keeps its subscription to w alive across frames.
-                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::System.Drawing.Rectangle>(this.__p_Ke2xZj0Vpn5PSdT9fpWzTV, w, x, ref y);
+                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::System.Drawing.Rectangle>(this.__p_Ke2xZj0Vpn5PSdT9fpWzTV, w, x, out y);
             }
             global::VL.Lib.Reactive.HoldLatest<global::System.Drawing.Rectangle> z = default;
             global::System.Drawing.Rectangle aa = default;
@@ -66,7 +66,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
             // aa holds the last bounds received, or the default empty rectangle given in
             // __Create__ until the window reports its first change, so the first file write can
             // carry zero bounds.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H(y, ref z, ref aa, ref ab);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H(y, out z, out aa, out ab);
             global::Stride.Core.Mathematics.RectangleF ac;
             _VL_WinFormsUtils_.VL.WinFormsUtils._Operations_.ConvertRectangle_From_System_Drawing(aa, out ac);
             int ay = 0;
@@ -99,7 +99,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
                 {
                     ai = new __ICJDOIiqtDJPVtv4JAelmn(this.__GetContext__(), global::VL.Core.VLObject.NewIdentity());
                     global::VL.Lib.Reactive.ToObservable<global::System.Xml.Linq.XElement> au = default;
-                    _VL_Reactive_.Reactive.ToObservable._Operations_.Create_H<global::System.Xml.Linq.XElement>(this.__GetContext__().CreateSubContext("RvP7sk1m7JJPdhXFZBJ9QH", "GJk6W26ObnIQXTzg3oatz6", 8033u), ref au);
+                    _VL_Reactive_.Reactive.ToObservable._Operations_.Create_H<global::System.Xml.Linq.XElement>(this.__GetContext__().CreateSubContext("RvP7sk1m7JJPdhXFZBJ9QH", "GJk6W26ObnIQXTzg3oatz6", 8033u), out au);
                     ai.__p_GJt1Q91UguXPQFjj1sumt0 = au;
                     global::VL.Lib.Control.TryStateful<object> av;
                     _VL_CoreLib_Experimental_.Control.Try__1_Output.Obsolete.Experimental._Operations_.Create_H<object>(this.__GetContext__().CreateSubContext("RvP7sk1m7JJPdhXFZBJ9QH", "A3Kp5CXsljQSRODooIVPKU", 8047u), out av);
@@ -116,7 +116,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
                 global::VL.Lib.Reactive.ToObservable<global::System.Xml.Linq.XElement> an = default;
                 // am is true, so this pushes the newly serialized element into Result_30 on each
                 // re-run of the region; the file writer below subscribes to that stream.
-                _VL_Reactive_.Reactive.ToObservable._Operations_.Update_H<global::System.Xml.Linq.XElement>(ai.__p_GJt1Q91UguXPQFjj1sumt0, al, am, ref an, ref Result_30);
+                _VL_Reactive_.Reactive.ToObservable._Operations_.Update_H<global::System.Xml.Linq.XElement>(ai.__p_GJt1Q91UguXPQFjj1sumt0, al, am, out an, out Result_30);
                 var ao = false;
                 var ap = false;
                 var __fallback___33 = global::VL.Core.ServiceRegistry.Current;

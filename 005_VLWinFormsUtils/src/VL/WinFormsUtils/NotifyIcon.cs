@@ -6,6 +6,9 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using PWinForms = System.Windows.Forms;
 using TextCache = global::VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<string>, System.ValueTuple<System.Windows.Forms.NotifyIcon>>;
+using SetNotifyIconIconOrDefault = _VL_WinFormsUtils_.VL.WinFormsUtils.SetNotifyIconIconOrDefault_DaflZBUHPmqOyMwmpbHrCo;
+using GetNotifyIconClickEvents = _VL_WinFormsUtils_.VL.WinFormsUtils.GetNotifyIconClickEvents_RIXciikDgBcMNv7psXrbTj;
+using NotifyIconContextMenu = _VL_WinFormsUtils_.VL.WinFormsUtils.NotifyIconContextMenu_GFfQAPeB6WMNB4yHLcvItz;
 
 namespace VL.WinFormsUtils
 {

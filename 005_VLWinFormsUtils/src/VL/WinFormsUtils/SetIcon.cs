@@ -15,7 +15,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
     /// </summary>
     [Serializable]
     [Element(TracingId = 10303u, DocumentId = "RvP7sk1m7JJPdhXFZBJ9QH", PersistentId = "IeT3hZ50KOtL38gKangsPF", Name = "SetIcon")]
-    public class SetIcon : VLObject, IDisposable
+    public class SetIcon_IeT3hZ50KOtL38gKangsPF : VLObject, IDisposable
     {
         [Element(TracingId = 10518u, DocumentId = "RvP7sk1m7JJPdhXFZBJ9QH", PersistentId = "CrM10qSxAakNBbNIYhkTW4", Name = "__slot_Icon")]
         public Path __slot_Icon;
@@ -27,20 +27,20 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
         public Manager<(bool, Path), ValueTuple> __cache__;
 
         [CreateNew]
-        public static SetIcon Create(NodeContext Node_Context)
+        public static SetIcon_IeT3hZ50KOtL38gKangsPF Create(NodeContext Node_Context)
         {
-            var node = new SetIcon(Node_Context, VLObject.NewIdentity());
+            var node = new SetIcon_IeT3hZ50KOtL38gKangsPF(Node_Context, VLObject.NewIdentity());
             return node.__Create__(Node_Context);
         }
 
         [CreateDefault]
-        public static SetIcon CreateDefault()
+        public static SetIcon_IeT3hZ50KOtL38gKangsPF CreateDefault()
         {
-            var node = new SetIcon(NodeContext.Default, VLObject.NewIdentity());
+            var node = new SetIcon_IeT3hZ50KOtL38gKangsPF(NodeContext.Default, VLObject.NewIdentity());
             return node.__CreateDefault__();
         }
 
-        public SetIcon Update(
+        public SetIcon_IeT3hZ50KOtL38gKangsPF Update(
             System.Windows.Forms.Form Input_In, 
             [SerializedDefaultValue("..\\..\\..\\\\", false)]
             Path Icon_In,
@@ -89,7 +89,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
             {
                 if (ReferenceEquals(onOpen, p_OnOpen) && Icon_In == __slot_Icon && ReferenceEquals(cache, __cache__))
                     return this;
-                return new SetIcon(this) 
+                return new SetIcon_IeT3hZ50KOtL38gKangsPF(this) 
                 { 
                     p_OnOpen = onOpen, 
                     __slot_Icon = Icon_In, 
@@ -103,7 +103,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
             return this;
         }
 
-        public SetIcon __Create__(NodeContext Node_Context)
+        public SetIcon_IeT3hZ50KOtL38gKangsPF __Create__(NodeContext Node_Context)
         {
             // Throws InsufficientExecutionStackException instead of overflowing the stack when
             // creation nests too deeply.
@@ -115,7 +115,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
             return this;
         }
 
-        public SetIcon __CreateDefault__()
+        public SetIcon_IeT3hZ50KOtL38gKangsPF __CreateDefault__()
         {
             __slot_Icon = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             p_OnOpen = OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.CreateDefault();
@@ -141,11 +141,11 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
             }
         }
 
-        public SetIcon(NodeContext __context__, uint __identity__) : base(__context__, __identity__)
+        public SetIcon_IeT3hZ50KOtL38gKangsPF(NodeContext __context__, uint __identity__) : base(__context__, __identity__)
         {
         }
 
-        internal SetIcon(SetIcon other) : base(other)
+        internal SetIcon_IeT3hZ50KOtL38gKangsPF(SetIcon_IeT3hZ50KOtL38gKangsPF other) : base(other)
         {
             __slot_Icon = other.__slot_Icon;
             p_OnOpen = other.p_OnOpen;
@@ -163,13 +163,13 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
         /// <summary>
         /// Replaces all three fields together, following the same immutable-context rule as Update.
         /// </summary>
-        internal SetIcon __WITH__(Path slotIcon, OnOpen_FuW9Q3o4A1QLNwSJwTBGFz onOpen, Manager<(bool, Path), ValueTuple> cache)
+        internal SetIcon_IeT3hZ50KOtL38gKangsPF __WITH__(Path slotIcon, OnOpen_FuW9Q3o4A1QLNwSJwTBGFz onOpen, Manager<(bool, Path), ValueTuple> cache)
         {
             if (__GetContext__().IsImmutable)
             {
                 if (slotIcon == __slot_Icon && ReferenceEquals(onOpen, p_OnOpen) && ReferenceEquals(cache, __cache__))
                     return this;
-                return new SetIcon(this)
+                return new SetIcon_IeT3hZ50KOtL38gKangsPF(this)
                 {
                     __slot_Icon = slotIcon,
                     p_OnOpen = onOpen,

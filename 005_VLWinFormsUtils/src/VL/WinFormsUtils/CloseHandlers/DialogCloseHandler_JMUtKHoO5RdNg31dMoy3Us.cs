@@ -49,7 +49,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers
             // default delegate.
             if (cache is null)
             {
-                cache = new global::VL.Lib.Primitive.CacheRegion.Manager<global::System.ValueTuple<global::System.String, global::System.String, global::System.Windows.Forms.MessageBoxButtons, global::System.Windows.Forms.DialogResult>, global::System.ValueTuple<global::System.Func<global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Windows.Forms.DialogResult>>>>(global::System.ValueTuple.Create(_CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1.Advanced._Operations_.CreateDefault<global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Windows.Forms.DialogResult>, global::__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>()));
+                cache = new global::VL.Lib.Primitive.CacheRegion.Manager<global::System.ValueTuple<global::System.String, global::System.String, global::System.Windows.Forms.MessageBoxButtons, global::System.Windows.Forms.DialogResult>, global::System.ValueTuple<global::System.Func<global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Windows.Forms.DialogResult>>>>(global::System.ValueTuple.Create(_CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1.Advanced._Operations_.CreateDefault<global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Windows.Forms.DialogResult>, global::_VL_WinFormsUtils_.__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>()));
             }
             // Text comes before caption here. The key is only compared with the previous one, so
             // the order just has to stay the same between calls.

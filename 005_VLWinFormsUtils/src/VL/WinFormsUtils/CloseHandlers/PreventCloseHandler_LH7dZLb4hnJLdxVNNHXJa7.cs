@@ -45,7 +45,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers
             var cache = __cache_OsqQRhF3IafPAejOHtBTVt;
             if (cache is null)
             {
-                cache = new global::VL.Lib.Primitive.CacheRegion.Manager<global::System.ValueTuple<global::System.Boolean>, global::System.ValueTuple<global::System.Func<global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Boolean>>>>(global::System.ValueTuple.Create(_CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1.Advanced._Operations_.CreateDefault<global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Boolean>, global::__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>()));
+                cache = new global::VL.Lib.Primitive.CacheRegion.Manager<global::System.ValueTuple<global::System.Boolean>, global::System.ValueTuple<global::System.Func<global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Boolean>>>>(global::System.ValueTuple.Create(_CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1.Advanced._Operations_.CreateDefault<global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Boolean>, global::_VL_WinFormsUtils_.__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>()));
             }
             // A one-element tuple so the bool fits the cache's tuple key type.
             var inputs = global::System.ValueTuple.Create(Prevent_Close_In);
@@ -69,7 +69,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers
                                         var slot = __slot_UjZOWSAIEqPNgnSnJynp3x;
                                         // Each invocation creates a new result object under a
                                         // fresh sub-context of this node.
-                                        return global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Boolean>.Create<global::__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>(__GetContext__().CreateSubContext("RvP7sk1m7JJPdhXFZBJ9QH", "TJmomaX7BnBL0UByCwzo6A", 9964), Prevent_Close_In, slot);
+                                        return global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Boolean>.Create<global::_VL_WinFormsUtils_.__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>(__GetContext__().CreateSubContext("RvP7sk1m7JJPdhXFZBJ9QH", "TJmomaX7BnBL0UByCwzo6A", 9964), Prevent_Close_In, slot);
                                     }
                                 })
                 );

@@ -21,7 +21,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers
             bool value = (res == Prevent_Close_Option_In);
             // The raw button result is kept next to the bool so callers can see which button was
             // pressed. The default node context is used, not the caller's.
-            var result = global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Windows.Forms.DialogResult>.Create<global::__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>(global::VL.Core.NodeContext.Default.CreateSubContext("RvP7sk1m7JJPdhXFZBJ9QH", "VNz4EcJ5QNXYcq9rAYQdD5", 9651), value, res);
+            var result = global::_VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers.CloseDialogResult_R<global::System.Windows.Forms.DialogResult>.Create<global::_VL_WinFormsUtils_.__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>(global::VL.Core.NodeContext.Default.CreateSubContext("RvP7sk1m7JJPdhXFZBJ9QH", "VNz4EcJ5QNXYcq9rAYQdD5", 9651), value, res);
             Result_Out = result;
         }
     }
