@@ -29,6 +29,36 @@ namespace Stride.Core.Mathematics
             M41 = m41; M42 = m42; M43 = m43; M44 = m44;
         }
 
+        /// <summary>
+        /// Splits the matrix into scale, then rotation, then translation (M = S * R * T for row vectors).
+        /// A mirrored matrix gets a negative X scale. False when a scale is zero; rotation is then Identity.
+        /// </summary>
+        public bool Decompose(out Vector3 scale, out Quaternion rotation, out Vector3 translation)
+        {
+            translation = new Vector3(M41, M42, M43);
+            var row1 = new Vector3(M11, M12, M13);
+            var row2 = new Vector3(M21, M22, M23);
+            var row3 = new Vector3(M31, M32, M33);
+            scale = new Vector3(row1.Length(), row2.Length(), row3.Length());
+            if (Vector3.Dot(Vector3.Cross(row1, row2), row3) < 0f)
+                scale.X = -scale.X;
+            if (MathUtil.IsZero(scale.X) || MathUtil.IsZero(scale.Y) || MathUtil.IsZero(scale.Z))
+            {
+                rotation = Quaternion.Identity;
+                return false;
+            }
+            row1 /= scale.X;
+            row2 /= scale.Y;
+            row3 /= scale.Z;
+            var rotationMatrix = new Matrix(
+                row1.X, row1.Y, row1.Z, 0f,
+                row2.X, row2.Y, row2.Z, 0f,
+                row3.X, row3.Y, row3.Z, 0f,
+                0f, 0f, 0f, 1f);
+            Quaternion.RotationMatrix(rotationMatrix, out rotation);
+            return true;
+        }
+
         public static void Transpose(ref Matrix value, out Matrix result)
         {
             result = new Matrix(
@@ -80,30 +110,6 @@ namespace Stride.Core.Mathematics
                 (-value.M41 * a03 + value.M42 * a01 - value.M43 * a00) * inv,
                 ( value.M31 * a03 - value.M32 * a01 + value.M33 * a00) * inv);
         }
-
-        /// <summary>left * right: transforms by left first, then by right.</summary>
-        public static void Multiply(ref Matrix left, ref Matrix right, out Matrix result)
-        {
-            result = new Matrix(
-                left.M11 * right.M11 + left.M12 * right.M21 + left.M13 * right.M31 + left.M14 * right.M41,
-                left.M11 * right.M12 + left.M12 * right.M22 + left.M13 * right.M32 + left.M14 * right.M42,
-                left.M11 * right.M13 + left.M12 * right.M23 + left.M13 * right.M33 + left.M14 * right.M43,
-                left.M11 * right.M14 + left.M12 * right.M24 + left.M13 * right.M34 + left.M14 * right.M44,
-                left.M21 * right.M11 + left.M22 * right.M21 + left.M23 * right.M31 + left.M24 * right.M41,
-                left.M21 * right.M12 + left.M22 * right.M22 + left.M23 * right.M32 + left.M24 * right.M42,
-                left.M21 * right.M13 + left.M22 * right.M23 + left.M23 * right.M33 + left.M24 * right.M43,
-                left.M21 * right.M14 + left.M22 * right.M24 + left.M23 * right.M34 + left.M24 * right.M44,
-                left.M31 * right.M11 + left.M32 * right.M21 + left.M33 * right.M31 + left.M34 * right.M41,
-                left.M31 * right.M12 + left.M32 * right.M22 + left.M33 * right.M32 + left.M34 * right.M42,
-                left.M31 * right.M13 + left.M32 * right.M23 + left.M33 * right.M33 + left.M34 * right.M43,
-                left.M31 * right.M14 + left.M32 * right.M24 + left.M33 * right.M34 + left.M34 * right.M44,
-                left.M41 * right.M11 + left.M42 * right.M21 + left.M43 * right.M31 + left.M44 * right.M41,
-                left.M41 * right.M12 + left.M42 * right.M22 + left.M43 * right.M32 + left.M44 * right.M42,
-                left.M41 * right.M13 + left.M42 * right.M23 + left.M43 * right.M33 + left.M44 * right.M43,
-                left.M41 * right.M14 + left.M42 * right.M24 + left.M43 * right.M34 + left.M44 * right.M44);
-        }
-
-        public static Matrix operator *(Matrix left, Matrix right) { Multiply(ref left, ref right, out var result); return result; }
 
         public static bool operator ==(Matrix left, Matrix right) => left.Equals(right);
         public static bool operator !=(Matrix left, Matrix right) => !left.Equals(right);

@@ -149,8 +149,6 @@ namespace Stride.Core.Mathematics
             }
         }
 
-        public static Quaternion operator *(Quaternion left, Quaternion right) { Multiply(left, right, out var result); return result; }
-
         public static bool operator ==(Quaternion left, Quaternion right) => left.Equals(right);
         public static bool operator !=(Quaternion left, Quaternion right) => !left.Equals(right);
 

@@ -31,10 +31,8 @@ namespace Stride.Core.Mathematics
         public static void Subtract(ref Vector2 left, ref Vector2 right, out Vector2 result) => result = new Vector2(left.X - right.X, left.Y - right.Y);
         public static void Negate(ref Vector2 value, out Vector2 result) => result = new Vector2(-value.X, -value.Y);
         public static void Dot(ref Vector2 left, ref Vector2 right, out float result) => result = left.X * right.X + left.Y * right.Y;
-        public static float Dot(Vector2 left, Vector2 right) => left.X * right.X + left.Y * right.Y;
 
         public static void Normalize(ref Vector2 value, out Vector2 result) { result = value; result.Normalize(); }
-        public static Vector2 Normalize(Vector2 value) { value.Normalize(); return value; }
 
         /// <summary>Mirrors vector on the line whose normal is normal: v - 2 (v·n) n.</summary>
         public static void Reflect(ref Vector2 vector, ref Vector2 normal, out Vector2 result)
@@ -94,13 +92,7 @@ namespace Stride.Core.Mathematics
         }
 
         public static Vector2 operator +(Vector2 left, Vector2 right) => new Vector2(left.X + right.X, left.Y + right.Y);
-        public static Vector2 operator -(Vector2 left, Vector2 right) => new Vector2(left.X - right.X, left.Y - right.Y);
-        public static Vector2 operator -(Vector2 value) => new Vector2(-value.X, -value.Y);
-        public static Vector2 operator *(Vector2 left, Vector2 right) => new Vector2(left.X * right.X, left.Y * right.Y);
-        public static Vector2 operator *(Vector2 value, float scale) => new Vector2(value.X * scale, value.Y * scale);
-        public static Vector2 operator *(float scale, Vector2 value) => new Vector2(value.X * scale, value.Y * scale);
         public static Vector2 operator /(Vector2 left, Vector2 right) => new Vector2(left.X / right.X, left.Y / right.Y);
-        public static Vector2 operator /(Vector2 value, float scale) => new Vector2(value.X / scale, value.Y / scale);
 
         public static bool operator ==(Vector2 left, Vector2 right) => left.Equals(right);
         public static bool operator !=(Vector2 left, Vector2 right) => !left.Equals(right);

@@ -30,11 +30,12 @@ namespace Stride.Core.Mathematics
             if (length > 0f) { var inv = 1f / length; X *= inv; Y *= inv; Z *= inv; }
         }
 
+        public float[] ToArray() => new[] { X, Y, Z };
+
         public static void Add(ref Vector3 left, ref Vector3 right, out Vector3 result) => result = new Vector3(left.X + right.X, left.Y + right.Y, left.Z + right.Z);
         public static void Subtract(ref Vector3 left, ref Vector3 right, out Vector3 result) => result = new Vector3(left.X - right.X, left.Y - right.Y, left.Z - right.Z);
         public static void Subtract(Vector3 left, Vector3 right, out Vector3 result) => Subtract(ref left, ref right, out result);
 
-        public static void Dot(ref Vector3 left, ref Vector3 right, out float result) => result = left.X * right.X + left.Y * right.Y + left.Z * right.Z;
         public static void Dot(Vector3 left, Vector3 right, out float result) => result = left.X * right.X + left.Y * right.Y + left.Z * right.Z;
         public static float Dot(Vector3 left, Vector3 right) => left.X * right.X + left.Y * right.Y + left.Z * right.Z;
 
@@ -48,7 +49,6 @@ namespace Stride.Core.Mathematics
         public static void Cross(Vector3 left, Vector3 right, out Vector3 result) => Cross(ref left, ref right, out result);
         public static Vector3 Cross(Vector3 left, Vector3 right) { Cross(ref left, ref right, out var result); return result; }
 
-        public static void Normalize(ref Vector3 value, out Vector3 result) { result = value; result.Normalize(); }
         public static void Normalize(Vector3 value, out Vector3 result) { result = value; result.Normalize(); }
         public static Vector3 Normalize(Vector3 value) { value.Normalize(); return value; }
 
@@ -124,12 +124,12 @@ namespace Stride.Core.Mathematics
                 MathUtil.Hermite(value1.Z, tangent1.Z, value2.Z, tangent2.Z, amount));
         }
 
+        public static explicit operator Vector2(Vector3 value) => new Vector2(value.X, value.Y);
+
         public static Vector3 operator +(Vector3 left, Vector3 right) => new Vector3(left.X + right.X, left.Y + right.Y, left.Z + right.Z);
         public static Vector3 operator -(Vector3 left, Vector3 right) => new Vector3(left.X - right.X, left.Y - right.Y, left.Z - right.Z);
         public static Vector3 operator -(Vector3 value) => new Vector3(-value.X, -value.Y, -value.Z);
-        public static Vector3 operator *(Vector3 left, Vector3 right) => new Vector3(left.X * right.X, left.Y * right.Y, left.Z * right.Z);
         public static Vector3 operator *(Vector3 value, float scale) => new Vector3(value.X * scale, value.Y * scale, value.Z * scale);
-        public static Vector3 operator *(float scale, Vector3 value) => new Vector3(value.X * scale, value.Y * scale, value.Z * scale);
         public static Vector3 operator /(Vector3 left, Vector3 right) => new Vector3(left.X / right.X, left.Y / right.Y, left.Z / right.Z);
         public static Vector3 operator /(Vector3 value, float scale) => new Vector3(value.X / scale, value.Y / scale, value.Z / scale);
 

@@ -32,6 +32,8 @@ namespace Stride.Core.Mathematics
             if (length > 0f) { var inv = 1f / length; X *= inv; Y *= inv; Z *= inv; W *= inv; }
         }
 
+        public float[] ToArray() => new[] { X, Y, Z, W };
+
         public static void Add(ref Vector4 left, ref Vector4 right, out Vector4 result) => result = new Vector4(left.X + right.X, left.Y + right.Y, left.Z + right.Z, left.W + right.W);
         public static void Subtract(ref Vector4 left, ref Vector4 right, out Vector4 result) => result = new Vector4(left.X - right.X, left.Y - right.Y, left.Z - right.Z, left.W - right.W);
         public static void Dot(ref Vector4 left, ref Vector4 right, out float result) => result = left.X * right.X + left.Y * right.Y + left.Z * right.Z + left.W * right.W;
@@ -81,11 +83,7 @@ namespace Stride.Core.Mathematics
         public static Vector4 operator +(Vector4 left, Vector4 right) => new Vector4(left.X + right.X, left.Y + right.Y, left.Z + right.Z, left.W + right.W);
         public static Vector4 operator -(Vector4 left, Vector4 right) => new Vector4(left.X - right.X, left.Y - right.Y, left.Z - right.Z, left.W - right.W);
         public static Vector4 operator -(Vector4 value) => new Vector4(-value.X, -value.Y, -value.Z, -value.W);
-        public static Vector4 operator *(Vector4 left, Vector4 right) => new Vector4(left.X * right.X, left.Y * right.Y, left.Z * right.Z, left.W * right.W);
-        public static Vector4 operator *(Vector4 value, float scale) => new Vector4(value.X * scale, value.Y * scale, value.Z * scale, value.W * scale);
-        public static Vector4 operator *(float scale, Vector4 value) => new Vector4(value.X * scale, value.Y * scale, value.Z * scale, value.W * scale);
         public static Vector4 operator /(Vector4 left, Vector4 right) => new Vector4(left.X / right.X, left.Y / right.Y, left.Z / right.Z, left.W / right.W);
-        public static Vector4 operator /(Vector4 value, float scale) => new Vector4(value.X / scale, value.Y / scale, value.Z / scale, value.W / scale);
 
         public static bool operator ==(Vector4 left, Vector4 right) => left.Equals(right);
         public static bool operator !=(Vector4 left, Vector4 right) => !left.Equals(right);
