@@ -192,7 +192,7 @@ namespace _VL_Skia_.Graphics.Skia
             var enterHold = __p_BZR7Jehn0wDQIfemVfH5aI;
             // HoldLatest keeps the latest mouse event. Its third output is true when a new event
             // arrived since the last frame; it is used as a one-frame trigger.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<EventPattern<object>>(__p_BZR7Jehn0wDQIfemVfH5aI, mouseEnter, false, ref enterHold);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<EventPattern<object>>(__p_BZR7Jehn0wDQIfemVfH5aI, mouseEnter, false, out enterHold);
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<EventPattern<object>>(enterHold, out var enterHoldOut, out _, out bool entered);
 
             var flipFlop = __p_VsyIVIty5DlNuPZ2sYI3kD;
@@ -200,7 +200,7 @@ namespace _VL_Skia_.Graphics.Skia
                 flipFlop = __p_VsyIVIty5DlNuPZ2sYI3kD.Set();
 
             var leaveHold = __p_KlAaXymvV35OPYoK1ETJqb;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<EventPattern<object>>(__p_KlAaXymvV35OPYoK1ETJqb, mouseLeave, false, ref leaveHold);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<EventPattern<object>>(__p_KlAaXymvV35OPYoK1ETJqb, mouseLeave, false, out leaveHold);
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<EventPattern<object>>(leaveHold, out var leaveHoldOut, out _, out bool left);
 
             // Reset comes after Set. If enter and leave both arrive in the same frame, the pointer

@@ -130,13 +130,13 @@ public class FolderSelection_VeqIfIR7VpMLuOQ6CiOxox : VLObject, IDisposable
             // The HoldLatest is updated on every frame, because the enable value is always 1, and
             // its start value is false. It turns the Src button BehaviorSubject into a value that
             // can be polled each frame.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(__p_GalduqQReXIObtxj8OHLU6, _VL_Reactive_Reactive_HoldLatest_H_Bool_, _VL_Reactive_Reactive_HoldLatest_H_Bool_2, ref _VL_Reactive_Reactive_HoldLatest_H_Bool_4);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(__p_GalduqQReXIObtxj8OHLU6, _VL_Reactive_Reactive_HoldLatest_H_Bool_, _VL_Reactive_Reactive_HoldLatest_H_Bool_2, out _VL_Reactive_Reactive_HoldLatest_H_Bool_4);
         }
         HoldLatest<bool> HoldLatest_1502000 = default;
         bool HasData = default, HasChanged_N7GebilZFNwBJLdmrQYf8a = default;
         // HasChanged is true only on the frame a new Src button value arrives. That flag is what
         // triggers a dialog, not the button value itself.
-        _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(_VL_Reactive_Reactive_HoldLatest_H_Bool_4, ref HoldLatest_1502000, ref HasData, ref HasChanged_N7GebilZFNwBJLdmrQYf8a);
+        _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(_VL_Reactive_Reactive_HoldLatest_H_Bool_4, out HoldLatest_1502000, out HasData, out HasChanged_N7GebilZFNwBJLdmrQYf8a);
         var _VL_Reactive_Reactive_HoldLatest_H_Bool_5 = DestBtn_;
         var _VL_Reactive_Reactive_HoldLatest_H_Bool_6 = (bool)(false);
         int _VL_Reactive_Reactive_HoldLatest_H_Bool_7 = (int)(1);
@@ -146,11 +146,11 @@ public class FolderSelection_VeqIfIR7VpMLuOQ6CiOxox : VLObject, IDisposable
         {
             // This mirrors the Src HoldLatest above for the Dest button, with the same start value
             // of false.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(__p_OV3HEXxNTTXLacluuqJflf, _VL_Reactive_Reactive_HoldLatest_H_Bool_5, _VL_Reactive_Reactive_HoldLatest_H_Bool_6, ref _VL_Reactive_Reactive_HoldLatest_H_Bool_8);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<bool>(__p_OV3HEXxNTTXLacluuqJflf, _VL_Reactive_Reactive_HoldLatest_H_Bool_5, _VL_Reactive_Reactive_HoldLatest_H_Bool_6, out _VL_Reactive_Reactive_HoldLatest_H_Bool_8);
         }
         HoldLatest<bool> HoldLatest_1502289 = default;
         bool HasData_C57bG8VwF7cBDN1O35Yr2d = default, HasChanged_H9jIvQ8F6p5ObVALwHMj8H = default;
-        _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(_VL_Reactive_Reactive_HoldLatest_H_Bool_8, ref HoldLatest_1502289, ref HasData_C57bG8VwF7cBDN1O35Yr2d, ref HasChanged_H9jIvQ8F6p5ObVALwHMj8H);
+        _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<bool>(_VL_Reactive_Reactive_HoldLatest_H_Bool_8, out HoldLatest_1502289, out HasData_C57bG8VwF7cBDN1O35Yr2d, out HasChanged_H9jIvQ8F6p5ObVALwHMj8H);
         // Either button changing is enough to request a dialog. Which folder is set depends on the
         // Src flag passed to the dialog step.
         var bool_df = (HasChanged_N7GebilZFNwBJLdmrQYf8a)||(HasChanged_H9jIvQ8F6p5ObVALwHMj8H);

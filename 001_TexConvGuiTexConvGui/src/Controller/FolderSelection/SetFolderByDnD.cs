@@ -50,12 +50,12 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
 			var Inputs_DnD = Inputs_Hover.DragNDrop_(out var DnD_data);
 
 			var heldPaths = holdPaths;
-			_VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<Spread<Path>>(holdPaths, DnD_data, false, ref heldPaths);
+			_VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<Spread<Path>>(holdPaths, DnD_data, false, out heldPaths);
 
 			HoldLatest<Spread<Path>> holdOut = default;
 			Spread<Path> paths = default;
 			bool onData = default;
-			_VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<Spread<Path>>(heldPaths, ref holdOut, ref paths, ref onData);
+			_VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<Spread<Path>>(heldPaths, out holdOut, out paths, out onData);
 			holdPaths = holdOut;
 
 			// A drop that arrived on an earlier frame stays pending until a hover edge consumes
@@ -73,7 +73,7 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
 				Path path = default;
 				// Only the first dropped path is used; an empty spread yields the default Path,
 				// which fails the directory check.
-				_VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced._Operations_.GetSlice<Path>(paths, _CoreLibBasics_.IO.Path._Operations_.CreateDefault(), 0, ref path);
+				_VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced._Operations_.GetSlice<Path>(paths, _CoreLibBasics_.IO.Path._Operations_.CreateDefault(), 0, out path);
 
 				var path_s = (string)path;
 
@@ -114,7 +114,7 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
 			if (clickedHoverDest && pending)
 			{
 				Path path_d = default;
-				_VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced._Operations_.GetSlice<Path>(paths, _CoreLibBasics_.IO.Path._Operations_.CreateDefault(), 0, ref path_d);
+				_VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced._Operations_.GetSlice<Path>(paths, _CoreLibBasics_.IO.Path._Operations_.CreateDefault(), 0, out path_d);
 
 				var path_s = (string)path_d;
 

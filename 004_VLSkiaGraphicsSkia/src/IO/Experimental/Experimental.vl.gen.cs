@@ -288,7 +288,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 }
                 bool hasBytes = default(bool);
                 // An empty array sets hasBytes to false and skips decoding.
-                _VL_Collections_.Collections.Sequence._Operations_.Any<byte>((System.Collections.Generic.IEnumerable<byte>)Input_In, ref hasBytes);
+                _VL_Collections_.Collections.Sequence._Operations_.Any<byte>((System.Collections.Generic.IEnumerable<byte>)Input_In, out hasBytes);
                 SkiaSharp.SKImage __0__Output;
                 if (hasBytes)
                 {

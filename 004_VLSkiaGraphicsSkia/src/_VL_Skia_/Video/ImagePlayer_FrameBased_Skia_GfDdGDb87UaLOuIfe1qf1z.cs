@@ -178,7 +178,7 @@ namespace _VL_Skia_.Video
             var holdLatest = __p_VnRm4J7yloHMZTyUmC12ka;
             if (holdLatestUpdates != 0)
             {
-                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<Spread<VL.Lib.IO.Path>>(__p_VnRm4J7yloHMZTyUmC12ka, resultChannel, holdLatestReset, ref holdLatest);
+                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<Spread<VL.Lib.IO.Path>>(__p_VnRm4J7yloHMZTyUmC12ka, resultChannel, holdLatestReset, out holdLatest);
             }
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<Spread<VL.Lib.IO.Path>>(holdLatest, out var holdLatestNode, out var files, out var holdLatestFlag);
             var switchIndex = System.Convert.ToInt32(holdLatestFlag);
@@ -264,7 +264,7 @@ namespace _VL_Skia_.Video
                     seekPreloadIds = seekPreloadBuilder.Commit();
                 }
                 Spread<int> flattenedIds = default;
-                _VL_Collections_.Collections.Spread._Operations_.Flatten<Spread<IEnumerable<int>>, int>(seekPreloadIds, ref flattenedIds);
+                _VL_Collections_.Collections.Spread._Operations_.Flatten<Spread<IEnumerable<int>>, int>(seekPreloadIds, out flattenedIds);
                 cacheState = cacheState.__WITH__(seekPreloadIds);
                 cacheOutputs = ValueTuple.Create<Spread<int>>(flattenedIds);
                 // Only on this path are the new state and outputs stored. The else branch passes

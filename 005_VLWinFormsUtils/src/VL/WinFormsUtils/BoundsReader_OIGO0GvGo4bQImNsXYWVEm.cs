@@ -242,7 +242,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
                 SkiaRenderer window2 = null;
                 SkiaRenderer window3 = default;
                 bool success2 = default;
-                _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<SkiaRenderer>(control, window2, ref window3, ref success2);
+                _CoreLibBasics_.Primitive.Object.Advanced._Operations_.CastAs<SkiaRenderer>(control, window2, out window3, out success2);
                 // Fullscreen is set on the same renderer that received the bounds, since window3
                 // is the cast of Input_In.
                 window3.FullScreen = _1_split_Right;

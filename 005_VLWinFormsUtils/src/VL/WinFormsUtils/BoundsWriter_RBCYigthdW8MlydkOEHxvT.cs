@@ -58,7 +58,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
             {
                 // ax is always 1, so HoldLatest is updated every frame; passing false for the
                 // reset flag keeps its subscription to w alive across frames.
-                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::System.Drawing.Rectangle>(this.__p_Ke2xZj0Vpn5PSdT9fpWzTV, w, x, ref y);
+                _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<global::System.Drawing.Rectangle>(this.__p_Ke2xZj0Vpn5PSdT9fpWzTV, w, x, out y);
             }
             global::VL.Lib.Reactive.HoldLatest<global::System.Drawing.Rectangle> z = default;
             global::System.Drawing.Rectangle aa = default;
@@ -66,7 +66,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
             // aa holds the last bounds received, or the default empty rectangle given in
             // __Create__ until the window reports its first change, so the first file write can
             // carry zero bounds.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H(y, ref z, ref aa, ref ab);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H(y, out z, out aa, out ab);
             global::Stride.Core.Mathematics.RectangleF ac;
             _VL_WinFormsUtils_.VL.WinFormsUtils._Operations_.ConvertRectangle_From_System_Drawing(aa, out ac);
             int ay = 0;

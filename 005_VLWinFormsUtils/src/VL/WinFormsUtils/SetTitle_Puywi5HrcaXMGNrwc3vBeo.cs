@@ -68,7 +68,7 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
 				@builder.Add(Default_In);
 				var groupOut = @builder.Commit();
 				string __result__ = default;
-				_CoreLibBasics_.Control._Operations_.Switch<string, global::_VL_WinFormsUtils_.__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>(cse, groupOut, ref __result__);
+				_CoreLibBasics_.Control._Operations_.Switch<string, global::_VL_WinFormsUtils_.__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>(cse, groupOut, out __result__);
 				if (isAssigned)
 				{
 					Input_In.Text = __result__;

@@ -188,7 +188,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental
             {
                   // Subscribes HoldLatest to the decoded image stream, so the newest image is kept
                   // for Texture to read on the caller's thread.
-                  _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<SkiaSharp.SKImage>(__HoldLatest_1__, observable3, pure_1, ref __HoldLatest_14);
+                  _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<SkiaSharp.SKImage>(__HoldLatest_1__, observable3, pure_1, out __HoldLatest_14);
             }
             
             __p_Q676c2alpICP8mAXyLBeIM = __HoldLatest_14;

@@ -136,7 +136,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text.Experimental
                         __result___24 = __builder___23.Commit();
                     }
                     VL.Lib.Collections.Spread<string> _7 = default;
-                    _VL_Collections_.Collections.Spread._Operations_.Flatten<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>, string>(__result___24, ref _7);
+                    _VL_Collections_.Collections.Spread._Operations_.Flatten<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>, string>(__result___24, out _7);
                     // The line count drives how many offsets are generated, so the two output
                     // spreads always have the same length.
                     _VL_Collections_.Collections.Spread._Operations_.Count<string>(_7, out var _8);

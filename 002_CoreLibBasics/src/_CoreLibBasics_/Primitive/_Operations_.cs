@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using VL.Lib.Collections;
+
+namespace _CoreLibBasics_.Primitive.Advanced
+{
+    public static class _Operations_
+    {
+        /// <summary>The default of T: zero for values, an empty string for strings, a new instance for classes with a public parameterless constructor, null otherwise.</summary>
+        public static void CreateDefault_Generic<T>(out T Output_Out)
+        {
+            var type = typeof(T);
+            if (type == typeof(string))
+                Output_Out = (T)(object)string.Empty;
+            else if (type.IsValueType || type.IsAbstract || type.IsInterface || type.GetConstructor(Type.EmptyTypes) is null)
+                Output_Out = default;
+            else
+                Output_Out = (T)Activator.CreateInstance(type);
+        }
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Object.Advanced
+{
+    public static class _Operations_
+    {
+        public static object CreateDefault() => new object();
+
+        /// <summary>Input as T when it is one (Success true); the default value otherwise.</summary>
+        public static void CastAs<T>(object Input_In, T Default_In, out T Output_Out, out bool Success_Out)
+        {
+            if (Input_In is T t)
+            {
+                Output_Out = t;
+                Success_Out = true;
+            }
+            else
+            {
+                Output_Out = Default_In;
+                Success_Out = false;
+            }
+        }
+
+        /// <summary>Casts and throws when Input is no T (unboxes or converts numbers).</summary>
+        public static void HardCast<T>(object Input_In, out T Output_Out)
+            => Output_Out = Input_In is T t || Input_In is null ? (T)Input_In : (T)Convert.ChangeType(Input_In, typeof(T));
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Enum
+{
+    public static class _Operations_
+    {
+        /// <summary>The names of all entries of the enum type of Input.</summary>
+        public static void EnumEntries(object Input_In, out Spread<string> Entries_Out)
+            => Entries_Out = Input_In is null ? Spread<string>.Empty : Spread<string>.From(global::System.Enum.GetNames(Input_In.GetType()));
+
+        /// <summary>Parses an entry name (case sensitive). On failure Result keeps its value and Success is false.</summary>
+        public static void TryParse<T>(string Input_In, ref T Result_Out, ref bool Success_Out) where T : struct
+        {
+            Success_Out = global::System.Enum.TryParse<T>(Input_In, false, out var value) && global::System.Enum.IsDefined(typeof(T), value);
+            if (Success_Out)
+                Result_Out = value;
+        }
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Boolean
+{
+    public static class _Operations_
+    {
+        public static void AND(bool Input_In, bool Input_2_In, out bool Output_Out) => Output_Out = Input_In && Input_2_In;
+        public static void OR(bool Input_In, bool Input_2_In, out bool Output_Out) => Output_Out = Input_In || Input_2_In;
+        public static void NOT(bool Input_In, out bool Output_Out) => Output_Out = !Input_In;
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.String
+{
+    public static class _Operations_
+    {
+        public static string CreateDefault() => string.Empty;
+
+        /// <summary>Splits at every separator string.</summary>
+        public static void Split_String(string Input_In, string Separator_In, StringSplitOptions Options_In, out Spread<string> Output_Out)
+            => Output_Out = Spread<string>.From((Input_In ?? string.Empty).Split(new[] { Separator_In ?? string.Empty }, Options_In));
+    }
+}
