@@ -6,8 +6,10 @@ namespace VL.ImGui.Widgets
 {
     public sealed class ImmediateModeWidget : Widget
     {
-        internal Action<Context> Action;
+        readonly Func<Action<Context>> action;
 
-        internal protected override void UpdateCore(Context context) => Action?.Invoke(context);
+        internal ImmediateModeWidget(Func<Action<Context>> action) { this.action = action; }
+
+        internal protected override void UpdateCore(Context context) => action()?.Invoke(context);
     }
 }

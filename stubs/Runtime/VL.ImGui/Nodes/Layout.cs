@@ -1,0 +1,111 @@
+// Stand-in for the VL.ImGui layout nodes that generated code makes by name (outside runtime, written from the callers):
+// Row, Column, Fold, SetWidth and Disabled wrap other widgets.
+using System.Collections.Generic;
+using VL.Core;
+
+namespace VL.ImGui.Nodes
+{
+    /// <summary>The widgets side by side, as one group.</summary>
+    [NodeId("Row", "ImGui.Widgets")]
+    sealed class RowNode : WidgetNode
+    {
+        readonly Pin<IEnumerable<Widget>> children;
+
+        public RowNode(NodeContext context) : base(context)
+        {
+            children = In<IEnumerable<Widget>>();
+        }
+
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.BeginGroup();
+            var first = true;
+            foreach (var child in children.Value ?? new Widget[0])
+            {
+                if (child is null)
+                    continue;
+                if (!first)
+                    ImGuiNET.ImGui.SameLine();
+                first = false;
+                context.Update(child);
+            }
+            ImGuiNET.ImGui.EndGroup();
+        }
+    }
+
+    /// <summary>The widgets one below the other, as one group.</summary>
+    [NodeId("Column", "ImGui.Widgets")]
+    sealed class ColumnNode : WidgetNode
+    {
+        readonly Pin<IEnumerable<Widget>> children;
+
+        public ColumnNode(NodeContext context) : base(context)
+        {
+            children = In<IEnumerable<Widget>>();
+        }
+
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.BeginGroup();
+            foreach (var child in children.Value ?? new Widget[0])
+                context.Update(child);
+            ImGuiNET.ImGui.EndGroup();
+        }
+    }
+
+    /// <summary>The widgets drawn in turn with no group around them, so item queries see the item before them.</summary>
+    [NodeId("Fold", "ImGui")]
+    sealed class FoldNode : WidgetNode
+    {
+        readonly Pin<IEnumerable<Widget>> children;
+
+        public FoldNode(NodeContext context) : base(context)
+        {
+            children = In<IEnumerable<Widget>>();
+        }
+
+        protected override void Draw(Context context)
+        {
+            foreach (var child in children.Value ?? new Widget[0])
+                context.Update(child);
+        }
+    }
+
+    [NodeId("SetWidth", "ImGui")]
+    sealed class SetWidthNode : WidgetNode
+    {
+        readonly Pin<Widget> input;
+        readonly Pin<float> width;
+
+        public SetWidthNode(NodeContext context) : base(context)
+        {
+            input = In<Widget>();
+            width = In(100f);
+        }
+
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.PushItemWidth(width.Value);
+            try { context.Update(input.Value); }
+            finally { ImGuiNET.ImGui.PopItemWidth(); }
+        }
+    }
+
+    [NodeId("Disabled", "ImGui.Widgets")]
+    sealed class DisabledNode : WidgetNode
+    {
+        readonly Pin<Widget> input;
+
+        public DisabledNode(NodeContext context) : base(context)
+        {
+            input = In<Widget>();
+        }
+
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.BeginDisabled(true);
+            try { context.Update(input.Value); }
+            finally { ImGuiNET.ImGui.EndDisabled(); }
+        }
+    }
+}
