@@ -7,23 +7,16 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 
 using Stride.Core.Mathematics; 
-using VL.Lang;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
-using VL.Core.Reactive;
-using VL.Model;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Control;
-using VL.Lib.Factories;
 using VL.Lib.IO;
-using VL.Lib.IO.Net;
 using VL.Lib.Reactive;
 using VL.Skia;
 using SkiaSharp;
-using SkiaSharp.Extended.Svg;
 
 #pragma warning restore 0105
 namespace _VL_Skia_.Graphics.Skia

@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lang.PublicAPI;
 using VL.Lib.Collections;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
-using VL.Model;
 using VL.Skia;
 
 namespace _VL_Skia_.Graphics.Skia

@@ -1,11 +1,9 @@
 using System;
 using VL.Core;
-using VL.Core.Import;
 using System.Reactive.Linq;
 using VL.Lib.Animation;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using VL.Lib.Basics.Links;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;

@@ -6,20 +6,10 @@ using System.Collections.Immutable;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
-using VL.Lang;
-using VL.Lang.PatchFile;
 using VL.Lib.Basics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
-using VL.Core.Diagnostics;
-using VL.Core.Utils;
-using VL.Model;
 using VL.Skia;
-using VL.UI.Core;
-using VL.UI.Core.Layouting;
-using VL.UI.Core.Styling;
-using VL.UI.Core.Views;
 
 #pragma warning disable 109, 105, 108
 

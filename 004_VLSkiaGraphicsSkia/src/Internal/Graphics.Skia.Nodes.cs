@@ -1,6 +1,5 @@
 using VL.Core;
 using SkiaSharp;
-using SkiaSharp.Extended.Svg;
 using VL.Lib.Collections;
 using System.Collections.Immutable;
 using VL.Lib.Basics.Resources;

@@ -5,10 +5,6 @@ using System.Runtime.CompilerServices;
 
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
-using VL.Lang;
-using VL.Lang.PublicAPI;
-using VL.Model;
 using VL.Lib.Primitive;
 
 using Stride.Core.Mathematics;

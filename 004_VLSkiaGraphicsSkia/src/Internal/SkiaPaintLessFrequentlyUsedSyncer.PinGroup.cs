@@ -2,10 +2,6 @@ using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 
 using VL.Core;
-using VL.Core.Diagnostics;
-using VL.Lang;
-using VL.Lang.PublicAPI;
-using VL.Model;
 using VL.Lib.Primitive;
 
 using Stride.Core.Mathematics;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VL.Lang;
 using VL.Core;
-using VL.Core.Import;
-using VL.Model;
 using VL.Core.CompilerServices;
 
 namespace _VL_Skia_.Graphics.Skia.Layers

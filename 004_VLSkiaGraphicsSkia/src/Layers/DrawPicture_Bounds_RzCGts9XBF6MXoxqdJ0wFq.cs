@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lang;
 // ReSharper disable UnusedMember.Local
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable InconsistentNaming

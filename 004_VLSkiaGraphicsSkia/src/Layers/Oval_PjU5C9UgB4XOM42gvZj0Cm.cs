@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using VL.Lang;
 using VL.Core;
-using VL.Core.Import;
-using VL.Model;
 using VL.Core.CompilerServices;
 
 namespace _VL_Skia_.Graphics.Skia.Layers

@@ -7,13 +7,11 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lang;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Skia;
-using VL.Skia.Egl;
 
 #pragma warning disable VL112 // Node name must match file name
 #pragma warning disable VL113 // Node name must match file name

@@ -1,5 +1,4 @@
 using VL.Core;
-using VL.Core.Diagnostics;
 
 namespace _VL_Skia_.Graphics.Skia.Paint
 {

@@ -44,7 +44,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
             // helper.
             var Tweak_QFXMVXiN1aVOBE56HEPs4O_out = __p_QFXMVXiN1aVOBE56HEPs4O.Update((Arg_In) =>
                 {
-                    _VL_Skia_.Graphics.Skia.Internal.SkiaPaintLessFrequentlyUsed_R Distribute_today_out;
+                    _VL_Skia_.Graphics.Skia.SkiaPaintLessFrequentlyUsed_R Distribute_today_out;
                     // MakeCurrentIfNone leaves an already current registry in place; the captured
                     // one is used only when none is current.
                     using (VL.Core.ServiceRegistry.CurrentSubscription __serviceScope__ = __fallback___6Core_LibX4X2BX4X2BCore_Serv.MakeCurrentIfNone())
@@ -185,7 +185,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
             __fallback___6Core_LibX4X2BX4X2BCore_Serv = VL.Core.ServiceRegistry.Current;
             var Tweak_OKl7mm2RFppO4S5npenzln_out = __p_OKl7mm2RFppO4S5npenzln.Update((Arg_In) =>
                 {
-                    _VL_Skia_.Graphics.Skia.Internal.SkiaPaintLessFrequentlyUsed_R Distribute_today_out;
+                    _VL_Skia_.Graphics.Skia.SkiaPaintLessFrequentlyUsed_R Distribute_today_out;
                     // The captured registry becomes current only if none is current when the
                     // delegate runs.
                     using (VL.Core.ServiceRegistry.CurrentSubscription __serviceScope__ = __fallback___6Core_LibX4X2BX4X2BCore_Serv.MakeCurrentIfNone())

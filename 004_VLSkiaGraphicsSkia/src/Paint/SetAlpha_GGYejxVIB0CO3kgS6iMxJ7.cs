@@ -8,7 +8,6 @@ using VL.Lib.Collections;
 using VL.Core.CompilerServices;
 using VL.Skia;
 using SkiaSharp;
-using VL.Lib.Color;
 using _VL_Skia_.Graphics.Skia.Internal;
 
 namespace _VL_Skia_.Graphics.Skia.Paint

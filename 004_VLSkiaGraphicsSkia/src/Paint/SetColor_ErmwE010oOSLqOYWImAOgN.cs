@@ -7,14 +7,9 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Reactive;
-using VL.Lang;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
-using VL.Core.Import;
-using VL.Core.Operations;
 using SkiaSharp;
-using VL.Core.Reactive;
 
 namespace _VL_Skia_.Graphics.Skia.Paint
 {
@@ -44,7 +39,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
         /// The output paint is recomputed on every call. In an immutable context the node object
         /// itself is copied only when the resulting State differs from the stored one.
         /// </summary>
-        public SetColor_ErmwE010oOSLqOYWImAOgN Update(SkiaPaint_R Input_In, Stride.Core.Mathematics.Color4 Value_In, out _VL_Skia_.Graphics.Skia.Paint.SkiaPaint_R Output_Out)
+        public SetColor_ErmwE010oOSLqOYWImAOgN Update(SkiaPaint_R Input_In, Stride.Core.Mathematics.Color4 Value_In, out _VL_Skia_.Graphics.Skia.SkiaPaint_R Output_Out)
         {
             // The name implies that setting the color also drops any shader from the input paint.
             // A later shader node has to come after this node in the chain to take effect.

@@ -6,12 +6,10 @@ using System.Runtime.CompilerServices;
 using System.IO;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 using VL.Lib.Collections;
 using VL.Lib.Basics.Resources;
 
 
-using VL.Lang.PublicAPI;
 using _VL_Skia_.Graphics.Skia.Internal;
 
 namespace _VL_Skia_.Graphics.Skia.Paint
@@ -132,10 +130,10 @@ namespace _VL_Skia_.Graphics.Skia.Paint
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
             return this.__WITH__(
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.SkiaPaint_R>(values, nameof(State), ref State));
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.SkiaPaint_R>(values, nameof(State), ref State));
         }
         
-        internal SetShader_HaUZB0OOWJZP67JvPLHLQI __WITH__(_VL_Skia_.Graphics.Skia.Paint.SkiaPaint_R State)
+        internal SetShader_HaUZB0OOWJZP67JvPLHLQI __WITH__(_VL_Skia_.Graphics.Skia.SkiaPaint_R State)
         {
             var __result__ = this;
             if (__GetContext__().IsImmutable)

@@ -6,12 +6,10 @@ using System.Runtime.CompilerServices;
 using System.IO;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 using VL.Lib.Collections;
 using VL.Lib.Basics.Resources;
 
 
-using VL.Lang.PublicAPI;
 using _VL_Skia_.Graphics.Skia.Internal;
 
 namespace _VL_Skia_.Graphics.Skia.Paint

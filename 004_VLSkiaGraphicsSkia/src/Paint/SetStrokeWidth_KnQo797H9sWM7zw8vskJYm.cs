@@ -7,16 +7,11 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Reactive;
-using VL.Lang;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
-using VL.Core.Import;
-using VL.Core.Operations;
 using _VL_Skia__Graphics_Skia_Internal = global::_VL_Skia_.Graphics.Skia.Internal;
 using _VL_Skia__Graphics_Skia_Paint = global::_VL_Skia_.Graphics.Skia.Paint;
 using SkiaSharp;
-using VL.Core.Reactive;
 
 namespace _VL_Skia_.Graphics.Skia.Paint
 {
@@ -48,7 +43,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
         /// Value_In defaults to 0. The paint is stored in its cached preset like any other width,
         /// and no range check is made here.
         /// </summary>
-        public SetStrokeWidth_KnQo797H9sWM7zw8vskJYm Update(SkiaPaint_R Input_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("0", false)]  float Value_In, out _VL_Skia_.Graphics.Skia.Paint.SkiaPaint_R Output_Out)
+        public SetStrokeWidth_KnQo797H9sWM7zw8vskJYm Update(SkiaPaint_R Input_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("0", false)]  float Value_In, out _VL_Skia_.Graphics.Skia.SkiaPaint_R Output_Out)
         {
             // The cache key is the favorites plus the width, so repeated frames with the same
             // favorites and width skip SetStrokeWidth.
@@ -87,7 +82,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
             }
             var newFavorites=outputs.Item1;
             global::_VL_Skia_.Graphics.Skia.Internal.TweakFavorites_NUWOoLqZNGtMxh6dP6Vkif tweakFavorites;
-            global::_VL_Skia_.Graphics.Skia.Paint.SkiaPaint_R paint;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R paint;
             // The tweak step runs every frame, so the output follows the current Input_In even
             // when the preset comes from the cache.
             tweakFavorites=__p_LryxmHrR1NANsLe0UflQPs.Update(Input_In, newFavorites, out paint);

@@ -7,16 +7,11 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Reactive;
-using VL.Lang;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
-using VL.Core.Import;
-using VL.Core.Operations;
 using _VL_Skia__Graphics_Skia_Internal = global::_VL_Skia_.Graphics.Skia.Internal;
 using _VL_Skia__Graphics_Skia_Paint = global::_VL_Skia_.Graphics.Skia.Paint;
 using SkiaSharp;
-using VL.Core.Reactive;
 
 namespace _VL_Skia_.Graphics.Skia.Paint
 {
@@ -44,7 +39,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
             var instance=new SetStyle_K86rgtlymU8NzNDsMxFLvX(VL.Core.NodeContext.Default, NewIdentity());
             return instance.__CreateDefault__();
         }
-        public SetStyle_K86rgtlymU8NzNDsMxFLvX Update(SkiaPaint_R Input_In, SkiaSharp.SKPaintStyle Value_In, out _VL_Skia_.Graphics.Skia.Paint.SkiaPaint_R Output_Out)
+        public SetStyle_K86rgtlymU8NzNDsMxFLvX Update(SkiaPaint_R Input_In, SkiaSharp.SKPaintStyle Value_In, out _VL_Skia_.Graphics.Skia.SkiaPaint_R Output_Out)
         {
             // The cache key is the input paint's favorites plus the style, not the whole paint.
             // Other paint changes therefore reuse the cached preset and are merged back in
@@ -88,7 +83,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
             }
             var newFavorites=outputs.Item1;
             global::_VL_Skia_.Graphics.Skia.Internal.TweakFavorites_NUWOoLqZNGtMxh6dP6Vkif tweakFavorites;
-            global::_VL_Skia_.Graphics.Skia.Paint.SkiaPaint_R paint;
+            global::_VL_Skia_.Graphics.Skia.SkiaPaint_R paint;
             // The input paint and the new favorites are combined here. This runs every frame even
             // on a cache hit, so the output always reflects the current Input_In.
             tweakFavorites=__p_UblsXqkm9DPOxgXIbznSrh.Update(Input_In, newFavorites, out paint);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reactive.Linq;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using SkiaSharp;
 using VL.Skia;
 using _VL_Skia_.Graphics.Skia.Internal;

@@ -4,10 +4,8 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using Stride.Core.Mathematics;
 using SkiaSharp;
-using SkiaSharp.Extended.Svg;
 using System.Windows.Forms;
 using VL.Skia;
-using VL.Lib.Basic;
 
 namespace _VL_Skia_.Graphics.Skia.Layers.Advanced
 {

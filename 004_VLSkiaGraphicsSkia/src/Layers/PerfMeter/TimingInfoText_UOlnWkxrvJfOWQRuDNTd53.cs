@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using _CoreLibBasics_.Animation.FrameBased;
 using _VL_Skia_.Graphics.Skia.Layer.Advanced;
 using _VL_Skia_.Graphics.Skia.Layers.Text;
-using Group_TKtMtIW1WMIOfh4AlYkjTy = _CoreLibBasics_.Group_1Rpc5vuHw4ZPKCnFzjUytR;
 using _VL_Collections_.Collections.Spread;
 using VL.Lib.Mathematics;
 namespace _VL_Skia_.Graphics.Skia.Layers.PerfMeter

@@ -51,7 +51,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
         /// Example with Position (10, 5) and Center alignment: Point A is (9.5, 5) and Point B is
         /// (10.5, 5).
         /// </summary>
-        public _VL_Skia_.Graphics.Skia.Layers.Text.GetBaseline_TR1ayKTEFo5M6rzcqgCWEi Update([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] global::Stride.Core.Mathematics.Vector2 Position_In, global::_VL_Skia_.Graphics.Skia.Layers.Text.SkiaPaint_R Paint_In, out global::Stride.Core.Mathematics.Vector2 Point_A_Out, out global::Stride.Core.Mathematics.Vector2 Point_B_Out)
+        public _VL_Skia_.Graphics.Skia.Layers.Text.GetBaseline_TR1ayKTEFo5M6rzcqgCWEi Update([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] global::Stride.Core.Mathematics.Vector2 Position_In, global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Paint_In, out global::Stride.Core.Mathematics.Vector2 Point_A_Out, out global::Stride.Core.Mathematics.Vector2 Point_B_Out)
         {
             float @as;
             float by;

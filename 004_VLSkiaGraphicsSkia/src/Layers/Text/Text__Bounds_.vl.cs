@@ -8,10 +8,6 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
     using System;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Import;
-    using VL.Core.Reflection;
-    using VL.Lang;
-    using VL.Lang.PublicAPI;
     using VL.Lib.Collections;
     using VL.Lib.Mathematics;
     using VL.Lib.Primitive.CacheRegion;

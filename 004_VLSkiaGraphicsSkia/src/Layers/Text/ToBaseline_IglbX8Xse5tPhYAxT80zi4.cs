@@ -11,7 +11,6 @@ using Stride.Core.Mathematics;
 using Color4 = System.Drawing.Color;
 using RGBAColor = System.Drawing.Color;
 using VL.Core;
-using VL.Lang;
 using VL.Lib.Collections;
 using VL.Lib.Control;
 using VL.Lib.Animation;

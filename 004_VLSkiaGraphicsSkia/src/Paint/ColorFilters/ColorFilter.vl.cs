@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Mathematics;
-using SkiaSharp = global::SkiaSharp;
 using Stride.Core.Mathematics;
 using System.Runtime.CompilerServices;
 

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reactive;
-using VL.Lang;
 using VL.Lib;
 using VL.Lib.Collections;
 using VL.Lib.Control;

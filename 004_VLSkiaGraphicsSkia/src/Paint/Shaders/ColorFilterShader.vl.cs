@@ -11,7 +11,6 @@ namespace _VL_Skia_.Graphics.Skia.Paint.Shaders
     using _CoreLibBasics_.IO;
     using VL.Lib.Primitive.Object;
     using _VL_Skia_;
-    using VL.Lang.PublicAPI;
     
     #pragma warning disable 1591
     /// <summary>

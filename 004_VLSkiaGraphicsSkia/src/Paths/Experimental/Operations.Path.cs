@@ -14,10 +14,10 @@ namespace _VL_Skia_.Graphics.Skia.Paths.Experimental
         /// is left to SkiaSharp and not checked here.
         /// </summary>
         public static void ParseSvgPathData(string Svg_Path_In,
-                                            out SKPath Result_Out)
+                                            out global::SkiaSharp.SKPath Result_Out)
         {
-            SKPath result_Out = default;
-            result_Out = SKPath.ParseSvgPathData(Svg_Path_In);
+            global::SkiaSharp.SKPath result_Out = default;
+            result_Out = global::SkiaSharp.SKPath.ParseSvgPathData(Svg_Path_In);
 
             Result_Out = result_Out;
         }
@@ -26,8 +26,8 @@ namespace _VL_Skia_.Graphics.Skia.Paths.Experimental
         /// Passes the input path through unchanged alongside its SVG text, so callers can chain on
         /// the same path object.
         /// </summary>
-        public static void ToSvgPathData(SKPath Input_In,
-                                         out SKPath Output_Out,
+        public static void ToSvgPathData(global::SkiaSharp.SKPath Input_In,
+                                         out global::SkiaSharp.SKPath Output_Out,
                                          out string Result_Out)
         {
             string result_Out = default;

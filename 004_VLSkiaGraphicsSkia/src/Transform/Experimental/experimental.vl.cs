@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using VL.Core;
-using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
 
 using Stride.Core.Mathematics;
@@ -14,7 +13,6 @@ using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
-using VL.Lib.Messaging;
 using VL.Lib.Reactive;
 using VL.Lib.Text;
 using VL.Skia;

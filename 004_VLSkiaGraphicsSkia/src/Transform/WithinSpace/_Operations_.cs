@@ -5,14 +5,9 @@
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Reactive;
-using VL.Lang;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
-using VL.Core.Import;
-using VL.Core.Operations;
 using SkiaSharp;
-using VL.Core.Reactive;
 
 namespace _VL_Skia_.Graphics.Skia.Transform.WithinSpace
 {

@@ -7,7 +7,6 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ImageFilters.Experimental
     using SkiaSharp;
     using System;
     using VL.Lib.Primitive.Object;
-    using VL.Lang.PublicAPI;
     using Stride.Core.Mathematics;
     
     #pragma warning disable 1591

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Reactive.Linq;
 using SkiaSharp;
 using System.Runtime.CompilerServices;
-using VL.Lang;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Basics.Resources;
@@ -12,7 +11,6 @@ using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.Reactive;
 using VL.Skia;
-using VL.Lib.Animations;
 using _VL_Skia_.Graphics.Skia.Internal;
 
 #pragma warning disable 219, 162

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Reactive.Linq;
 using System.Reactive;
 using System.Runtime.CompilerServices;
-using VL.Lang;
 using VL.Core;
-using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
-using VL.CoreLib;
 
 #pragma warning disable 1591
 #pragma warning disable 1573

@@ -1,5 +1,4 @@
 using VL.Core;
-using VL.Core.Diagnostics;
 using VL.Lib.Collections;
 using SkiaSharp;
 
