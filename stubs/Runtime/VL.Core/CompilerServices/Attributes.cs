@@ -12,7 +12,12 @@ namespace VL.Core.CompilerServices
     [AttributeUsage(AttributeTargets.All)]
     public sealed class SerializedDefaultValueAttribute : Attribute
     {
-        public SerializedDefaultValueAttribute(string value, bool isPinDefaultValue = false)
+        public SerializedDefaultValueAttribute(string value)
+            : this(value, false)
+        {
+        }
+
+        public SerializedDefaultValueAttribute(string value, bool isPinDefaultValue)
         {
             Value = value;
             IsPinDefaultValue = isPinDefaultValue;
@@ -20,5 +25,6 @@ namespace VL.Core.CompilerServices
 
         public string Value { get; }
         public bool IsPinDefaultValue { get; }
+        public bool Defer { get; set; }
     }
 }
