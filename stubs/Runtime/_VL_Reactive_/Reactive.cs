@@ -83,6 +83,10 @@ namespace _VL_Reactive_.Reactive.Observable.Advanced
     {
         /// <summary>An observable that pushes nothing.</summary>
         public static IObservable<T> CreateDefault<T>() => System.Reactive.Linq.Observable.Never<T>();
+
+        /// <summary>Hands the values on through the scheduler (e.g. onto the UI thread's message loop).</summary>
+        public static void ObserveOn<T>(IObservable<T> Input, System.Reactive.Concurrency.IScheduler Scheduler, out IObservable<T> Output)
+            => Output = System.Reactive.Linq.Observable.ObserveOn(Input, Scheduler);
     }
 }
 

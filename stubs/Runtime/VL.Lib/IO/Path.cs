@@ -14,14 +14,16 @@ namespace VL.Lib.IO
 
         public bool Exists => IsDirectory || System.IO.File.Exists(path);
 
+        public bool IsFile => path.Length > 0 && System.IO.File.Exists(path);
+
         public bool IsDirectory => path.Length > 0 && System.IO.Directory.Exists(path);
 
-        /// <summary>Splits the path into its directory, its file name without extension and its extension.</summary>
+        /// <summary>Splits the path into its directory, its file name without extension and its extension (without the dot).</summary>
         public void Filename(out string directory, out string filename, out string extension)
         {
             directory = path.Length == 0 ? string.Empty : IOPath.GetDirectoryName(path) ?? string.Empty;
             filename = IOPath.GetFileNameWithoutExtension(path);
-            extension = IOPath.GetExtension(path);
+            extension = IOPath.GetExtension(path).TrimStart('.');
         }
 
         public static explicit operator string(Path p) => p?.path;
