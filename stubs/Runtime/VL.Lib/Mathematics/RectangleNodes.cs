@@ -13,7 +13,7 @@ namespace VL.Lib.Mathematics
         }
 
         /// <summary>The anchor point of the rectangle and its size.</summary>
-        public static void SplitComponentwise(ref RectangleF input, RectangleAnchor anchor, out float x, out float y, out float width, out float height)
+        public static void SplitComponentwise(in RectangleF input, RectangleAnchor anchor, out float x, out float y, out float width, out float height)
         {
             AnchorOffset(anchor, input.Width, input.Height, out var dx, out var dy);
             x = input.X + dx;
