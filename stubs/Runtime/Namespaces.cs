@@ -46,7 +46,6 @@ namespace VL.VMath { static class __NamespaceMarker__ { } }
 
 namespace VL.Lib { static class __NamespaceMarker__ { } }
 
-namespace VL.Lib.Basics { static class __NamespaceMarker__ { } }
 
 namespace VL.Lib.Basic { static class __NamespaceMarker__ { } }
 

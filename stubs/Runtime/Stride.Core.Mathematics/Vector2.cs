@@ -20,6 +20,7 @@ namespace Stride.Core.Mathematics
 
         public float Length() => (float)Math.Sqrt(X * X + Y * Y);
         public float LengthSquared() => X * X + Y * Y;
+        public float[] ToArray() => new[] { X, Y };
 
         public void Normalize()
         {

@@ -177,7 +177,7 @@ namespace _CoreLibBasics_.Control
         VL.Lib.Animation.IFrameClock Clock_In)
         where AdM : struct, IAdaptiveCreateDefault<T>
         {
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var adapter = new AdM();
             VL.Lib.Animation.IClock clock = Clock_In;
             var monoFlop_GeOV3KtNF5BPYMkYFPPAst = MonoFlop_GeOV3KtNF5BPYMkYFPPAst.Create(Node_Context.CreateSubContext("Of1O6bGyfkeP2GcHemIYTM", "Po4t959nDz3VDHpHASie1o", 130855U), clock);

@@ -7,7 +7,6 @@ using VL.Core.CompilerServices;
 
 using VL.Lib.Basics.Resources;
 
-using Stride.Core.Mathematics;
 
 using static VL.Lib.Mathematics.RectangleNodes;
 using ValueTupleAsVector4 = System.ValueTuple<float, float, float, float>;
@@ -17,6 +16,7 @@ using VL.Lib.Mathematics;
 
 namespace _CoreLibBasics_._2D.Rectangle
 {
+    using Stride.Core.Mathematics;
     using RectangleAnchor = VL.Lib.Mathematics.RectangleAnchor;
 
     /// <summary>
@@ -59,7 +59,7 @@ namespace _CoreLibBasics_._2D.Rectangle
 
         }
         
-        public static void Bottom(RectangleF Input_In, out System.Single Bottom_Out)
+        public static void Bottom(RectangleF Input_In, out global::System.Single Bottom_Out)
         {
             Bottom_Out = Input_In.Bottom;
 
@@ -125,7 +125,7 @@ namespace _CoreLibBasics_._2D.Rectangle
 
         }
         
-        public static void Height(RectangleF Input_In, out System.Single Height_Out)
+        public static void Height(RectangleF Input_In, out global::System.Single Height_Out)
         {
             Height_Out = Input_In.Height;
 
@@ -143,7 +143,7 @@ namespace _CoreLibBasics_._2D.Rectangle
 
         }
         
-        public static void Left(RectangleF Input_In, out System.Single Left_Out)
+        public static void Left(RectangleF Input_In, out global::System.Single Left_Out)
         {
             Left_Out = Input_In.Left;
 
@@ -153,7 +153,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// <summary>
         /// Default right and bottom of 1 with left and top at 0 give a unit rectangle.
         /// </summary>
-        public static void Rectangle_Join_Edges(System.Single Left_In, [SerializedDefaultValueAttribute("1", false)]System.Single Right_In, System.Single Top_In, [SerializedDefaultValueAttribute("1", false)]System.Single Bottom_In, out RectangleF Result_Out)
+        public static void Rectangle_Join_Edges(global::System.Single Left_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Right_In, global::System.Single Top_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Bottom_In, out RectangleF Result_Out)
         {
             RectangleF Result_Out0 = VL.Lib.Mathematics.RectangleNodes.FromLRTB(Left_In, Right_In, Top_In, Bottom_In);
 
@@ -162,7 +162,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
         
-        public static void Split_Edges(RectangleF Input_In, out System.Single Left_Out, out System.Single Right_Out, out System.Single Top_Out, out System.Single Bottom_Out)
+        public static void Split_Edges(RectangleF Input_In, out global::System.Single Left_Out, out global::System.Single Right_Out, out global::System.Single Top_Out, out global::System.Single Bottom_Out)
 
         {
             RectangleNodes.Rectangle(in Input_In, out var Left_Out0, out var Right_Out0, out var Top_Out0, out var Bottom_Out0);
@@ -175,7 +175,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
         
-        public static void Right(RectangleF Input_In, out System.Single Right_Out)
+        public static void Right(RectangleF Input_In, out global::System.Single Right_Out)
         {
             Right_Out = Input_In.Right;
 
@@ -188,7 +188,7 @@ namespace _CoreLibBasics_._2D.Rectangle
 
         }
         
-        public static void Top(RectangleF Input_In, out System.Single Top_Out)
+        public static void Top(RectangleF Input_In, out global::System.Single Top_Out)
         {
             Top_Out = Input_In.Top;
 
@@ -243,7 +243,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
         
-        public static void Width(RectangleF Input_In, out System.Single Width_Out)
+        public static void Width(RectangleF Input_In, out global::System.Single Width_Out)
         {
             Width_Out = Input_In.Width;
 
@@ -260,7 +260,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
         
-        public static void Rectangle_Join_Componentwise(System.Single Position_X_In, System.Single Position_Y_In, [SerializedDefaultValueAttribute("1", false)]System.Single Width_In, [SerializedDefaultValueAttribute("1", false)]System.Single Height_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
+        public static void Rectangle_Join_Componentwise(global::System.Single Position_X_In, global::System.Single Position_Y_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Width_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Height_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
         {
             RectangleNodes.JoinComponentwise(Position_X_In, Position_Y_In, Width_In, Height_In, Anchor_In, out Output_Out);
 
@@ -275,7 +275,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
         
-        public static void Split_Componentwise(RectangleF Input_In, RectangleAnchor Anchor_In, out System.Single Position_X_Out, out System.Single Position_Y_Out, out System.Single Width_Out, out System.Single Height_Out)
+        public static void Split_Componentwise(RectangleF Input_In, RectangleAnchor Anchor_In, out global::System.Single Position_X_Out, out global::System.Single Position_Y_Out, out global::System.Single Width_Out, out global::System.Single Height_Out)
         {
             SplitComponentwise(in Input_In, Anchor_In, out Position_X_Out, out Position_Y_Out, out Width_Out, out Height_Out);
 
@@ -323,7 +323,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
         
-        public static void Scale(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Left_In, [SerializedDefaultValueAttribute("1", false)]System.Single Right_In, [SerializedDefaultValueAttribute("1", false)]System.Single Up_In, [SerializedDefaultValueAttribute("1", false)]System.Single Down_In, out RectangleF Output_Out)
+        public static void Scale(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Left_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Right_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Up_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Down_In, out RectangleF Output_Out)
         {
             RectangleNodes.Scale(in Input_In, Left_In, Right_In, Up_In, Down_In, out Output_Out);
 
@@ -331,7 +331,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
         
-        public static void Scale_Centered(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Horizonal_In, [SerializedDefaultValueAttribute("1", false)]System.Single Vertical_In, out RectangleF Output_Out)
+        public static void Scale_Centered(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Horizonal_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Vertical_In, out RectangleF Output_Out)
         {
             RectangleNodes.ScaleCentered(in Input_In, Horizonal_In, Vertical_In, out Output_Out);
 
@@ -339,7 +339,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
         
-        public static void Scale_Uniform(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Scalar_In, out RectangleF Output_Out)
+        public static void Scale_Uniform(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Scalar_In, out RectangleF Output_Out)
         {
             VL.Lib.Mathematics.RectangleNodes.ScaleUniform(in Input_In, Scalar_In, out Output_Out);
 
@@ -347,17 +347,17 @@ namespace _CoreLibBasics_._2D.Rectangle
         }
 
        
-        public static void Inflate(RectangleF Input_In, System.Single Left_In, System.Single Right_In, System.Single Up_In, System.Single Down_In, out RectangleF Output_Out)
+        public static void Inflate(RectangleF Input_In, global::System.Single Left_In, global::System.Single Right_In, global::System.Single Up_In, global::System.Single Down_In, out RectangleF Output_Out)
         {
             RectangleNodes.Inflate(in Input_In, Left_In, Right_In, Up_In, Down_In, out Output_Out);
         }
         
-        public static void Inflate_Centered(RectangleF Input_In, System.Single Horizonal_In, System.Single Vertical_In, out RectangleF Output_Out)
+        public static void Inflate_Centered(RectangleF Input_In, global::System.Single Horizonal_In, global::System.Single Vertical_In, out RectangleF Output_Out)
         {
             RectangleNodes.InflateCentered(in Input_In, Horizonal_In, Vertical_In, out Output_Out);
         }
 
-        public static void Inflate_Uniform(RectangleF Input_In, System.Single Offset_In, out RectangleF Output_Out)
+        public static void Inflate_Uniform(RectangleF Input_In, global::System.Single Offset_In, out RectangleF Output_Out)
         {
             VL.Lib.Mathematics.RectangleNodes.InflateUniform(in Input_In, Offset_In, out Output_Out);
 
@@ -367,7 +367,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// <summary>
         /// Same operation as Scale_Uniform, exposed as the multiply operator on a rectangle.
         /// </summary>
-        public static void OperatorMulitply_Scale(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Scalar_In, out RectangleF Output_Out)
+        public static void OperatorMulitply_Scale(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Scalar_In, out RectangleF Output_Out)
         {
             VL.Lib.Mathematics.RectangleNodes.ScaleUniform(in Input_In, Scalar_In, out Output_Out);
 
@@ -379,7 +379,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// Scales by 1/Scalar. A Scalar of 0 gives an infinite factor in float arithmetic, with no
         /// exception.
         /// </summary>
-        public static void OperatorDivide_Scale(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Scalar_In, out RectangleF Output_Out)
+        public static void OperatorDivide_Scale(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Scalar_In, out RectangleF Output_Out)
         {
             var divResult = __slot_F9iL7dAf8sKLezzLqK0fYi / Scalar_In;
             VL.Lib.Mathematics.RectangleNodes.ScaleUniform(in Input_In, divResult, out Output_Out);
@@ -403,7 +403,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// The Y position at the chosen anchor stays fixed while the height changes. With a Bottom
         /// anchor the rectangle grows upward.
         /// </summary>
-        public static void SetHeight(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Height_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
+        public static void SetHeight(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Height_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
         {
             SplitComponentwise(in Input_In, Anchor_In, out var X, out var Y, out var W, out var H);
             JoinComponentwise(X, Y, W, Height_In, Anchor_In, out Output_Out);
@@ -413,7 +413,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// <summary>
         /// Moves the rectangle so the anchor point reaches the given Y. Size is unchanged.
         /// </summary>
-        public static void SetPositionY(RectangleF Input_In, System.Single Position_Y_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
+        public static void SetPositionY(RectangleF Input_In, global::System.Single Position_Y_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
         {
             SplitComponentwise(in Input_In, Anchor_In, out var X, out var Y, out var W, out var H);
             JoinComponentwise(X, Position_Y_In, W, H, Anchor_In, out Output_Out);
@@ -424,7 +424,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// The X position at the chosen anchor stays fixed while the width changes. With Center it
         /// grows equally to both sides.
         /// </summary>
-        public static void SetWidth(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Width_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
+        public static void SetWidth(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Width_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
         {
             SplitComponentwise(in Input_In, Anchor_In, out var X, out var Y, out var W, out var H);
             JoinComponentwise(X, Y, Width_In, H, Anchor_In, out Output_Out);
@@ -434,7 +434,7 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// <summary>
         /// Moves the rectangle so the anchor point reaches the given X. Size is unchanged.
         /// </summary>
-        public static void SetPositionX(RectangleF Input_In, System.Single Position_X_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
+        public static void SetPositionX(RectangleF Input_In, global::System.Single Position_X_In, RectangleAnchor Anchor_In, out RectangleF Output_Out)
         {
             SplitComponentwise(in Input_In, Anchor_In, out var X, out var Y, out var W, out var H);
             JoinComponentwise(Position_X_In, Y, W, H, Anchor_In, out Output_Out);

@@ -246,9 +246,9 @@ namespace _CoreLibBasics_._2D.Vector2
             float y;
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Input_In, out x, out y);
             float x_1;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Abs<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out x_1);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Abs<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out x_1);
             float y_1;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Abs<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out y_1);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Abs<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out y_1);
             Stride.Core.Mathematics.Vector2 _Output_Out;
             _Output_Out = new Stride.Core.Mathematics.Vector2(x_1, y_1);
             Output_Out = _Output_Out;
@@ -317,9 +317,9 @@ namespace _CoreLibBasics_._2D.Vector2
             float y_1;
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Default_In, out x_1, out y_1);
             float x_2;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.AvoidNaN<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, out x_2);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.AvoidNaN<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, out x_2);
             float y_2;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.AvoidNaN<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, out y_2);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.AvoidNaN<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, out y_2);
             Stride.Core.Mathematics.Vector2 _Output_Out;
             _Output_Out = new Stride.Core.Mathematics.Vector2(x_2, y_2);
             Output_Out = _Output_Out;
@@ -355,9 +355,9 @@ namespace _CoreLibBasics_._2D.Vector2
             float y_2;
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Maximum_In, out x_2, out y_2);
             float x_3;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, x_2, out x_3);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, x_2, out x_3);
             float y_3;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, y_2, out y_3);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, y_2, out y_3);
             Stride.Core.Mathematics.Vector2 _Output_Out;
             _Output_Out = new Stride.Core.Mathematics.Vector2(x_3, y_3);
             Output_Out = _Output_Out;
@@ -384,9 +384,9 @@ namespace _CoreLibBasics_._2D.Vector2
             float x_4;
             // x_2/x_3 are the X components of the range's first and second vectors. y is clamped
             // with the Y components of the same two vectors.
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_2, x_3, out x_4);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_2, x_3, out x_4);
             float y_4;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_2, y_3, out y_4);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_2, y_3, out y_4);
             Stride.Core.Mathematics.Vector2 _Output_Out;
             _Output_Out = new Stride.Core.Mathematics.Vector2(x_4, y_4);
             Output_Out = _Output_Out;
@@ -398,9 +398,9 @@ namespace _CoreLibBasics_._2D.Vector2
             float y;
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Input_In, out x, out y);
             float x_1;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp_UnitRange<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out x_1);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp_UnitRange<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out x_1);
             float y_1;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp_UnitRange<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out y_1);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Clamp_UnitRange<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out y_1);
             Stride.Core.Mathematics.Vector2 _Output_Out;
             _Output_Out = new Stride.Core.Mathematics.Vector2(x_1, y_1);
             Output_Out = _Output_Out;
@@ -506,9 +506,9 @@ namespace _CoreLibBasics_._2D.Vector2
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Input_In, out x, out y);
             bool calculate_OR_Value;
             bool isNaN;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.IsNaN<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out isNaN);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.IsNaN<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out isNaN);
             bool isNaN_1;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.IsNaN<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out isNaN_1);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.IsNaN<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out isNaN_1);
             calculate_OR_Value = isNaN | isNaN_1;
             bool _Result_Out;
             _Result_Out = calculate_OR_Value;
@@ -526,10 +526,10 @@ namespace _CoreLibBasics_._2D.Vector2
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Input_In, out x, out y);
             bool isNaN;
             bool isNaN_1;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.IsNaN<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out isNaN);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.IsNaN<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out isNaN);
             float convert_Bool_To_Integer_Single_01_X;
             convert_Bool_To_Integer_Single_01_X = global::System.Convert.ToSingle(isNaN);
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.IsNaN<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out isNaN_1);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.IsNaN<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out isNaN_1);
             float convert_Bool_To_Integer_Single_01_Y;
             convert_Bool_To_Integer_Single_01_Y = global::System.Convert.ToSingle(isNaN_1);
             Stride.Core.Mathematics.Vector2 _Output_Out;
@@ -601,9 +601,9 @@ namespace _CoreLibBasics_._2D.Vector2
             float y_1;
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Input_2_In, out x_1, out y_1);
             float x_2;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, out x_2);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, out x_2);
             float y_2;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, out y_2);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, out y_2);
             Stride.Core.Mathematics.Vector2 _Output_Out;
             _Output_Out = new Stride.Core.Mathematics.Vector2(x_2, y_2);
             Output_Out = _Output_Out;
@@ -618,9 +618,9 @@ namespace _CoreLibBasics_._2D.Vector2
             float y_1;
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Input_2_In, out x_1, out y_1);
             float x_2;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, out x_2);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, out x_2);
             float y_2;
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, out y_2);
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, out y_2);
             Stride.Core.Mathematics.Vector2 _Output_Out;
             _Output_Out = new Stride.Core.Mathematics.Vector2(x_2, y_2);
             Output_Out = _Output_Out;
@@ -659,9 +659,9 @@ namespace _CoreLibBasics_._2D.Vector2
             float y_1;
             global::VL.Lib.Mathematics.Vector2Nodes.Vector(ref Step_Size_In, out x_1, out y_1);
             float x_2;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Quantize<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, out x_2);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Quantize<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x_1, out x_2);
             float y_2;
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Quantize<System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, out y_2);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Quantize<global::System.Single,__AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_1, out y_2);
             Stride.Core.Mathematics.Vector2 _Output_Out;
             _Output_Out = new Stride.Core.Mathematics.Vector2(x_2, y_2);
             Output_Out = _Output_Out;

@@ -1,12 +1,12 @@
 using System;
 using Stride;
-using Stride.Core.Mathematics;
 using VL.Lib.Mathematics;
 using VL.Core;
 using VL.Lib._3D;
 
 namespace _CoreLibBasics_._3D.Collision
 {
+    using Stride.Core.Mathematics;
 	/// <summary>
 	/// The node library exposes these operations to the visual environment, so each method returns
 	/// every result through out parameters instead of a return value, giving each node its output
@@ -269,12 +269,12 @@ namespace _CoreLibBasics_._3D.Collision
 		/// Both distances start as null and are passed by ref. If the call does not set them, the
 		/// outputs stay null, so a null distance means no entry or exit value was found.
 		/// </summary>
-		public static void FrustumIntersectsRay(Stride.Core.Mathematics.BoundingFrustum Input_In, Stride.Core.Mathematics.Ray Ray_In, out global::System.Boolean Result_Out, out global::System.Nullable<System.Single> In_Distance_Out, out global::System.Nullable<System.Single> Out_Distance_Out)
+		public static void FrustumIntersectsRay(Stride.Core.Mathematics.BoundingFrustum Input_In, Stride.Core.Mathematics.Ray Ray_In, out global::System.Boolean Result_Out, out global::System.Nullable<global::System.Single> In_Distance_Out, out global::System.Nullable<global::System.Single> Out_Distance_Out)
 		{
 			var input = Input_In;
 			var ray = Ray_In;
-            System.Nullable<System.Single> inDistance = default;
-            System.Nullable<System.Single> outDistance = default;
+            global::System.Nullable<global::System.Single> inDistance = default;
+            global::System.Nullable<global::System.Single> outDistance = default;
 
             // Result_Out comes from the return value. Read the distances together with it, not on
             // their own.

@@ -384,10 +384,10 @@ namespace _CoreLibBasics_._3D.Vector3
         /// </summary>
         public static void OperatorDivide_Scale(Vector3 Input_In, [SerializedDefaultValue("1", false)] float Scalar_In, out Vector3 Output_Out)
         {
-            // The output is filled in by the call below through the ref parameter. This line only
+            // The output is filled in by the call below through the out parameter. This line only
             // gives it a starting value.
             var vout = default(Vector3);
-            Vector3Nodes.DivScale(ref Input_In, ref vout, Scalar_In);
+            Vector3Nodes.DivScale(ref Input_In, out vout, Scalar_In);
             Output_Out = vout;
         }
         public static void OperatorPlus(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Output_Out)

@@ -57,7 +57,7 @@ namespace _CoreLibBasics_._3D.Vector4
             // Each component is 1 where the inputs differ and 0 where they are equal. With NaN in
             // a component, == is false, so that component reads 1. Example: (1,2,3,4) vs (1,5,3,0)
             // gives (0,1,0,1).
-            Result_Out = new Stride.Core.Mathematics.Vector4((System.Single)notEqualsW, (System.Single)notEqualsA, (System.Single)notEqualsZ, (System.Single)notEqualsB);
+            Result_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)notEqualsW, (global::System.Single)notEqualsA, (global::System.Single)notEqualsZ, (global::System.Single)notEqualsB);
             return;
         }
         
@@ -108,7 +108,7 @@ namespace _CoreLibBasics_._3D.Vector4
             // Each component is 1 when the first input is strictly less than the second, else 0.
             // Any NaN makes the comparison false and gives 0. Example: (1,5,3,3) vs (2,5,1,4)
             // gives (1,0,0,1).
-            Result_Out = new Stride.Core.Mathematics.Vector4((System.Single)lessZ, (System.Single)lessY, (System.Single)lessW, (System.Single)lessA);
+            Result_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)lessZ, (global::System.Single)lessY, (global::System.Single)lessW, (global::System.Single)lessA);
         }
         public static void OperatorLessThan_Component(Stride.Core.Mathematics.Vector4 Input_In, Stride.Core.Mathematics.Vector4 Input_2_In, out Stride.Core.Mathematics.Vector4 Result_Out)
         {
@@ -123,7 +123,7 @@ namespace _CoreLibBasics_._3D.Vector4
             var lessZ = Convert.ToSingle(lessX);
             var lessW = Convert.ToSingle(in_c <= in_2_c);
             var lessA = Convert.ToSingle(in_d <= in_2_d);
-            Result_Out = new Stride.Core.Mathematics.Vector4((System.Single)lessZ, (System.Single)lessY, (System.Single)lessW, (System.Single)lessA);
+            Result_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)lessZ, (global::System.Single)lessY, (global::System.Single)lessW, (global::System.Single)lessA);
         }
         
         public static void OperatorEquals(Stride.Core.Mathematics.Vector4 Input_In, Stride.Core.Mathematics.Vector4 Input_2_In, out Boolean Result_Out)
@@ -144,7 +144,7 @@ namespace _CoreLibBasics_._3D.Vector4
             var lessB = Convert.ToSingle(lessX);
             // Exact float equality per component; 1 where equal, 0 otherwise. NaN never equals
             // anything, including itself, so a NaN component always yields 0.
-            Result_Out = new Stride.Core.Mathematics.Vector4((System.Single)lessW, (System.Single)lessZ, (System.Single)lessA, (System.Single)lessB);
+            Result_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)lessW, (global::System.Single)lessZ, (global::System.Single)lessA, (global::System.Single)lessB);
         }
         
         public static void OperatorGreater_Component(Stride.Core.Mathematics.Vector4 Input_In, Stride.Core.Mathematics.Vector4 Input_2_In, out Stride.Core.Mathematics.Vector4 Result_Out)
@@ -160,7 +160,7 @@ namespace _CoreLibBasics_._3D.Vector4
             var lessA = Convert.ToSingle(in_2_d > in_d);
             // 1 where the first input is strictly greater, else 0; NaN gives 0. Example: (3,1,2,2)
             // vs (1,1,4,2) gives (1,0,0,0).
-            Result_Out = new Stride.Core.Mathematics.Vector4((System.Single)lessZ, (System.Single)lessY, (System.Single)lessW, (System.Single)lessA);
+            Result_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)lessZ, (global::System.Single)lessY, (global::System.Single)lessW, (global::System.Single)lessA);
         }
         
         public static void OperatorGreaterThan_Component(Stride.Core.Mathematics.Vector4 Input_In, Stride.Core.Mathematics.Vector4 Input_2_In, out Stride.Core.Mathematics.Vector4 Result_Out)
@@ -174,7 +174,7 @@ namespace _CoreLibBasics_._3D.Vector4
             var lessZ = Convert.ToSingle(lessX);
             var lessW = Convert.ToSingle(in_2_c >= in_c);
             var lessA = Convert.ToSingle(in_2_d >= in_d);
-            Result_Out = new Stride.Core.Mathematics.Vector4((System.Single)lessZ, (System.Single)lessY, (System.Single)lessW, (System.Single)lessA);
+            Result_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)lessZ, (global::System.Single)lessY, (global::System.Single)lessW, (global::System.Single)lessA);
         }
         
         public static void Abs(Stride.Core.Mathematics.Vector4 Input_In, out Stride.Core.Mathematics.Vector4 Output_Out)
@@ -184,7 +184,7 @@ namespace _CoreLibBasics_._3D.Vector4
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(in_b, out var absY);
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(in_c, out var absZ);
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(in_d, out var absW);
-            Output_Out = new Stride.Core.Mathematics.Vector4((System.Single)absX, (System.Single)absY, (System.Single)absZ, (System.Single)absW);
+            Output_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)absX, (global::System.Single)absY, (global::System.Single)absZ, (global::System.Single)absW);
         }
         
         /// <summary>
@@ -238,7 +238,7 @@ namespace _CoreLibBasics_._3D.Vector4
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_y, d_y, out var y);
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_z, d_z, out var z);
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_w, d_w, out var w);
-            Output_Out = new Stride.Core.Mathematics.Vector4((System.Single)x, (System.Single)y, (System.Single)z, (System.Single)w);
+            Output_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)x, (global::System.Single)y, (global::System.Single)z, (global::System.Single)w);
         }
         
         public static void Ceil_Float(Stride.Core.Mathematics.Vector4 Input_In, out Stride.Core.Mathematics.Vector4 Output_Out)
@@ -246,7 +246,7 @@ namespace _CoreLibBasics_._3D.Vector4
             // Ceil here rounds each component up. The X result is typed as Int32 and then widened
             // back to Single, so X passes through an integer. The other components stay in Single.
             Vector4Nodes.Vector(ref Input_In, out var x, out var y, out var z, out var a);
-            System.Int32 cX = x.Ceil();
+            global::System.Int32 cX = x.Ceil();
             Single cY = y.Ceil(); 
             Single cZ = cX;
             Single cW = z.Ceil(); 
@@ -318,7 +318,7 @@ namespace _CoreLibBasics_._3D.Vector4
             Vector4Nodes.Vector(ref Input_In, out var x, out var y, out var z, out var a);
             // As in Ceil_Float, the X result goes through Int32 and back to Single; the other axes
             // stay in Single.
-            System.Int32 floorX = x.Floor();
+            global::System.Int32 floorX = x.Floor();
             Single floorY = y.Floor(); 
             Single floorZ = floorX;
             Single floorW = z.Floor();
@@ -359,20 +359,20 @@ namespace _CoreLibBasics_._3D.Vector4
         {
             Vector4Nodes.Vector(ref Input_In, out var x, out var y, out var z, out var a);
             x.FracSawtooth(out var sawtoothWholePartX, out var sawtoothFractionalPartX);
-            System.Int32 sawtoothWholePartY;
+            global::System.Int32 sawtoothWholePartY;
             Single sawtoothFractionalPartY;
             y.FracSawtooth(out sawtoothWholePartY, out sawtoothFractionalPartY);
-            System.Int32 sawtoothWholePartZ;
+            global::System.Int32 sawtoothWholePartZ;
             Single sawtoothFractionalPartZ;
             z.FracSawtooth(out sawtoothWholePartZ, out sawtoothFractionalPartZ);
-            System.Int32 sawtoothWholePartA;
+            global::System.Int32 sawtoothWholePartA;
             Single sawtoothFractionalPartA;
             a.FracSawtooth(out sawtoothWholePartA, out sawtoothFractionalPartA);
             // These copies only rename values; removing them leaves the results unchanged.
-            System.Int32 sawtoothWholePartX2 = sawtoothWholePartX;
-            System.Int32 sawtoothWholePartY2 = sawtoothWholePartY;
-            System.Int32 sawtoothWholePartZ2 = sawtoothWholePartZ;
-            System.Int32 sawtoothWholePartA2 = sawtoothWholePartA;
+            global::System.Int32 sawtoothWholePartX2 = sawtoothWholePartX;
+            global::System.Int32 sawtoothWholePartY2 = sawtoothWholePartY;
+            global::System.Int32 sawtoothWholePartZ2 = sawtoothWholePartZ;
+            global::System.Int32 sawtoothWholePartA2 = sawtoothWholePartA;
             Single sawtoothFractionalPartX2 = sawtoothFractionalPartX;
             Single sawtoothFractionalPartY2 = sawtoothFractionalPartY;
             Single sawtoothFractionalPartZ2 = sawtoothFractionalPartZ;
@@ -461,7 +461,7 @@ namespace _CoreLibBasics_._3D.Vector4
             _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_2, out var maxY);
             _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, z_2, out var maxZ);
             _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(w, w_2, out var maxW);
-            Output_Out = new Stride.Core.Mathematics.Vector4((System.Single)maxX, (System.Single)maxY, (System.Single)maxZ, (System.Single)maxW);
+            Output_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)maxX, (global::System.Single)maxY, (global::System.Single)maxZ, (global::System.Single)maxW);
         }
         
         public static void Min(Stride.Core.Mathematics.Vector4 Input_In, Stride.Core.Mathematics.Vector4 Input_2_In, out Stride.Core.Mathematics.Vector4 Output_Out)
@@ -472,7 +472,7 @@ namespace _CoreLibBasics_._3D.Vector4
             _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y_2, out var minY);
             _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, z_2, out var minZ);
             _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(w, w_2, out var minW);
-            Output_Out = new Stride.Core.Mathematics.Vector4((System.Single)minX, (System.Single)minY, (System.Single)minZ, (System.Single)minW);
+            Output_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)minX, (global::System.Single)minY, (global::System.Single)minZ, (global::System.Single)minW);
         }
         
         public static void MOD(Stride.Core.Mathematics.Vector4 Input_In, Stride.Core.Mathematics.Vector4 Input_2_In, out Stride.Core.Mathematics.Vector4 Output_Out)
@@ -506,7 +506,7 @@ namespace _CoreLibBasics_._3D.Vector4
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(in_y, step_y, out var quantized_Y);
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(in_z, step_z, out var quantized_Z);
             _CoreLibBasics_.Math.Generic.Advanced._Operations_.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(in_w, step_w, out var quantized_W);
-            Output_Out = new Stride.Core.Mathematics.Vector4((System.Single)quantized_X, (System.Single)quantized_Y, (System.Single)quantized_Z, (System.Single)quantized_W);
+            Output_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)quantized_X, (global::System.Single)quantized_Y, (global::System.Single)quantized_Z, (global::System.Single)quantized_W);
         }
         
         public static void Random(
@@ -637,7 +637,7 @@ namespace _CoreLibBasics_._3D.Vector4
             var zmodY = in_y.ZMOD(in_2_y);
             var zmodZ = in_z.ZMOD(in_2_z);
             var zmodW = in_w.ZMOD(in_2_w);
-            Output_Out = new Stride.Core.Mathematics.Vector4((System.Single)zmodX, (System.Single)zmodY, (System.Single)zmodZ, (System.Single)zmodW);
+            Output_Out = new Stride.Core.Mathematics.Vector4((global::System.Single)zmodX, (global::System.Single)zmodY, (global::System.Single)zmodZ, (global::System.Single)zmodW);
         }
         
         public static void ToValues(Stride.Core.Mathematics.Vector4 Input_In, out Spread<Single> Result_Out)

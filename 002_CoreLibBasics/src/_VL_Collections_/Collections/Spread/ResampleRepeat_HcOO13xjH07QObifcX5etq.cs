@@ -8,8 +8,6 @@ using _VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced;
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
 using VL.Core;
 using _VL_Collections_.Collections.Spread;
-using _System;
-using _VL_Collections_.Collections.Sampling.Advanced;
 using System.Linq;
 
 

@@ -5,7 +5,6 @@ using VL.Core.CompilerServices;
 
 using VL.Lib.Basics.Resources;
 
-using Stride.Core.Mathematics;
 
 using static VL.Lib.Mathematics.RectangleNodes;
 using System.Runtime.CompilerServices;
@@ -13,6 +12,7 @@ using VL.Lib.Mathematics;
 
 namespace _CoreLibBasics_._2D.Rectangle.Obsolete
 {
+    using Stride.Core.Mathematics;
     /// <summary>
     /// Older node versions kept so that existing patches still load and behave as before.
     /// </summary>
@@ -35,12 +35,12 @@ namespace _CoreLibBasics_._2D.Rectangle.Obsolete
         /// Plain constructor: position is the top-left corner (x, y), followed by width and height.
         /// There is no anchor.
         /// </summary>
-        public static void Rectangle_Join_1(System.Single Left_In, System.Single Top_In, System.Single Width_In, System.Single Height_In, out RectangleF Output_Out)
+        public static void Rectangle_Join_1(global::System.Single Left_In, global::System.Single Top_In, global::System.Single Width_In, global::System.Single Height_In, out RectangleF Output_Out)
         {
-            System.Single Left_In0 = Left_In;
-            System.Single Top_In0 = Top_In;
-            System.Single Width_In0 = Width_In;
-            System.Single Height_In0 = Height_In;
+            global::System.Single Left_In0 = Left_In;
+            global::System.Single Top_In0 = Top_In;
+            global::System.Single Width_In0 = Width_In;
+            global::System.Single Height_In0 = Height_In;
             RectangleF Output_Out0 = new RectangleF(Left_In0, Top_In0, Width_In0, Height_In0);
 
             Output_Out = Output_Out0;
@@ -65,7 +65,7 @@ namespace _CoreLibBasics_._2D.Rectangle.Obsolete
         /// Outputs the top-left corner plus width and height, matching Rectangle_Join_1 so the two
         /// round-trip.
         /// </summary>
-        public static void Rectangle_Split_1(RectangleF Input_In, out System.Single Left_Out, out System.Single Top_Out, out System.Single Width_Out, out System.Single Height_Out)
+        public static void Rectangle_Split_1(RectangleF Input_In, out global::System.Single Left_Out, out global::System.Single Top_Out, out global::System.Single Width_Out, out global::System.Single Height_Out)
         {
             VL.Lib.Mathematics.RectangleNodes.RectanglePositionSize(in Input_In, out Left_Out, out Top_Out, out Width_Out, out Height_Out);
 
@@ -76,7 +76,7 @@ namespace _CoreLibBasics_._2D.Rectangle.Obsolete
         /// Kept separate from the current multiply node because it goes through MultiplyScale,
         /// whose result may differ from ScaleUniform.
         /// </summary>
-        public static void OperatorMulitply_Scale_1(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Scalar_In, out RectangleF Output_Out)
+        public static void OperatorMulitply_Scale_1(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Scalar_In, out RectangleF Output_Out)
         {
             Output_Out = RectangleNodes.MultiplyScale(in Input_In, Scalar_In);
 
@@ -87,7 +87,7 @@ namespace _CoreLibBasics_._2D.Rectangle.Obsolete
         /// Uses DivideScale, so its handling of a zero scalar is decided there, not by the
         /// reciprocal slot in the newer node.
         /// </summary>
-        public static void OperatorDivide_Scale_1(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]System.Single Scalar_In, out RectangleF Output_Out)
+        public static void OperatorDivide_Scale_1(RectangleF Input_In, [SerializedDefaultValueAttribute("1", false)]global::System.Single Scalar_In, out RectangleF Output_Out)
         {
             Output_Out = RectangleNodes.DivideScale(in Input_In, Scalar_In);
 

@@ -12,7 +12,7 @@ namespace _VL_Animation_.Animation.Functions.OscillatorFunction.Internal
     /// </summary>
     [Serializable]
     [Element(Name = "OscillatorFunctionOSC_C", DocumentId = "U2O4IiXgnrTMwv9Zd92a14", PersistentId = "M2h4YKHw0sjOfekOliLm8u", TracingId = 56163)]
-    public abstract class OscillatorFunctionOSC_C<TDomain, TCoDomain> : VL.Core.VLObject, IInternalOscillatorFunction_I<TDomain, TCoDomain>
+    public abstract class OscillatorFunctionOSC_C<TDomain, TCoDomain> : VL.Core.VLObject, IInternalOscillatorFunction_I<TDomain, TCoDomain>, System.IDisposable
     {
         public abstract OscillatorFunctionOSC_C<TDomain, TCoDomain> __Create__<AdM>(NodeContext Node_Context, TCoDomain p10_In, TCoDomain p1_In, TCoDomain optp_In, System.Single proot_In, TCoDomain v0_In, System.Single damping_In, TCoDomain optv_In, TCoDomain opta21_In, TCoDomain opta22_In) where AdM : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<TCoDomain>, _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorDivide_Scale<TCoDomain>, _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMulitply_Scale<TDomain>, _CoreLibBasics_.Math.Advanced.Adaptive.IAdaptiveCos<TDomain>, _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus_Negate<TCoDomain>, _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMinus<TCoDomain>, _CoreLibBasics_.System.Conversion.Adaptive.IAdaptiveToFloat32<TDomain>, _CoreLibBasics_.System.Conversion.Advanced.Adaptive.IAdaptiveToFloat64<TDomain>, _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorPlus<TCoDomain>, _CoreLibBasics_.Math.Adaptive.IAdaptiveOperatorMulitply_Scale<TCoDomain>, _CoreLibBasics_.Math.Advanced.Adaptive.IAdaptiveSin<TDomain>;
 
