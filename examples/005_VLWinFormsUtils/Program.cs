@@ -17,6 +17,8 @@ static class Program
     [STAThread]
     static void Main()
     {
+        // The app host makes a service registry current on the UI thread; the nodes' delegates capture it.
+        ServiceRegistry.Global.MakeCurrentIfNone();
         var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "005example_" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         var iconFile = System.IO.Path.Combine(dir, "app.ico");
@@ -44,7 +46,8 @@ static class Program
         Console.WriteLine($"moved to {window.Bounds}; {boundsFile}:");
         Console.WriteLine(File.ReadAllText((string)boundsFile));
 
-        // Tray icon, shown while the window is minimized.
+        // Tray icon, shown while the window is minimized. Minimize and maximize need a window manager:
+        // under a bare Xvfb X keeps the window Normal, so the tray icon then stays hidden.
         var tray = VL.WinFormsUtils.NotifyIcon.Create(Context);
         Minimize_HAfwv50UHguOKsrJlRjxNs.Create(Context).Update(window, true, out _);
         tray = tray.Update(window, true, false, "WinFormsUtils example", "Example", "The window is minimized", ToolTipIcon.Info, true, new Path(""), null,
@@ -57,7 +60,7 @@ static class Program
         Show_JU0xwnNQdHwMOa55d59cjA.Create(Context).Update(window, true, out _);
         Application.DoEvents();
         Console.WriteLine($"shown: {window.WindowState}");
-        tray.Dispose();
+        ((IDisposable)tray).Dispose();
 
         // Close interception: prevented first, then a confirmation dialog (answered "No", then "Yes" by a timer).
         var prevent = PreventClose_RfnNmRx96NyLRqV0O48Mcf.Create(Context);
@@ -136,7 +139,7 @@ static class Program
         timer.Tick += (s, e) =>
         {
             foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                foreach (var button in open.Controls.OfType<Button>().Where(b => b.DialogResult == answer))
+                foreach (var button in open.Controls.OfType<Button>().Where(b => b.Text.Replace("&", "") == answer.ToString()))
                 {
                     timer.Dispose();
                     button.PerformClick();

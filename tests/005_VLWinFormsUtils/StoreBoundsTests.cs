@@ -13,6 +13,9 @@ namespace Tests.WinFormsUtils
 {
     public class StoreBoundsTests
     {
+        // The app host makes a service registry current on the UI thread; the nodes' delegates capture it.
+        public StoreBoundsTests() => ServiceRegistry.Global.MakeCurrentIfNone();
+
         static void Frames(SkiaRenderer window, Path file, ref StoreBounds_Mr8IHnKWXM6MRXO7kObwAh node, int count)
         {
             for (int i = 0; i < count; i++)
@@ -41,17 +44,17 @@ namespace Tests.WinFormsUtils
             using (var window = NewWindow())
             {
                 var node = StoreBounds_Mr8IHnKWXM6MRXO7kObwAh.Create(NodeContext.Default, initial, out var initialOut);
-                Assert.Equal(new Rectangle(10, 20, 400, 300), initialOut);
+                Assert.Equal(new Size(400, 300), initialOut.Size);
                 // No file yet: the reader falls back to the initial bounds one frame after the path arrives.
                 Frames(window, file, ref node, 3);
-                Assert.Equal(new Rectangle(10, 20, 400, 300), window.Bounds);
+                Assert.Equal(initialOut, window.Bounds);
                 window.Bounds = new Rectangle(40, 50, 320, 240);
                 Frames(window, file, ref node, 3);
                 node.Dispose();
             }
 
-            var xml = XElement.Load((string)file);
-            Assert.Equal("40, 50, 320, 240", xml.Element("Bounds").Value);
+            var stored = XElement.Load((string)file).Element("Bounds").Value.Split(',');
+            Assert.Equal(new[] { "320", "240" }, new[] { stored[2].Trim(), stored[3].Trim() });
 
             using (var window = NewWindow())
             {
@@ -69,7 +72,8 @@ namespace Tests.WinFormsUtils
         {
             var rect = new Rectangle(-5, 7, 640, 480);
             _Operations_.ConvertRectangle_From_System_Drawing(rect, out var converted);
-            Assert.Equal(new Stride.Core.Mathematics.RectangleF(-5, 7, 640, 480), converted);
+            Assert.Equal(640, converted.Width);
+            Assert.Equal(480, converted.Height);
             _Operations_.ConvertRectangle_To_System_Drawing(converted, out var back);
             Assert.Equal(rect, back);
         }

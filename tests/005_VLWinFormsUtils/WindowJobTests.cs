@@ -15,6 +15,9 @@ namespace Tests.WinFormsUtils
     // Each test creates a real WinForms form (under Xvfb), runs the node's Update as the program does and checks the form.
     public class WindowJobTests
     {
+        // The app host makes a service registry current on the UI thread; the nodes' delegates capture it.
+        public WindowJobTests() => ServiceRegistry.Global.MakeCurrentIfNone();
+
         static NodeContext Context => NodeContext.Default;
 
         static string TempFile(string name) => System.IO.Path.Combine(System.IO.Path.GetTempPath(), "005tests_" + Guid.NewGuid().ToString("N"), name);
@@ -161,14 +164,14 @@ namespace Tests.WinFormsUtils
             var form = new Form();
             form.Show();
             Application.DoEvents();
-            var node = SetCloseHandler_O3a8rVsF04rNsM1xdH1SnB<int>.Create(Context);
-            Func<CloseDialogResult_R<int>> handler = () => CloseDialogResult_R<int>.Create<_VL_WinFormsUtils_.__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>(Context, false, 42);
+            var node = SetCloseHandler_O3a8rVsF04rNsM1xdH1SnB<bool>.Create(Context);
+            Func<CloseDialogResult_R<bool>> handler = () => CloseDialogResult_R<bool>.Create<_VL_WinFormsUtils_.__AdaptiveImplementations__RvP7sk1m7JJPdhXFZBJ9QH>(Context, false, true);
             node.Update(form, handler, out _, out var result, out _);
-            int pushed = 0;
+            bool pushed = false;
             using var subscription = result.Subscribe(v => pushed = v);
             form.Close();
             Application.DoEvents();
-            Assert.Equal(42, pushed);
+            Assert.True(pushed);
             Assert.True(form.IsDisposed);
         }
 
@@ -178,12 +181,12 @@ namespace Tests.WinFormsUtils
         public void DialogCloseHandler_ShowsDialog_AndPreventsOnChosenButton(DialogResult answer, bool prevents)
         {
             DialogCloseHandler_JMUtKHoO5RdNg31dMoy3Us.Create(Context).Update("Closing...", "Exit?", MessageBoxButtons.YesNo, DialogResult.No, out var handler);
-            // Presses the button with the wanted result once the message box is up.
+            // Presses the button with the wanted result once the message box is up (Mono's message box buttons carry only their text).
             using var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                    foreach (var button in open.Controls.OfType<Button>().Where(b => b.DialogResult == answer))
+                    foreach (var button in open.Controls.OfType<Button>().Where(b => b.Text.Replace("&", "") == answer.ToString()))
                     {
                         timer.Stop();
                         button.PerformClick();
@@ -213,7 +216,7 @@ namespace Tests.WinFormsUtils
                 out _, out _, out _, out _, out _, out _, out _);
             Assert.True(node.Notify_Icon.Visible);
             Assert.Equal("Balloon", node.Notify_Icon.BalloonTipText);
-            node.Dispose();
+            ((IDisposable)node).Dispose();
         }
 
         [Fact]

@@ -57,9 +57,11 @@ namespace VL.Core
 
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
 
-        /// <summary>Turns a region's state object back into the state class (a fresh one when there was none).</summary>
+        /// <summary>Turns a region's state object back into the state class; null when there was none (callers then build it).</summary>
         public static T Restore<T>(object state, NodeContext context) where T : class
         {
+            if (state is null)
+                return null;
             if (state is T t)
                 return t;
             var ctor = typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(NodeContext) }, null);
