@@ -47,7 +47,7 @@ namespace VL.Core
         public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, T existing)
             => GetValueOrExisting(values, key, ref existing);
 
-        public static void SafeDispose(object value)
+        public static void SafeDispose(this object value)
         {
             try { (value as IDisposable)?.Dispose(); }
             catch (Exception e) { Console.Error.WriteLine($"Exception while disposing {value}: {e.Message}"); }

@@ -288,7 +288,7 @@ namespace _VL_Skia_.Video
             var frameGroups = frameGroupsBuilder.Commit();
 
             Spread<int> allFrames = default;
-            _VL_Collections_.Collections.Spread._Operations_.Concat<int>(frameGroups, ref allFrames);
+            _VL_Collections_.Collections.Spread._Operations_.Concat<int>(frameGroups, out allFrames);
             Spread<int> distinctFrames = default;
             // Duplicates are removed so that a frame requested both as current and as preload, or
             // by two seek frames, gets only one reader. Keep the current frame at the front if

@@ -46,8 +46,10 @@ namespace VL.Lib.Primitive
 
     public static class Integer32Extensions
     {
-        public static int Inc(int input) => input + 1;
-        public static int Dec(int input) => input - 1;
+        public static int Inc(this int input) => input + 1;
+        public static int Dec(this int input) => input - 1;
+        public static int Max(this int input, int input2) => Math.Max(input, input2);
+        public static int Min(this int input, int input2) => Math.Min(input, input2);
     }
 
     public static class IntegerConversions

@@ -3,11 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using VL.Lib.Collections;
 
-namespace _VL_Collections_.Collections.Spread.Advanced
+
+namespace _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced
 {
-    public static partial class _Operations_
+    public static class _Operations_
     {
-        public static void GetInternalArray<T>(Spread<T> Input_In, ref T[] Output_Out) => Output_Out = (Input_In ?? Spread<T>.Empty).ToArray();
+        public static SpreadBuilder<T> CreateDefault<T>() => new SpreadBuilder<T>();
     }
 }
 

@@ -1,4 +1,6 @@
 #pragma warning disable 1591
+using VL.Core;
+using VL.Lib.Primitive;
 namespace _VL_Collections_.Collections.Spread
 {
     /// <summary>
@@ -244,7 +246,7 @@ namespace _VL_Collections_.Collections.Spread
             return __WITH__(values.GetValueOrExisting("__p_KAofWXPqX5AIkOzWqx4Y8V", ref __p_KAzmPWNzA6BNrKqHwn1V5E), values.GetValueOrExisting("__cache_HJlJUys9sGOLDkqJ6v97d9", ref __cache_HJlJUys9sGOLDkqJ6v97d9));
         }
         
-        internal ResampleHermite_E3rKHEXR5BEOguuIPaowVl<T> __WITH__(_VL_Collections_.Collections.Spread.SequenceChanged_EAvS1XXezCmL7nXpFVvQcX<T> __p_KAzmPWNzA6BNrKqHwn1V5E, VL.Lib.Primitive.CacheRegion.Manager<(int, float, float), (VL.Lib.Collections.Spread<T>, VL.Lib.Collections.Spread<float>)> __cache_HJlJUys9sGOLDkqJ6v97d9)
+        internal ResampleHermite_E3rKHEXR5BEOguuIPaowVl<T> __WITH__(_VL_Collections_.Collections.SequenceChanged_EAvS1XXezCmL7nXpFVvQcX<T> __p_KAzmPWNzA6BNrKqHwn1V5E, VL.Lib.Primitive.CacheRegion.Manager<(int, float, float), (VL.Lib.Collections.Spread<T>, VL.Lib.Collections.Spread<float>)> __cache_HJlJUys9sGOLDkqJ6v97d9)
         {
             // When immutable, this returns `this` if both references are unchanged, or a copy
             // otherwise. When mutable, it assigns both fields in place and returns `this` through

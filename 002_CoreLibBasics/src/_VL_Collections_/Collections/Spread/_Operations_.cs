@@ -14,7 +14,8 @@ namespace _VL_Collections_.Collections.Spread
 
         public static void FromSequence<T>(IEnumerable<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From(Input_In);
 
-        public static void FromValue<T>(T Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From(new[] { Input_In });
+        /// <summary>The spread made from the items of a pin group.</summary>
+        public static void FromValue<T>(IEnumerable<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From(Input_In);
 
         public static void Count<T>(Spread<T> Input_In, out int Count_Out) => Count_Out = Input_In?.Count ?? 0;
 
@@ -37,7 +38,7 @@ namespace _VL_Collections_.Collections.Spread
         public static void Flatten<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out)
             => Output_Out = Spread<T>.From(Input_In?.Where(s => s != null).SelectMany(s => s) ?? Enumerable.Empty<T>());
 
-        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, ref Spread<T> Output_Out) => Flatten(Input_In, out Output_Out);
+        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out) => Flatten(Input_In, out Output_Out);
 
         public static void Add<T>(Spread<T> Input_In, T Item_In, ref Spread<T> Output_Out) => Output_Out = Spread<T>.From((Input_In ?? Spread<T>.Empty).Concat(new[] { Item_In }));
 
