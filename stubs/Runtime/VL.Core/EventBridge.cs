@@ -10,6 +10,18 @@ namespace VL.Core
     {
         static readonly ConditionalWeakTable<object, Dictionary<string, object>> cache = new ConditionalWeakTable<object, Dictionary<string, object>>();
 
+        /// <summary>An event whose arguments are taken as plain objects.</summary>
+        public static IObservable<EventPattern<object>> FromEventPattern(object target, string eventName)
+        {
+            var perTarget = cache.GetOrCreateValue(target);
+            lock (perTarget)
+            {
+                if (!perTarget.TryGetValue(eventName, out var observable))
+                    perTarget[eventName] = observable = System.Reactive.Linq.Observable.FromEventPattern(target, eventName);
+                return (IObservable<EventPattern<object>>)observable;
+            }
+        }
+
         /// <summary>The same observable for the same object and event name, so callers that ask every frame keep one subscription.</summary>
         public static IObservable<EventPattern<TEventArgs>> FromEventPattern<TEventArgs>(object target, string eventName)
         {

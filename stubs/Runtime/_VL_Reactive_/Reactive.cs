@@ -94,3 +94,20 @@ namespace _VL_Reactive_.Reactive.EventPattern.Advanced
             => Output = Input is null ? default : Input.EventArgs;
     }
 }
+
+namespace _VL_Reactive_.Reactive.AsyncTask
+{
+    public static class _Operations_
+    {
+        public static void Create_H<T>(NodeContext Node_Context, out VL.Lib.Reactive.AsyncTask<T> Output)
+            => Output = new VL.Lib.Reactive.AsyncTask<T>();
+
+        public static void Update_H<T, TState>(VL.Lib.Reactive.AsyncTask<T> Input, Func<TState> Create, Func<TState, System.Threading.CancellationToken, Tuple<TState, T>> Update, bool Start, bool Cancel,
+            out VL.Lib.Reactive.AsyncTask<T> Output, out IObservable<T> Result, out bool In_Progress)
+        {
+            Output = (Input ?? new VL.Lib.Reactive.AsyncTask<T>()).Update(Create, Update, Start, Cancel);
+            Result = Output.Results;
+            In_Progress = Output.InProgress;
+        }
+    }
+}

@@ -60,3 +60,28 @@ namespace _CoreLibBasics_.Primitive.String
             => Output_Out = Spread<string>.From((Input_In ?? string.Empty).Split(new[] { Separator_In ?? string.Empty }, Options_In));
     }
 }
+
+namespace _CoreLibBasics_.Primitive.Tuple__3_Items.Advanced
+{
+    public static class _Operations_
+    {
+        public static void Tuple_Create<T1, T2, T3>(T1 Item_1_In, T2 Item_2_In, T3 Item_3_In, out Tuple<T1, T2, T3> Output_Out) => Output_Out = Tuple.Create(Item_1_In, Item_2_In, Item_3_In);
+
+        public static void Split<T1, T2, T3>(Tuple<T1, T2, T3> Input_In, out T1 Item_1_Out, out T2 Item_2_Out, out T3 Item_3_Out)
+        {
+            Item_1_Out = Input_In.Item1;
+            Item_2_Out = Input_In.Item2;
+            Item_3_Out = Input_In.Item3;
+        }
+
+        /// <summary>A tuple of the default values the adaptive struct makes.</summary>
+        public static Tuple<T1, T2, T3> CreateDefault<T1, T2, T3, AdM>() where AdM : struct, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T1>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T2>, _CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T3>
+        {
+            var a = default(AdM);
+            ((_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T1>)a).CreateDefault(out var i1);
+            ((_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T2>)a).CreateDefault(out var i2);
+            ((_CoreLibBasics_.Primitive.Advanced.Adaptive.IAdaptiveCreateDefault<T3>)a).CreateDefault(out var i3);
+            return Tuple.Create(i1, i2, i3);
+        }
+    }
+}

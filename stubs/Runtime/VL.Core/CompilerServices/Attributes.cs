@@ -27,4 +27,8 @@ namespace VL.Core.CompilerServices
         public bool IsPinDefaultValue { get; }
         public bool Defer { get; set; }
     }
+
+    /// <summary>Marks a generated implementation class that only its declaring node uses.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class PrivateImplAttribute : Attribute { }
 }

@@ -27,8 +27,8 @@ namespace _VL_Collections_.Collections.Spread
 
         public static void Reverse<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From((Input_In ?? Spread<T>.Empty).Reverse());
 
-        /// <summary>The first item (or Default when empty) and the rest.</summary>
-        public static void SplitFirst<T>(Spread<T> Input_In, T Default_In, out T First_Out, out Spread<T> Remainder_Out)
+        /// <summary>The rest after the first item, and the first item (or Default when empty).</summary>
+        public static void SplitFirst<T>(Spread<T> Input_In, T Default_In, out Spread<T> Remainder_Out, out T First_Out)
         {
             var input = Input_In ?? Spread<T>.Empty;
             First_Out = input.Count > 0 ? input[0] : Default_In;

@@ -1,0 +1,80 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using VL.Lib.Basics.Resources;
+using _CoreLibBasics_.Primitive.Advanced.Adaptive;
+
+namespace _CoreLibBasics_.System.Resources.Advanced
+{
+    public static class _Operations_
+    {
+        /// <summary>A provider whose handles run Action on the resource before it is handed out.</summary>
+        public static void Do<T>(IResourceProvider<T> Input_In, Action<T> Action_In, out IResourceProvider<T> Output_Out)
+            => Output_Out = new ResourceProvider<T>(() =>
+            {
+                var handle = Input_In.GetHandle();
+                Action_In(handle.Resource);
+                return handle;
+            });
+
+        /// <summary>
+        /// A provider that lets all users at the same time share one handle of the input. When the last user lets go, the
+        /// shared handle is disposed after the delay (unless a new user came in the meantime).
+        /// </summary>
+        public static void ShareInParallel<T>(IResourceProvider<T> Input_In, int Delay_Disposal_In_Milliseconds_In, out IResourceProvider<T> Output_Out)
+        {
+            var gate = new object();
+            IResourceHandle<T> shared = null;
+            var users = 0;
+            var generation = 0;
+            Output_Out = new ResourceProvider<T>(() =>
+            {
+                lock (gate)
+                {
+                    if (shared == null)
+                        shared = Input_In.GetHandle();
+                    users++;
+                    generation++;
+                    return new ResourceHandle<T>(shared.Resource, _ =>
+                    {
+                        lock (gate)
+                        {
+                            users--;
+                            if (users > 0)
+                                return;
+                            var mine = generation;
+                            if (Delay_Disposal_In_Milliseconds_In <= 0)
+                                Release();
+                            else
+                                Task.Delay(Delay_Disposal_In_Milliseconds_In).ContinueWith(__ =>
+                                {
+                                    lock (gate)
+                                        if (users == 0 && generation == mine)
+                                            Release();
+                                });
+                        }
+                    });
+                }
+            });
+
+            void Release()
+            {
+                shared?.Dispose();
+                shared = null;
+            }
+        }
+    }
+}
+
+namespace _CoreLibBasics_.System.Resources.Provider.Advanced
+{
+    public static class _Operations_
+    {
+        /// <summary>A provider of the default value of T; its handles release nothing.</summary>
+        public static IResourceProvider<T> CreateDefault<T, AdM>() where AdM : struct, IAdaptiveCreateDefault<T>
+        {
+            default(AdM).CreateDefault(out var value);
+            return new ResourceProvider<T>(() => new ResourceHandle<T>(value, null));
+        }
+    }
+}
