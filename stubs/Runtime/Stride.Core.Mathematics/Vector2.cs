@@ -92,6 +92,7 @@ namespace Stride.Core.Mathematics
         }
 
         public static Vector2 operator +(Vector2 left, Vector2 right) => new Vector2(left.X + right.X, left.Y + right.Y);
+        public static Vector2 operator *(Vector2 value, float scale) => new Vector2(value.X * scale, value.Y * scale);
         public static Vector2 operator /(Vector2 left, Vector2 right) => new Vector2(left.X / right.X, left.Y / right.Y);
 
         public static bool operator ==(Vector2 left, Vector2 right) => left.Equals(right);
