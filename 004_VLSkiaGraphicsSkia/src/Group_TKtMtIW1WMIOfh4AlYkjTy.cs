@@ -10,7 +10,6 @@ using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Control;
 using VL.Lib.IO;

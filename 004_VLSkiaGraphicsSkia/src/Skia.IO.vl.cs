@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 using VL.Lib.Animation;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
 using System.Runtime.CompilerServices;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System;
 using VL.Lib.Animation;
 using VL.Core;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Imaging;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Reactive.Linq;
 using System.Reactive.Disposables;
 using System;
 using Stride.Core.Mathematics;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Imaging;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using VL.Core;
 using SkiaSharp;
 using VL.Lib.Collections;
 using System.Collections.Immutable;
-using VL.Lib.Basics.Resources;
 using System;
 using System.Collections.Generic;
 

@@ -10,7 +10,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Basics.Collections;
 using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.IO;

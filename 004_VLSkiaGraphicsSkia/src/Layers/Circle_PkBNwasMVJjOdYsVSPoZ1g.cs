@@ -3,7 +3,6 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     using System;
     using System.Runtime.CompilerServices;
     using VL.Core;
-    using VL.Lib.Basics.Resources;
     using ComponentModel = System.ComponentModel;
     
     #pragma warning disable 1591

@@ -8,7 +8,6 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     using System.Reactive.Linq;
 
     using System.Runtime.CompilerServices;
-    using VL.Lib.Basics.Resources;
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Lib.Collections;

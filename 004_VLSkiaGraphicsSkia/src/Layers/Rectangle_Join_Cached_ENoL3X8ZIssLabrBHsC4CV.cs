@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Skia;

@@ -3,7 +3,6 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     using System;
     using System.Collections.Generic;
     using VL.Core;
-    using VL.Lib.Basics.Resources;
     using VL.Core.CompilerServices;
     using System.Runtime.CompilerServices;
 

@@ -6,7 +6,6 @@ using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 using System.Reactive.Disposables;

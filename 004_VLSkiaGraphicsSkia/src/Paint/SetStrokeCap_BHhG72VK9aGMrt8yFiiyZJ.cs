@@ -7,7 +7,6 @@ using System.IO;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 
 
 using _VL_Skia_.Graphics.Skia.Internal;

@@ -10,7 +10,6 @@ using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using _VL_Skia_.Graphics.Skia.Internal;
 
 #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Core;
 using SkiaSharp;
 

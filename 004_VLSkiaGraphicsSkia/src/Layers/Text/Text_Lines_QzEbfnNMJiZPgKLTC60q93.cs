@@ -6,7 +6,6 @@ using System.IO;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Animation;
 using VL.Lib.Mathematics;

@@ -7,7 +7,6 @@ using VL.Core.CompilerServices;
 using Stride.Core.Mathematics;
 using System.Runtime.CompilerServices;
 using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.IO;

@@ -2,7 +2,6 @@ using static System.Math;
 
 using System.ComponentModel;
 using VL.Core;
-using VL.Lib.Basics.Resources;
 using static VL.Lib.Basics.Resources.RentedResourceHelpers;
 using Stride.Core.Mathematics;
 using SkiaSharp;

@@ -6,7 +6,6 @@ using System.Reactive.Linq;
 using SkiaSharp;
 using VL.Core;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using _VL_Sync_.IO;
 

@@ -3,7 +3,6 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;

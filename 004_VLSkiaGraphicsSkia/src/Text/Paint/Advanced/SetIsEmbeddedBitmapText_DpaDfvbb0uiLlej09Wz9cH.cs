@@ -6,7 +6,6 @@ using SkiaSharp;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.Reactive;

@@ -5,7 +5,6 @@ using Stride.Core.Mathematics;
 using SkiaSharp;
 using VL.Skia;
 using static VL.Skia.Imaging;
-using VL.Lib.Basics.Resources;
 
 namespace _VL_Skia_.Graphics.Skia.Unwrapped.Enums.SKTypefaceStyle.Advanced
 {
