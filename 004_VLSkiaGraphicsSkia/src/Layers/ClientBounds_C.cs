@@ -310,7 +310,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         {
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             this.__slot_M2AiQ85z9ULNR7WhqbiTPq = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            this.__slot_RmxHwJv5BwYPMgzKzqCiUy = _VL_Skia_.Graphics.Skia.CallerInfo.Internal._Operations_.CreateDefault();
+            this.__slot_RmxHwJv5BwYPMgzKzqCiUy = global::VL.Skia.CallerInfo.InRenderer(0, 0, null, null);
             float width = 0F;
             float height = 0F;
             SkiaSharp.SKCanvas canvas = null;
@@ -328,7 +328,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
         public _VL_Skia_.Graphics.Skia.Layers.ClientBounds_C __CreateDefault__()
         {
             this.__slot_M2AiQ85z9ULNR7WhqbiTPq = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            this.__slot_RmxHwJv5BwYPMgzKzqCiUy = _VL_Skia_.Graphics.Skia.CallerInfo.Internal._Operations_.CreateDefault();
+            this.__slot_RmxHwJv5BwYPMgzKzqCiUy = global::VL.Skia.CallerInfo.InRenderer(0, 0, null, null);
             this.__cache_OY5HbYWRxesLCukcL1oN3v = null;
             this.__cache_UnHkGRi0VAYNcXddZ92hAV = null;
             return this;

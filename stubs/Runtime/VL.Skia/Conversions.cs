@@ -12,11 +12,11 @@ namespace VL.Skia
     {
         public static SKRect ToSKRect(ref RectangleF r) => new SKRect(r.Left, r.Top, r.Right, r.Bottom);
 
-        public static SKRect ToSKRect(RectangleF r) => ToSKRect(ref r);
+        public static SKRect ToSKRect(this RectangleF r) => ToSKRect(ref r);
 
         public static RectangleF ToRectangleF(ref SKRect r) => new RectangleF(r.Left, r.Top, r.Width, r.Height);
 
-        public static RectangleF ToRectangleF(SKRect r) => ToRectangleF(ref r);
+        public static RectangleF ToRectangleF(this SKRect r) => ToRectangleF(ref r);
 
         public static SKColor ToSKColor(ref Color4 c)
             => new SKColor(ToByte(c.R), ToByte(c.G), ToByte(c.B), ToByte(c.A));
