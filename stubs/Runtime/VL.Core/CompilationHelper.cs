@@ -57,7 +57,7 @@ namespace VL.Core
 
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
 
-        /// <summary>Turns a region's state object back into the state class (a fresh one when there was none).</summary>
+        /// <summary>Turns a region's state object back into the state class; with none stored, a fresh one when the class has a (NodeContext) constructor or CreateDefault, else null (the caller then creates it).</summary>
         public static T Restore<T>(object state, NodeContext context) where T : class
         {
             if (state is T t)
@@ -68,7 +68,8 @@ namespace VL.Core
             var create = typeof(T).GetMethod("CreateDefault", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
             if (create != null)
                 return (T)create.Invoke(null, null);
-            return (T)Activator.CreateInstance(typeof(T), true);
+            // Nothing stored and no way to make one: the caller creates it (generated code checks for null).
+            return null;
         }
 
         /// <summary>Reads a value that the patch stored as text: enums (flags separated by commas), primitives, and vectors or colors as comma separated numbers.</summary>
