@@ -14,7 +14,6 @@ using VL.Lib.Reactive;
 using ImGuiNET;
 using System.Reactive.Subjects;
 using System.Windows.Forms;
-using TexConvGuiHelper.InterOp;
 
 namespace _TexConvGui_.TexConvGui.Controller;
 

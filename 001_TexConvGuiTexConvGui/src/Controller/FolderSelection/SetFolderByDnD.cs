@@ -16,7 +16,7 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
 	using VL.Lib.Reactive;
 
 	[ProcessNode]
-	public class SetFolderByDnD : IDisposable
+	public class SetFolderByDnD_UXMPPf7ds3eOL9UCLEusIv : IDisposable
 	{
 		private HoldLatest<Spread<Path>> holdPaths;
 
@@ -26,7 +26,7 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
 
 		public bool wasdropped = false;
 
-		public SetFolderByDnD(NodeContext nodeContext)
+		public SetFolderByDnD_UXMPPf7ds3eOL9UCLEusIv(NodeContext nodeContext)
 		{
 			var holdContext = nodeContext.CreateSubContext("TMADJ3yIngsPeY8SzGuQGh", "CWbzC3I2exYTURT7bhYGlL", 3801u);
 			var emptyPaths = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Path>();
@@ -37,7 +37,11 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
 			wasdropped = false;
 		}
 
-		public SetFolderByDnD Update(App_C App_In, out App_C App_Out)
+		public static SetFolderByDnD_UXMPPf7ds3eOL9UCLEusIv Create(NodeContext nodeContext) => new SetFolderByDnD_UXMPPf7ds3eOL9UCLEusIv(nodeContext);
+
+		public static SetFolderByDnD_UXMPPf7ds3eOL9UCLEusIv CreateDefault() => new SetFolderByDnD_UXMPPf7ds3eOL9UCLEusIv(NodeContext.Default);
+
+		public SetFolderByDnD_UXMPPf7ds3eOL9UCLEusIv Update(App_C App_In, out App_C App_Out)
 		{
 			var wd = wasdropped;
 

@@ -53,7 +53,7 @@ namespace _TexConvGui_.TexConvGui.TextureAddressingMode.Advanced
         {
             // The value is parsed from its member name, so renaming that enum member would change
             // what this default resolves to.
-            __slot_PggibXd9DSVNlSZ23UdDLt = VL.Core.CompilationHelper.Deserialize<global::TexConvGui.TexConvGuiEnums.TextureAddressingMode>("png",false, "TMADJ3yIngsPeY8SzGuQGh", "PggibXd9DSVNlSZ23UdDLt");
+            __slot_PggibXd9DSVNlSZ23UdDLt = VL.Core.CompilationHelper.Deserialize<global::TexConvGui.TexConvGuiEnums.TextureAddressingMode>("clamp",false, "TMADJ3yIngsPeY8SzGuQGh", "PggibXd9DSVNlSZ23UdDLt");
         }
         #pragma warning restore 162
         #pragma warning restore 219
