@@ -123,8 +123,8 @@ namespace _TexConvGui_.TexConvGui
             // WindowSetup and OnFileDrop attach to below.
             var s_Renderer_OJ1oTnNZv8VQL8P2l3hkH7 = _VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7.Create(i_Rectangle, i_bool, i_bool_1, i_NodeContext, i_bool_2).GetForm(out var s_SkiaRenderer);
             var t_WindowSetup = _TexConvGui_.TexConvGui.Utils.WindowSetup_AitWOqzsVkwP6pzEt1w4Ig.Create(Node_Context.CreateSubContext("TMADJ3yIngsPeY8SzGuQGh", "HgjiT5vwkDJKHhmgI3HqBz", 7041u));
-            // Relative path, so the icon file is looked up against the process's working
-            // directory.
+            // A name relative to the program's folder: WindowSetup joins it to the application
+            // path, so the icon is looked up beside the executable.
             var i_String = "Icon.ico";
             var c_WindowSetup = 1;
             var s_WindowSetup_AitWOqzsVkwP6pzEt1w4Ig = t_WindowSetup;

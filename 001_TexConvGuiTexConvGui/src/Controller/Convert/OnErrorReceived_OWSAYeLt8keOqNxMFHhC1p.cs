@@ -120,9 +120,8 @@ namespace _TexConvGui_.TexConvGui.Controller.Convert
                     _VL_Reactive_.Reactive.EventPattern.Advanced._Operations_.EventArgs((System.Reactive.EventPattern<System.Object, System.Diagnostics.DataReceivedEventArgs>)Input_1_In_5, out datareceivedeventargs1);
                     System.String data__3 = datareceivedeventargs1.Data;
                     System.String emptyString1 = "";
-                    // Compared by reference and value against "", so null passes this check. A
-                    // null line is sent to the console as well, and only empty lines are dropped.
-                    System.Boolean notEqual1 = data__3 != emptyString1;
+                    // Empty lines and the null that ends the stream are dropped.
+                    System.Boolean notEqual1 = !string.IsNullOrEmpty(data__3);
                     if (notEqual1)
                     {
                         System.Reactive.Subjects.BehaviorSubject<System.String> ConsoleTbx_;

@@ -248,7 +248,7 @@ namespace _TexConvGui_.TexConvGui.Controller.Convert
         public static global::System.Int32 __slot_HouhaIAq5jyNILQExaQC1s = 99;
         
         /// <summary>
-        /// This is the upper bound used when limiting the mip level argument.
+        /// This is the lower bound of the mip level argument (0 = all mipmaps).
         /// </summary>
         [Element(TracingId=5645u, DocumentId="TMADJ3yIngsPeY8SzGuQGh", PersistentId="TtJmskdiwZ0MQ4hbHiPcjz", Name="__slot_TtJmskdiwZ0MQ4hbHiPcjz")]
         public static global::System.Int32 __slot_TtJmskdiwZ0MQ4hbHiPcjz = 0;
@@ -291,7 +291,7 @@ namespace _TexConvGui_.TexConvGui.Controller.Convert
         public static string __slot_Fnt2kYsE6HVM92vOW6Niqn = " ";
         
         [Element(TracingId=5377u, DocumentId="TMADJ3yIngsPeY8SzGuQGh", PersistentId="VvQAqPrvoX2M44MdbTAzHG", Name="__slot_VvQAqPrvoX2M44MdbTAzHG")]
-        public static string __slot_VvQAqPrvoX2M44MdbTAzHG = " -pow ";
+        public static string __slot_VvQAqPrvoX2M44MdbTAzHG = " -pow2 ";
         
         [Element(TracingId=5393u, DocumentId="TMADJ3yIngsPeY8SzGuQGh", PersistentId="DbdSIa5Y5kgOlTNP31DBg2", Name="__slot_DbdSIa5Y5kgOlTNP31DBg2")]
         public static string __slot_DbdSIa5Y5kgOlTNP31DBg2 = " -pmalpha ";
@@ -306,7 +306,7 @@ namespace _TexConvGui_.TexConvGui.Controller.Convert
         public static string __slot_L6Q1CFtyyLvLhju5bmLmVz = " u ";
         
         [Element(TracingId=5543u, DocumentId="TMADJ3yIngsPeY8SzGuQGh", PersistentId="T7y6OEjJDWDMU3bj3SugAn", Name="__slot_T7y6OEjJDWDMU3bj3SugAn")]
-        public static string __slot_T7y6OEjJDWDMU3bj3SugAn = " m ";
+        public static string __slot_T7y6OEjJDWDMU3bj3SugAn = " x ";
         
         [Element(TracingId=5551u, DocumentId="TMADJ3yIngsPeY8SzGuQGh", PersistentId="D7eL1bGKgaLNp6MHuDYvqd", Name="__slot_D7eL1bGKgaLNp6MHuDYvqd")]
         public static string __slot_D7eL1bGKgaLNp6MHuDYvqd = " q ";
@@ -534,9 +534,9 @@ namespace _TexConvGui_.TexConvGui.Controller.Convert
             }
             Input_In.MipMap_(out var mipMap);
             mipMap.TryParse(out int mipLevels);
-            // The -m value is the parsed mip count passed through Min against binaryString, so it
-            // can never exceed that slot's value.
-            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Min<System.Int32, __AdaptiveImplementations__TMADJ3yIngsPeY8SzGuQGh>(mipLevels, binaryString, out var limitedMipLevels);
+            // The -m value is the parsed mip count passed through Max against binaryString, so it
+            // can never go below that slot's value.
+            _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<System.Int32, __AdaptiveImplementations__TMADJ3yIngsPeY8SzGuQGh>(mipLevels, binaryString, out var limitedMipLevels);
             var mipLevelsArg = global::VL.Lib.Primitive.Object.ObjectHelpers.ToString(limitedMipLevels);
             Input_In.Recursive_(out var recursive);
             Input_In.KeepDirStr_(out var keepDirectories);
@@ -561,6 +561,9 @@ namespace _TexConvGui_.TexConvGui.Controller.Convert
                 recursiveArg = string.Empty;
             }
             Input_In.Destination_(out var destination);
+            // A trailing backslash would escape the closing quote of -o "{14}"; doubled, it stays
+            // one backslash.
+            if (destination.EndsWith("\\")) destination += "\\";
             Input_In.Source_(out var source);
             Input_In.Filemask_(out var filemask);
             // The mask gets "*." prepended and lands after the backslash in "{16}\{17}". For
