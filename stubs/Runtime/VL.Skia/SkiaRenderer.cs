@@ -40,8 +40,6 @@ namespace VL.Skia
             Mouse = new Mouse(mouseNotifications);
             TouchDevice = new TouchDevice(touchNotifications);
             BoundsChanged = new BehaviorSubject<Rectangle>(Bounds);
-            Move += (s, e) => OnBoundsChanged();
-            Resize += (s, e) => OnBoundsChanged();
             layout?.Invoke(this);
         }
 
@@ -60,7 +58,8 @@ namespace VL.Skia
 
         public TouchDevice TouchDevice { get; }
 
-        /// <summary>The window's bounds in pixels, on every move or resize.</summary>
+        /// <summary>The form's bounds: the current ones on subscription, then each new value after a move or resize
+        /// (the windowed bounds are kept while full screen).</summary>
         public BehaviorSubject<Rectangle> BoundsChanged { get; }
 
         public IObservable<Stride.Core.Mathematics.RectangleF> BoundsStream
@@ -73,16 +72,17 @@ namespace VL.Skia
             {
                 if (value == fullScreen)
                     return;
-                fullScreen = value;
                 if (value)
                 {
                     boundsBeforeFullScreen = Bounds;
                     borderBeforeFullScreen = FormBorderStyle;
+                    fullScreen = true;
                     FormBorderStyle = FormBorderStyle.None;
                     Bounds = Screen.FromControl(this).Bounds;
                 }
                 else
                 {
+                    fullScreen = false;
                     FormBorderStyle = borderBeforeFullScreen;
                     Bounds = boundsBeforeFullScreen;
                 }
@@ -145,9 +145,22 @@ namespace VL.Skia
             control.Update();
         }
 
-        void OnBoundsChanged()
+        protected override void OnLocationChanged(EventArgs e)
         {
-            if (Bounds != BoundsChanged.Value)
+            base.OnLocationChanged(e);
+            PublishBounds();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            PublishBounds();
+        }
+
+        void PublishBounds()
+        {
+            // BoundsChanged is null while the base constructor sets the first size.
+            if (BoundsChanged != null && !fullScreen && WindowState == FormWindowState.Normal && BoundsChanged.Value != Bounds)
                 BoundsChanged.OnNext(Bounds);
         }
 
@@ -169,7 +182,7 @@ namespace VL.Skia
                 keyNotifications.OnCompleted();
                 mouseNotifications.OnCompleted();
                 touchNotifications.OnCompleted();
-                BoundsChanged.OnCompleted();
+                BoundsChanged?.OnCompleted();
             }
             base.Dispose(disposing);
         }
