@@ -275,7 +275,7 @@ namespace _TexConvGui_.TexConvGui
             VL.Skia.ILayer layer = default;
             // The ImGui-on-Skia node renders the widget tree into a Skia layer. The layer is
             // returned through Output_Out and drawn by the caller.
-            imGuiSkia = __p_QLH64KjuVKHPTPJw23WUwz.Update(styledWidget, extraWidgets, firstSwitch, secondSwitch, ref layer);
+            imGuiSkia = __p_QLH64KjuVKHPTPJw23WUwz.Update(styledWidget, extraWidgets, firstSwitch, secondSwitch, out layer);
             Output_Out = layer;
 
             UI_BkpARE2ozXDPBQnfHKrLRw result = this;

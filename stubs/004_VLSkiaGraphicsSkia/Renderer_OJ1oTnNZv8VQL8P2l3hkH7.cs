@@ -15,7 +15,7 @@ namespace _VL_Skia_.Graphics.Skia
 {
     public class Renderer_OJ1oTnNZv8VQL8P2l3hkH7 : VL.Core.VLObject, IDisposable
     {
-        SkiaRenderer renderer;
+        global::VL.Skia.SkiaRenderer renderer;
         readonly WindowLayer windowLayer = new WindowLayer();
         bool showCursor = true, cursorHidden, keyboardShortcuts;
 
@@ -28,7 +28,7 @@ namespace _VL_Skia_.Graphics.Skia
         public static Renderer_OJ1oTnNZv8VQL8P2l3hkH7 Create(System.Drawing.Rectangle Bounds, bool Save_Bounds, bool Bound_To_Document, NodeContext Node_Context, bool Dialog_If_Document_Changed)
         {
             var node = new Renderer_OJ1oTnNZv8VQL8P2l3hkH7(Node_Context, NewIdentity());
-            node.renderer = new SkiaRenderer(form =>
+            node.renderer = new global::VL.Skia.SkiaRenderer(form =>
             {
                 form.StartPosition = FormStartPosition.Manual;
                 form.Bounds = OnScreen(Bounds);
@@ -64,7 +64,7 @@ namespace _VL_Skia_.Graphics.Skia
             return new System.Drawing.Rectangle(x, y, bounds.Width, bounds.Height);
         }
 
-        public Renderer_OJ1oTnNZv8VQL8P2l3hkH7 GetForm(out SkiaRenderer Form)
+        public Renderer_OJ1oTnNZv8VQL8P2l3hkH7 GetForm(out global::VL.Skia.SkiaRenderer Form)
         {
             Form = renderer;
             return this;
