@@ -5,7 +5,6 @@ using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-//TMPusing VL.Core.Reactive;
 
 namespace _VL_ImGui_
 {

@@ -168,7 +168,7 @@ namespace _VL_ImGui_.ReGui
             }
         }
 
-        [global::VL.Core.CreateNewAttribute]
+        [global::VL.Core.CompilerServices.CreateNewAttribute]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "HGwjAyY9WlcM6EHVoNooQR", PersistentId = "OMJiCmOtje8NEjoaZxfORf", Name = "Create")]
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal | global::VL.Core.SymbolSmell.Hidden)]
         [return: global::VL.Core.CompilerServices.PinAttribute("Output", global::VL.Model.PinVisibility.Visible, true, default(global::VL.Model.PinGroupKind), 0)]
@@ -179,7 +179,7 @@ namespace _VL_ImGui_.ReGui
             return instance.__Create__(Node_Context);
         }
 
-        [global::VL.Core.CreateDefaultAttribute]
+        [global::VL.Core.CompilerServices.CreateDefaultAttribute]
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal | global::VL.Core.SymbolSmell.Hidden)]
         [return: global::VL.Core.CompilerServices.PinAttribute("Output", global::VL.Model.PinVisibility.Visible, true, default(global::VL.Model.PinGroupKind), 0)]

@@ -46,7 +46,7 @@ namespace VL.Core
         public bool IsImmutable { get; }
         public UniqueId DefinitionId { get; }
 
-        public NodeContext CreateSubContext(string documentId, string persistentId, uint tracingId = 0)
+        public NodeContext CreateSubContext(string documentId, string persistentId, uint tracingNodeTag = 0)
             => new NodeContext(ServiceRegistry, new NodePath(Path.Stack.Push(new UniqueId(documentId, persistentId))), IsImmutable, DefinitionId);
 
         public NodeContext CreateSubContext(UniqueId id)

@@ -6,6 +6,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices.CompilerServices;
 using VL.Model;
+using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
 
 namespace _VL_ImGui_.ImGui.Commands
 {

@@ -11,6 +11,7 @@ namespace _VL_ImGui_.ImGui.Commands
     using global::VL.Core.CompilerServices;
     using global::VL.ImGui;
     using global::VL.Model;
+    using ElementAttribute = global::VL.AppServices.CompilerServices.ElementAttribute;
 
     [Serializable]
     [Element(TracingId = 168224u, DocumentId = "HGwjAyY9WlcM6EHVoNooQR", PersistentId = "VGQKLU29idDO9DatEbWKRz", Name = "SetNextWindowFullscreen")]

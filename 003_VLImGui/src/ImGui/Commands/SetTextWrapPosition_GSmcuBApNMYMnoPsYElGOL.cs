@@ -9,6 +9,9 @@ using VL.Core.PublicAPI;
 using VL.ImGui;
 using VL.ImGui.Widgets;
 using VL.Model;
+using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+using SerializedDefaultValueAttribute = VL.AppServices.CompilerServices.SerializedDefaultValueAttribute;
+using CompilationHelper = VL.AppServices.CompilationHelper;
 
 #pragma warning disable 109
 namespace _VL_ImGui_.ImGui.Commands

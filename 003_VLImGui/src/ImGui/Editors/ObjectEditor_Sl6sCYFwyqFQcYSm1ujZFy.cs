@@ -13,6 +13,7 @@ namespace _VL_ImGui_.ImGui.Editors
     using global::VL.ImGui.Editors;
     using global::VL.Lib.Reactive;
     using global::VL.Model;
+    using ElementAttribute = global::VL.AppServices.CompilerServices.ElementAttribute;
 
     [Serializable]
     [Element(TracingId = 168708u, DocumentId = "HGwjAyY9WlcM6EHVoNooQR", PersistentId = "Sl6sCYFwyqFQcYSm1ujZFy", Name = "ObjectEditor")]

@@ -9,6 +9,9 @@ using VL.Core.CompilerServices;
 using VL.Core.PublicAPI;
 using VL.Lib.Reactive;
 using VL.Model;
+using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+using SerializedDefaultValueAttribute = VL.AppServices.CompilerServices.SerializedDefaultValueAttribute;
+using CompilationHelper = VL.AppServices.CompilationHelper;
 
 namespace _VL_ImGui_.ImGui.Widgets
 {

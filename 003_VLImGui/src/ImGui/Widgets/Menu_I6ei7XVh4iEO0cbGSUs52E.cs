@@ -6,6 +6,7 @@ using VL.AppServices;
 using _VL_ImGui_.ReGui;
 using VL.ImGui.Widgets;
 using VL.ImGui;
+using CompilationHelper = VL.AppServices.CompilationHelper;
 
 
 namespace _VL_ImGui_.ImGui.Widgets

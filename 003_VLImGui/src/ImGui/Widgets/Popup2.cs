@@ -11,6 +11,9 @@ using VL.Core.PublicAPI;
 using VL.Lib.Reactive;
 using VL.Model;
 using _VL_ImGui_.ReGui;
+using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+using SerializedDefaultValueAttribute = VL.AppServices.CompilerServices.SerializedDefaultValueAttribute;
+using CompilationHelper = VL.AppServices.CompilationHelper;
 
 namespace _VL_ImGui_.ImGui.Widgets
 {

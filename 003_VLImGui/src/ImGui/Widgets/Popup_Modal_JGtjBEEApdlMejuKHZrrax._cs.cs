@@ -8,6 +8,7 @@ using VL.Model;
 using PinAttribute = VL.Core.CompilerServices.PinAttribute;
 using FlagsAttribute = System.FlagsAttribute;
 using VL.AppServices.CompilerServices;
+using SerializedDefaultValueAttribute = VL.AppServices.CompilerServices.SerializedDefaultValueAttribute;
 
 namespace _VL_ImGui_.ImGui.Widgets
 {

@@ -14,6 +14,7 @@ using VL.Model;
 using System.Runtime.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
+using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
 
 namespace _VL_ImGui_.ImGui.Widgets
 {

@@ -12,6 +12,9 @@ using _VL_ImGui_.ImGui.Widgets;
 using CustomRegion = VL.AppServices.CompilerServices.CustomRegion.CustomRegion;
 using PinVisibility = VL.Model.PinVisibility;
 using PinGroupKind = VL.Model.PinGroupKind;
+using ImmediateMode = _VL_ImGui_.ReGui.ImmediateMode_KiPajkHQuimMZKsjxSMcII;
+using PopupModal = _VL_ImGui_.ImGui.Widgets.Popup_Modal_JGtjBEEApdlMejuKHZrrax;
+using CompilationHelper = VL.AppServices.CompilationHelper;
 
 namespace _VL_ImGui_.ReGui.Widgets;
 

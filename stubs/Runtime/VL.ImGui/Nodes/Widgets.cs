@@ -84,13 +84,20 @@ namespace VL.ImGui.Nodes
     sealed class TextNode : WidgetNode
     {
         readonly Pin<string> text;
+        readonly Pin<bool> disabled;
 
         public TextNode(NodeContext context) : base(context)
         {
             text = In("");
+            disabled = In(false);
         }
 
-        protected override void Draw(Context context) => ImGuiNET.ImGui.TextUnformatted(text.Value ?? "");
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.BeginDisabled(disabled.Value);
+            ImGuiNET.ImGui.TextUnformatted(text.Value ?? "");
+            ImGuiNET.ImGui.EndDisabled();
+        }
     }
 
     [NodeId("Button", "ImGui.Widgets")]

@@ -16,6 +16,7 @@ namespace VL.Lib.Primitive
     {
         readonly List<Type> inputTypes = new List<Type>();
         readonly List<Type> incomingLinkTypes = new List<Type>();
+        readonly List<BorderControlPointDescription> outputs = new List<BorderControlPointDescription>();
         IReadOnlyList<object> inputValues = Array.Empty<object>();
         IReadOnlyList<object> incomingLinkValues = Array.Empty<object>();
         bool changing;
@@ -26,7 +27,7 @@ namespace VL.Lib.Primitive
         public RegionPatchCreator PatchCreator { get; set; }
         public RegionPatchUpdator PatchUpdator { get; set; }
 
-        public Spread<BorderControlPointDescription> Outputs { get; } = Spread<BorderControlPointDescription>.Empty;
+        public Spread<BorderControlPointDescription> Outputs { get; private set; } = Spread<BorderControlPointDescription>.Empty;
         public Spread<object> OutputValues { get; set; } = Spread<object>.Empty;
 
         /// <summary>Starts a new description of the region's border; the previous one is dropped.</summary>
@@ -35,6 +36,7 @@ namespace VL.Lib.Primitive
             changing = true;
             inputTypes.Clear();
             incomingLinkTypes.Clear();
+            outputs.Clear();
         }
 
         public void AddInput(string name, Type type, int index)
@@ -48,6 +50,18 @@ namespace VL.Lib.Primitive
             CheckChanging();
             Place(incomingLinkTypes, type, index);
         }
+
+        /// <summary>Declares an output border point (index: its position among the outputs).</summary>
+        protected void DeclareOutput(string name, Type type, int index)
+        {
+            CheckChanging();
+            while (outputs.Count <= index)
+                outputs.Add(null);
+            outputs[index] = new BorderControlPointDescription(name, type);
+        }
+
+        protected int InputCount => inputTypes.Count;
+        protected int IncomingLinkCount => incomingLinkTypes.Count;
 
         public void SetInputValues(object[] values)
         {
@@ -65,15 +79,28 @@ namespace VL.Lib.Primitive
         {
             CheckChanging();
             changing = false;
+            var builder = new SpreadBuilder<BorderControlPointDescription>(Outputs, outputs.Count);
+            builder.AddRange(outputs);
+            Outputs = builder.Commit();
         }
 
         public ICustomRegionPatch CreateRegionPatch(NodeContext context, Spread<object> inputs, out Spread<object> outputs)
         {
-            if (PatchCreator == null || PatchUpdator == null)
-                throw new InvalidOperationException("The region has no patch creator or updator.");
-            PatchCreator(inputs ?? (IReadOnlyList<object>)inputValues, out var state, out outputs);
+            CreateState(inputs ?? (IReadOnlyList<object>)inputValues, out var state, out outputs);
             return new Patch(this, state);
         }
+
+        protected virtual void CreateState(IReadOnlyList<object> inputs, out object state, out Spread<object> outputs)
+        {
+            if (PatchCreator == null || PatchUpdator == null)
+                throw new InvalidOperationException("The region has no patch creator or updator.");
+            PatchCreator(inputs, out state, out outputs);
+        }
+
+        protected virtual void UpdateState(object state, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object newState, out Spread<object> outputs)
+            => PatchUpdator(state, inputs, incomingLinks, out newState, out outputs);
+
+        protected virtual void DisposeState(object state, IReadOnlyList<object> inputs) => CompilationHelper.SafeDispose(state);
 
         void CheckChanging()
         {
@@ -103,6 +130,7 @@ namespace VL.Lib.Primitive
         {
             readonly CustomRegion region;
             object state;
+            IReadOnlyList<object> lastInputs;
 
             public Patch(CustomRegion region, object state)
             {
@@ -112,13 +140,14 @@ namespace VL.Lib.Primitive
 
             public ICustomRegionPatch Update(Spread<object> inputs, out Spread<object> outputs, IReadOnlyList<object> accumulatorValues)
             {
-                region.PatchUpdator(state, inputs ?? (IReadOnlyList<object>)region.inputValues, region.incomingLinkValues, out state, out outputs);
+                lastInputs = inputs ?? region.inputValues;
+                region.UpdateState(state, lastInputs, region.incomingLinkValues, out state, out outputs);
                 return this;
             }
 
             public void Dispose()
             {
-                CompilationHelper.SafeDispose(state);
+                region.DisposeState(state, lastInputs ?? region.inputValues);
                 state = null;
             }
         }

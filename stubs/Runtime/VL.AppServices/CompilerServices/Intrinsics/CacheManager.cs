@@ -1,0 +1,54 @@
+// Stand-in for VL.AppServices.CompilerServices.Intrinsics' CacheManager (outside runtime, written from the callers): keeps
+// the outputs computed for the last inputs, so a node recomputes only when its inputs change.
+using System;
+using System.Collections.Generic;
+using VL.Core;
+
+namespace VL.AppServices.CompilerServices.Intrinsics
+{
+    public sealed class CacheManager<TInputs, TOutputs>
+    {
+        TInputs inputs;
+        bool hasInputs;
+
+        public CacheManager(TOutputs outputs)
+        {
+            Outputs = outputs;
+        }
+
+        public TOutputs Outputs { get; private set; }
+
+        /// <summary>True on the first call and whenever the inputs differ from the ones last stored.</summary>
+        public bool InputsChanged(TInputs newInputs) => !hasInputs || !EqualityComparer<TInputs>.Default.Equals(inputs, newInputs);
+
+        /// <summary>Disposes the disposable items of the cached outputs (a value tuple's items or the outputs themselves).</summary>
+        public void DisposeOutputs()
+        {
+            if (Outputs is System.Runtime.CompilerServices.ITuple tuple)
+                for (int i = 0; i < tuple.Length; i++)
+                    CompilationHelper.SafeDispose(tuple[i]);
+            else
+                CompilationHelper.SafeDispose(Outputs);
+        }
+
+        /// <summary>Stores the inputs (when asked) and new outputs; in an immutable context a new cache holds them.</summary>
+        public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool updateInputs, object state, TOutputs outputs)
+        {
+            var cache = isImmutable ? new CacheManager<TInputs, TOutputs>(outputs) { inputs = inputs, hasInputs = hasInputs } : this;
+            cache.Outputs = outputs;
+            if (updateInputs)
+                cache.Store(newInputs);
+            return cache;
+        }
+
+        /// <summary>Stores the inputs (when asked), keeping the outputs.</summary>
+        public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool updateInputs)
+            => Update(newInputs, isImmutable, updateInputs, null, Outputs);
+
+        void Store(TInputs newInputs)
+        {
+            inputs = newInputs;
+            hasInputs = true;
+        }
+    }
+}

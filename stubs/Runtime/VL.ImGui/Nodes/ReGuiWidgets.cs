@@ -1,0 +1,487 @@
+// Stand-in for the VL.ImGui container widget nodes that 003's nodes make by name (outside runtime, written from the
+// callers): CollapsingHeader, Disabled, MainMenuBar, MenuBar, Menu, TabBar, TabItem, TreeNode, Tooltip, SetItemWidth,
+// SetTextWrapPosition, SetIDCore, Popup and Modal. Each wraps the content widget on Inputs[0]; channel inputs follow and
+// get what the user did, bool outputs tell what the last frame drew.
+using System;
+using System.Reactive;
+using ImGuiNET;
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.ImGui.Widgets;
+using VL.Lib.Reactive;
+
+namespace VL.ImGui.Nodes
+{
+    /// <summary>A widget node whose drawing is wrapped in an optional style.</summary>
+    abstract class StyledWidgetNode : WidgetNode
+    {
+        protected StyledWidgetNode(NodeContext context) : base(context)
+        {
+        }
+
+        protected abstract IStyle Style { get; }
+
+        protected abstract void DrawStyled(Context context);
+
+        protected sealed override void Draw(Context context)
+        {
+            var style = Style;
+            style?.Set(context);
+            try { DrawStyled(context); }
+            finally { style?.Reset(context); }
+        }
+
+        /// <summary>Writes the value into the channel when it differs, so observers see changes only.</summary>
+        protected static void Push<T>(Channel<T> channel, T value)
+        {
+            if (channel != null && !Equals(channel.Value, value))
+                channel.Value = value;
+        }
+    }
+
+    [NodeId("CollapsingHeader", "ReGui.Widgets.Internal")]
+    sealed class CollapsingHeaderNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<string> label;
+        readonly Pin<Channel<Unit>> closing;
+        readonly Pin<Channel<bool>> visible, collapsed;
+        readonly Pin<ImGuiTreeNodeFlags> flags;
+        readonly Pin<IStyle> style;
+        readonly Pin<bool> contentIsVisible, closeClicked;
+
+        public CollapsingHeaderNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            label = In("");
+            closing = In<Channel<Unit>>();
+            visible = In<Channel<bool>>();
+            collapsed = In<Channel<bool>>();
+            flags = In(ImGuiTreeNodeFlags.None);
+            style = In<IStyle>();
+            contentIsVisible = Out<bool>();
+            closeClicked = Out<bool>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            contentIsVisible.Value = closeClicked.Value = false;
+            if (visible.Value != null && !visible.Value.Value)
+                return;
+            if (collapsed.Value != null)
+                ImGuiNET.ImGui.SetNextItemOpen(!collapsed.Value.Value);
+            var open = true;
+            var shown = closing.Value != null
+                ? ImGuiNET.ImGui.CollapsingHeader(label.Value ?? "", ref open, flags.Value)
+                : ImGuiNET.ImGui.CollapsingHeader(label.Value ?? "", flags.Value);
+            Push(collapsed.Value, !shown);
+            if (!open)
+            {
+                closeClicked.Value = true;
+                Push(visible.Value, false);
+                closing.Value.OnNext(Unit.Default);
+            }
+            if (shown && open)
+            {
+                contentIsVisible.Value = true;
+                context.Update(content.Value);
+            }
+        }
+    }
+
+    [NodeId("Disabled", "ReGui.Widgets.Internal")]
+    sealed class DisabledRegionNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<bool> disabled;
+        readonly Pin<IStyle> style;
+
+        public DisabledRegionNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            disabled = In(true);
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            ImGuiNET.ImGui.BeginDisabled(disabled.Value);
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.EndDisabled(); }
+        }
+    }
+
+    [NodeId("MainMenuBar", "ReGui.Widgets.Internal")]
+    sealed class MainMenuBarNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<IStyle> style;
+
+        public MainMenuBarNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            if (!ImGuiNET.ImGui.BeginMainMenuBar())
+                return;
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.EndMainMenuBar(); }
+        }
+    }
+
+    /// <summary>The menu bar of the window it is drawn in (the window needs the MenuBar flag).</summary>
+    [NodeId("MenuBar", "ReGui.Widgets.Internal")]
+    sealed class MenuBarNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<IStyle> style;
+
+        public MenuBarNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            if (!ImGuiNET.ImGui.BeginMenuBar())
+                return;
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.EndMenuBar(); }
+        }
+    }
+
+    [NodeId("Menu", "ReGui.Widgets.Internal")]
+    sealed class MenuNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<string> label;
+        readonly Pin<bool> enabled;
+        readonly Pin<IStyle> style;
+
+        public MenuNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            label = In("Menu");
+            enabled = In(true);
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            if (!ImGuiNET.ImGui.BeginMenu(label.Value ?? "", enabled.Value))
+                return;
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.EndMenu(); }
+        }
+    }
+
+    [NodeId("TabBar", "ReGui.Widgets.Internal")]
+    sealed class TabBarNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<string> label;
+        readonly Pin<ImGuiTabBarFlags> flags;
+        readonly Pin<IStyle> style;
+
+        public TabBarNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            label = In("TabBar");
+            flags = In(ImGuiTabBarFlags.None);
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            if (!ImGuiNET.ImGui.BeginTabBar(label.Value ?? "", flags.Value))
+                return;
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.EndTabBar(); }
+        }
+    }
+
+    /// <summary>A tab: Active selects it when set to true and tells whether it is the selected one.</summary>
+    [NodeId("TabItem", "ReGui.Widgets.Internal")]
+    sealed class TabItemNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<string> label;
+        readonly Pin<Channel<Unit>> closing;
+        readonly Pin<Channel<bool>> visible, active;
+        readonly Pin<ImGuiTabItemFlags> flags;
+        readonly Pin<IStyle> style;
+        readonly Pin<bool> contentIsVisible, closeClicked;
+        bool wasActive;
+
+        public TabItemNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            label = In("Tab");
+            closing = In<Channel<Unit>>();
+            visible = In<Channel<bool>>();
+            active = In<Channel<bool>>();
+            flags = In(ImGuiTabItemFlags.None);
+            style = In<IStyle>();
+            contentIsVisible = Out<bool>();
+            closeClicked = Out<bool>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            contentIsVisible.Value = closeClicked.Value = false;
+            if (visible.Value != null && !visible.Value.Value)
+                return;
+            var tabFlags = flags.Value;
+            if (active.Value != null && active.Value.Value && !wasActive)
+                tabFlags |= ImGuiTabItemFlags.SetSelected;
+            var open = true;
+            var selected = closing.Value != null
+                ? ImGuiNET.ImGui.BeginTabItem(label.Value ?? "", ref open, tabFlags)
+                : NativeCalls.BeginTabItem(label.Value ?? "", tabFlags);
+            wasActive = selected;
+            Push(active.Value, selected);
+            if (!open)
+            {
+                closeClicked.Value = true;
+                Push(visible.Value, false);
+                closing.Value.OnNext(Unit.Default);
+            }
+            if (!selected)
+                return;
+            try
+            {
+                contentIsVisible.Value = true;
+                context.Update(content.Value);
+            }
+            finally
+            {
+                ImGuiNET.ImGui.EndTabItem();
+            }
+        }
+    }
+
+    [NodeId("TreeNode", "ReGui.Widgets.Internal")]
+    sealed class TreeNodeNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<string> label;
+        readonly Pin<Channel<bool>> collapsed;
+        readonly Pin<ImGuiTreeNodeFlags> flags;
+        readonly Pin<IStyle> style;
+        readonly Pin<bool> contentIsVisible;
+
+        public TreeNodeNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            label = In("");
+            collapsed = In<Channel<bool>>();
+            flags = In(ImGuiTreeNodeFlags.None);
+            style = In<IStyle>();
+            contentIsVisible = Out<bool>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            if (collapsed.Value != null)
+                ImGuiNET.ImGui.SetNextItemOpen(!collapsed.Value.Value);
+            var open = ImGuiNET.ImGui.TreeNodeEx(label.Value ?? "", flags.Value);
+            contentIsVisible.Value = open;
+            Push(collapsed.Value, !open);
+            if (!open)
+                return;
+            try { context.Update(content.Value); }
+            finally
+            {
+                if ((flags.Value & ImGuiTreeNodeFlags.NoTreePushOnOpen) == 0)
+                    ImGuiNET.ImGui.TreePop();
+            }
+        }
+    }
+
+    /// <summary>A tooltip window with the content, shown where it is drawn (typically while an item is hovered).</summary>
+    [NodeId("Tooltip", "ReGui.Widgets.Internal")]
+    sealed class TooltipNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<IStyle> style;
+
+        public TooltipNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            ImGuiNET.ImGui.BeginTooltip();
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.EndTooltip(); }
+        }
+    }
+
+    /// <summary>Draws the content with an item width (in pixels; negative values align to the right edge).</summary>
+    [NodeId("SetItemWidth", "ReGui.Widgets.Internal")]
+    sealed class SetItemWidthNode : WidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<float> width;
+
+        public SetItemWidthNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            width = In(0f);
+        }
+
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.PushItemWidth(width.Value);
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.PopItemWidth(); }
+        }
+    }
+
+    /// <summary>Draws the content with text wrapping at the position (0: at the window's right edge; negative: no wrapping).</summary>
+    [NodeId("SetTextWrapPosition", "ReGui.Widgets.Internal.Internal")]
+    [NodeId("SetTextWrapPosition", "ImGui")]
+    sealed class SetTextWrapPositionNode : WidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<float> position;
+
+        public SetTextWrapPositionNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            position = In(0f);
+        }
+
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.PushTextWrapPos(position.Value);
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.PopTextWrapPos(); }
+        }
+    }
+
+    /// <summary>Draws the content under an ID, so equal labels inside differ from the same labels elsewhere.</summary>
+    [NodeId("SetIDCore", "ReGui.Commands.Internal")]
+    sealed class SetIDCoreNode : WidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<string> id;
+
+        public SetIDCoreNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            id = In("");
+        }
+
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.PushID(id.Value ?? "");
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.PopID(); }
+        }
+    }
+
+    [NodeId("Popup", "ReGui.Widgets.Internal")]
+    sealed class PopupNode : Node
+    {
+        readonly Popup popup = new Popup();
+        readonly Pin<Widget> content;
+        readonly Pin<string> label;
+        readonly Pin<Channel<Vector2>> position;
+        readonly Pin<Channel<bool>> visible;
+        readonly Pin<ImGuiWindowFlags> flags;
+        readonly Pin<IStyle> style;
+        readonly Pin<bool> contentIsVisible;
+
+        public PopupNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            label = In("Popup");
+            position = In<Channel<Vector2>>();
+            visible = In<Channel<bool>>();
+            flags = In(ImGuiWindowFlags.None);
+            style = In<IStyle>();
+            Out<Popup>(popup);
+            contentIsVisible = Out<bool>();
+
+            popup.Sync = p =>
+            {
+                p.Content = content.Value;
+                p.Label = label.Value;
+                p.Position = position.Value;
+                p.Visible = visible.Value;
+                p.Flags = flags.Value;
+                p.Style = style.Value;
+            };
+            popup.Drawn = p => contentIsVisible.Value = p.ContentIsVisible;
+        }
+    }
+
+    [NodeId("Modal", "ReGui.Widgets.Internal")]
+    sealed class ModalNode : Node
+    {
+        readonly Modal modal = new Modal();
+        readonly Pin<Widget> content;
+        readonly Pin<string> label;
+        readonly Pin<Channel<Unit>> closing;
+        readonly Pin<Channel<RectangleF>> bounds;
+        readonly Pin<Channel<bool>> visible;
+        readonly Pin<ImGuiWindowFlags> flags;
+        readonly Pin<IStyle> style;
+        readonly Pin<bool> contentIsVisible, closeClicked;
+
+        public ModalNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            label = In("Modal");
+            closing = In<Channel<Unit>>();
+            bounds = In<Channel<RectangleF>>();
+            visible = In<Channel<bool>>();
+            flags = In(ImGuiWindowFlags.None);
+            style = In<IStyle>();
+            Out<Modal>(modal);
+            contentIsVisible = Out<bool>();
+            closeClicked = Out<bool>();
+
+            modal.Sync = m =>
+            {
+                m.Content = content.Value;
+                m.Label = label.Value;
+                m.Closing = closing.Value;
+                m.Bounds = bounds.Value;
+                m.Visible = visible.Value;
+                m.Flags = flags.Value;
+                m.Style = style.Value;
+            };
+            modal.Drawn = m =>
+            {
+                contentIsVisible.Value = m.ContentIsVisible;
+                closeClicked.Value = m.CloseClicked;
+            };
+        }
+    }
+}
