@@ -51,6 +51,8 @@ namespace VL.Lib.Primitive
             Place(incomingLinkTypes, type, index);
         }
 
+        public void AddOutput(string name, Type type, int index) => DeclareOutput(name, type, index);
+
         /// <summary>Declares an output border point (index: its position among the outputs).</summary>
         protected void DeclareOutput(string name, Type type, int index)
         {

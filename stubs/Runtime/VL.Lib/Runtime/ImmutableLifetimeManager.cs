@@ -52,6 +52,13 @@ namespace VL.Lib.Runtime
                 kept[kept.Count - 1] = state;
             }
 
+            /// <summary>Drops the state of the current position: it is not kept and gets disposed on Commit.</summary>
+            public void Remove()
+            {
+                if (kept.Count > 0)
+                    kept.RemoveAt(kept.Count - 1);
+            }
+
             public ImmutableLifetimeManager Commit()
             {
                 var keptSet = new HashSet<object>(kept, ReferenceEqualityComparer.Instance);

@@ -35,10 +35,11 @@ namespace _VL_Collections_.Collections.Spread
             Remainder_Out = Spread<T>.From(input.Skip(1));
         }
 
-        public static void Flatten<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out)
+        /// <summary>All items of all inner sequences, in order.</summary>
+        public static void Flatten<TSequence, T>(TSequence Input_In, out Spread<T> Output_Out) where TSequence : IEnumerable<IEnumerable<T>>
             => Output_Out = Spread<T>.From(Input_In?.Where(s => s != null).SelectMany(s => s) ?? Enumerable.Empty<T>());
 
-        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out) => Flatten(Input_In, out Output_Out);
+        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out) => Flatten<IEnumerable<IEnumerable<T>>, T>(Input_In, out Output_Out);
 
         public static void Add<T>(Spread<T> Input_In, T Item_In, ref Spread<T> Output_Out) => Output_Out = Spread<T>.From((Input_In ?? Spread<T>.Empty).Concat(new[] { Item_In }));
 

@@ -96,7 +96,7 @@ namespace _VL_CoreLib_IO_.IO.Socket
 		/// <summary>
 		/// Update of the instance with the corresponding input pins
 		/// </summary>
-		public UdpServer_Reactive_DVOunIaysXuOsl2X0gaBGw Update([VL.Core.CompilerServices.SerializedDefaultValue("0.0.0.0", false)] System.String Local_Address_In, [VL.Core.CompilerServices.SerializedDefaultValue("4444", false)] System.Int32 Local_Port_In, [VL.Core.CompilerServices.SerializedDefaultValue("0.0.0.0", false)] System.String Multicast_Address_In, out System.IObservable<Datagram> Datagrams_Out, out System.Boolean Is_Open_Out)
+		public UdpServer_Reactive_DVOunIaysXuOsl2X0gaBGw Update([VL.Core.CompilerServices.SerializedDefaultValue("0.0.0.0", false)] System.String Local_Address_In, [VL.Core.CompilerServices.SerializedDefaultValue("4444", false)] System.Int32 Local_Port_In, [VL.Core.CompilerServices.SerializedDefaultValue("0.0.0.0", false)] System.String Multicast_Address_In, out System.IObservable<VL.Lib.IO.Socket.Datagram> Datagrams_Out, out System.Boolean Is_Open_Out)
 		{
             // Enabled is read from a static slot that is set to true once by the type initializer
             // and is shared by every instance; SetEnabled writes the socket's own flag instead,
