@@ -85,3 +85,12 @@ namespace _CoreLibBasics_.Primitive.Tuple__3_Items.Advanced
         }
     }
 }
+
+namespace _CoreLibBasics_.Primitive.Exception.Advanced
+{
+    public static class _Operations_
+    {
+        /// <summary>An exception without message.</summary>
+        public static global::System.Exception CreateDefault() => new global::System.Exception();
+    }
+}

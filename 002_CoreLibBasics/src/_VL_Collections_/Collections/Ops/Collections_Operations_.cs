@@ -9,6 +9,19 @@ namespace _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced
     public static class _Operations_
     {
         public static SpreadBuilder<T> CreateDefault<T>() => new SpreadBuilder<T>();
+
+        /// <summary>Passes the builder on with the item at Index (which must exist).</summary>
+        public static void GetItem<T>(SpreadBuilder<T> Input_In, int Index_In, out SpreadBuilder<T> Output_Out, out T Item_Out)
+        {
+            Output_Out = Input_In;
+            Item_Out = Input_In[Index_In];
+        }
+
+        public static void Count<T>(SpreadBuilder<T> Input_In, out SpreadBuilder<T> Output_Out, out int Count_Out)
+        {
+            Output_Out = Input_In;
+            Count_Out = Input_In?.Count ?? 0;
+        }
     }
 }
 

@@ -23,7 +23,7 @@ namespace _VL_Collections_.Collections.Spread
         public static void GetSlice<T>(Spread<T> Input_In, T Default_Value_In, int Index_In, out T Output_Out)
             => _VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced._Operations_.GetSlice<T>(Input_In, Default_Value_In, Index_In, out Output_Out);
 
-        public static void Contains<T>(Spread<T> Input_In, T Item_In, out bool Output_Out) => Output_Out = Input_In != null && Input_In.Contains(Item_In);
+        public static void Contains<T>(in Spread<T> Input_In, T Item_In, out bool Output_Out) => Output_Out = Input_In != null && Input_In.Contains(Item_In);
 
         public static void Reverse<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From((Input_In ?? Spread<T>.Empty).Reverse());
 

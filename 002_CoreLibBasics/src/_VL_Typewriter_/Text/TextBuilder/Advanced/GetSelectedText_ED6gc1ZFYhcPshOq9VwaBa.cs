@@ -1,6 +1,5 @@
 namespace _VL_Typewriter_.Text.TextBuilder.Advanced
 {
-    using _VL_AdaptiveImplementations_;
 
     /// <summary>
     /// Returns the selected text as the selected part of each line joined with the platform

@@ -1,6 +1,5 @@
 namespace _VL_Typewriter_.Text.TextBuilder.Advanced
 {
-    using _VL_AdaptiveImplementations_;
 
     /// <summary>
     /// Turns a selection into one SelectedPosition_R per covered line, each holding the line index,
