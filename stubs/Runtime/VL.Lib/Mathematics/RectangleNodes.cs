@@ -195,6 +195,15 @@ namespace VL.Lib.Mathematics
 
     public static class MatrixNodes
     {
+        /// <summary>The four columns of the matrix (column i holds M1i, M2i, M3i, M4i).</summary>
+        public static void GetColumns(in Matrix input, out Vector4 column1, out Vector4 column2, out Vector4 column3, out Vector4 column4)
+        {
+            column1 = new Vector4(input.M11, input.M21, input.M31, input.M41);
+            column2 = new Vector4(input.M12, input.M22, input.M32, input.M42);
+            column3 = new Vector4(input.M13, input.M23, input.M33, input.M43);
+            column4 = new Vector4(input.M14, input.M24, input.M34, input.M44);
+        }
+
         public static void MatrixSplit(in Matrix input,
             out float m11, out float m12, out float m13, out float m14,
             out float m21, out float m22, out float m23, out float m24,

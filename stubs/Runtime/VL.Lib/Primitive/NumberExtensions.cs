@@ -5,6 +5,8 @@ namespace VL.Lib.Primitive
 {
     public static class Float32Extensions
     {
+        public const float One = 1f;
+
         public static int Ceil(this float input) => (int)Math.Ceiling(input);
         public static int Floor(this float input) => (int)Math.Floor(input);
         public static float Round(this float input) => (float)Math.Round(input);
