@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Core;
 using VL.Core.Import;

@@ -7,7 +7,6 @@ using VL.ImGui;
 using System.Linq.Expressions;
 using System.IO;
 using VL.Core;
-using VL.Lib.Basics.Resources;
 using Microsoft.WindowsAPICodePack.Dialogs;
 
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.CoreLib;

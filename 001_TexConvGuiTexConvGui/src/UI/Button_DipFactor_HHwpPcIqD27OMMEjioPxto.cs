@@ -9,7 +9,6 @@ namespace _TexConvGui_.TexConvGui.UI {
     using System.Reactive.Subjects;
     using System.Reactive.Disposables;
     using System.ComponentModel.DataAnnotations;
-    using VL.Lib.Basics.Resources;
     using ImGuiNET;
     using VL.ImGui;
     using VL.UI.Core;

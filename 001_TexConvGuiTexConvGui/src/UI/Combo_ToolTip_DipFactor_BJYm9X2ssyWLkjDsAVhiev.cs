@@ -1,6 +1,5 @@
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using System;
 using System.Collections.Generic;
 using VL.Lib;
@@ -11,7 +10,6 @@ using VL.Lib.Animation;
 using VL.Lib.Collections;
 using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Imaging;
-using VL.Lib.Text;
 using _CoreLibBasics_.Animation;
 using _CoreLibBasics_.Control;
 using _VL_Collections_.Collections.Spread;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.ImGui;
 using System.Buffers;

@@ -6,7 +6,6 @@ using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 using r = VL.Lib.Reactive;
 using VL.Core.CompilerServices;
 using VL.ImGui.Widgets;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
 
@@ -12,20 +11,17 @@ using VL.Lib.Reactive;
 #pragma warning disable CS0105
 using Context = VL.Core.NodeContext;
 using Path = VL.Lib.IO.Path;
-using Buffer = VL.Lib.Basics.Video.Buffer;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Reactive.Linq;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.Reactive;
 using VL.Lib.Mathematics;
-using ContextAttribute = VL.Core.ContextAttribute;
 
 namespace _TexConvGui_.TexConvGui.Utils
 {

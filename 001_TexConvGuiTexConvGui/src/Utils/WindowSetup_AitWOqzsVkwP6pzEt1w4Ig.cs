@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 namespace _TexConvGui_.TexConvGui.Utils
 {
     /// <summary>

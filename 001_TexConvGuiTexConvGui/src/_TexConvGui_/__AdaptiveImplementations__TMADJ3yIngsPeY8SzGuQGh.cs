@@ -9,7 +9,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Import;
 using Stride.Core.Mathematics;
 using System.Collections.Immutable;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 namespace _TexConvGui_
 {

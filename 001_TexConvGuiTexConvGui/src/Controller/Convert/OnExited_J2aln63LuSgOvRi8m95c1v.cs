@@ -6,7 +6,6 @@ namespace _TexConvGui_.TexConvGui.Controller.Convert
     
     using global::VL.Lib.Reactive;
     using global::VL.Model;
-    using global::VL.Lib.Basics.Resources;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
     using global::VL.Core.CompilerServices.Reactive;

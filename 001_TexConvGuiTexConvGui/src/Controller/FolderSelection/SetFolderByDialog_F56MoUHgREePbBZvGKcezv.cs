@@ -14,7 +14,6 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Lib.Basics.Imaging;
-    using VL.Lib.Basics.Resources;
     
     /// <summary>
     /// Node that opens the source or destination folder dialog. On confirmation it writes the

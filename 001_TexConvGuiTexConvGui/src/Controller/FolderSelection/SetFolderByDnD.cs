@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Stride.Core.Mathematics;
 
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Lib.Mathematics;
 using Microsoft.WindowsAPICodePack.Dialogs;

@@ -13,7 +13,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Reactive;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 

@@ -14,7 +14,6 @@ namespace _TexConvGui_.TexConvGui.Controller.Parameters
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Lib.Basics.Imaging;
-    using VL.Lib.Basics.Resources;
     
     /// <summary>
     /// Node that links the max-compression stream to the parameters, so that turning max

@@ -10,7 +10,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Reactive;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 namespace _TexConvGui_.TexConvGui.ImageFilter.Advanced
