@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
 using ImGuiNET;
 using SkiaSharp;
 using VL.Core;
@@ -70,6 +72,8 @@ namespace _VL_ImGui_.ImGui
             var io = global::ImGuiNET.ImGui.GetIO();
             // No imgui.ini beside the program: window settings live only as long as the layer.
             io.NativePtr->IniFilename = null;
+            io.GetClipboardTextFn = Marshal.GetFunctionPointerForDelegate(getClipboardText);
+            io.SetClipboardTextFn = Marshal.GetFunctionPointerForDelegate(setClipboardText);
             io.Fonts.AddFontDefault();
             io.Fonts.GetTexDataAsRGBA32(out IntPtr pixels, out int width, out int height, out int bytesPerPixel);
             fontAtlas = SKImage.FromPixelCopy(new SKImageInfo(width, height, SKColorType.Rgba8888, SKAlphaType.Unpremul), pixels, width * bytesPerPixel);
@@ -80,6 +84,49 @@ namespace _VL_ImGui_.ImGui
             fontShader = fontAtlas.ToShader(SKShaderTileMode.Clamp, SKShaderTileMode.Clamp);
             paint = new SKPaint { Shader = fontShader, IsAntialias = false, FilterQuality = SKFilterQuality.Low };
             stopwatch.Start();
+        }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        delegate IntPtr GetClipboardTextFn(IntPtr userData);
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        delegate void SetClipboardTextFn(IntPtr userData, IntPtr text);
+
+        // ImGui copies and pastes through the system clipboard (the console is read only and meant for copying).
+        static readonly GetClipboardTextFn getClipboardText = GetClipboardText;
+        static readonly SetClipboardTextFn setClipboardText = SetClipboardText;
+        static IntPtr clipboardText;
+
+        static IntPtr GetClipboardText(IntPtr userData)
+        {
+            string text;
+            try { text = System.Windows.Forms.Clipboard.GetText(); }
+            catch (Exception) { text = ""; }
+            if (clipboardText != IntPtr.Zero)
+                Marshal.FreeHGlobal(clipboardText);
+            var bytes = Encoding.UTF8.GetBytes(text ?? "");
+            clipboardText = Marshal.AllocHGlobal(bytes.Length + 1);
+            Marshal.Copy(bytes, 0, clipboardText, bytes.Length);
+            Marshal.WriteByte(clipboardText, bytes.Length, 0);
+            return clipboardText;
+        }
+
+        static void SetClipboardText(IntPtr userData, IntPtr text)
+        {
+            var length = 0;
+            while (Marshal.ReadByte(text, length) != 0)
+                length++;
+            var bytes = new byte[length];
+            Marshal.Copy(text, bytes, 0, length);
+            try
+            {
+                if (length > 0)
+                    System.Windows.Forms.Clipboard.SetText(Encoding.UTF8.GetString(bytes));
+            }
+            catch (Exception)
+            {
+                // No clipboard to write to (no display).
+            }
         }
 
         public Stride.Core.Mathematics.RectangleF? Bounds => null;
@@ -94,6 +141,8 @@ namespace _VL_ImGui_.ImGui
             io.DisplaySize = new System.Numerics.Vector2(viewport.Width, viewport.Height);
             io.DisplayFramebufferScale = System.Numerics.Vector2.One;
             io.DeltaTime = Math.Max((float)stopwatch.Elapsed.TotalSeconds, 1e-4f);
+            // The program sizes its widgets in device independent pixels; the text follows.
+            io.FontGlobalScale = VL.UI.Core.DIPHelpers.DIPFactor();
             stopwatch.Restart();
             if (DockingEnabled)
                 io.ConfigFlags |= ImGuiConfigFlags.DockingEnable;
