@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.CoreLib;
@@ -14,7 +13,6 @@ using VL.Lib.Reactive;
 using ImGuiNET;
 using System.Reactive.Subjects;
 using System.Windows.Forms;
-using TexConvGuiHelper.InterOp;
 
 namespace _TexConvGui_.TexConvGui.Controller;
 

@@ -10,7 +10,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Reactive;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 namespace _TexConvGui_.TexConvGui.TextureAddressingMode.Advanced
@@ -53,7 +52,7 @@ namespace _TexConvGui_.TexConvGui.TextureAddressingMode.Advanced
         {
             // The value is parsed from its member name, so renaming that enum member would change
             // what this default resolves to.
-            __slot_PggibXd9DSVNlSZ23UdDLt = VL.Core.CompilationHelper.Deserialize<global::TexConvGui.TexConvGuiEnums.TextureAddressingMode>("png",false, "TMADJ3yIngsPeY8SzGuQGh", "PggibXd9DSVNlSZ23UdDLt");
+            __slot_PggibXd9DSVNlSZ23UdDLt = VL.Core.CompilationHelper.Deserialize<global::TexConvGui.TexConvGuiEnums.TextureAddressingMode>("clamp",false, "TMADJ3yIngsPeY8SzGuQGh", "PggibXd9DSVNlSZ23UdDLt");
         }
         #pragma warning restore 162
         #pragma warning restore 219
