@@ -29,6 +29,8 @@ namespace Stride.Core.Mathematics
 
         public bool IsEmpty => Width == 0f && Height == 0f && X == 0f && Y == 0f;
 
+        public bool Contains(Vector2 point) => X <= point.X && point.X <= Right && Y <= point.Y && point.Y <= Bottom;
+
         /// <summary>Overlap of both rectangles; Empty when they do not overlap.</summary>
         public static void Intersect(in RectangleF value1, in RectangleF value2, out RectangleF result)
         {

@@ -175,6 +175,12 @@ namespace VL.Lib.Mathematics
             {
                 case SizeMode.FitOut:
                     return widthFromHeight.X >= input.X ? widthFromHeight : heightFromWidth;
+                case SizeMode.Size:
+                    return input;
+                case SizeMode.AutoWidth:
+                    return widthFromHeight;
+                case SizeMode.AutoHeight:
+                    return heightFromWidth;
                 case SizeMode.Balanced:
                     var area = Math.Abs(input.X * input.Y);
                     var h = (float)Math.Sqrt(area / ratio);

@@ -29,6 +29,12 @@ namespace VL.Lib.Mathematics
         FitOut,
         /// <summary>A size of the ratio with the same area.</summary>
         Balanced,
+        /// <summary>The size as given.</summary>
+        Size,
+        /// <summary>The given height, the width from the ratio.</summary>
+        AutoWidth,
+        /// <summary>The given width, the height from the ratio.</summary>
+        AutoHeight,
     }
 
     /// <summary>A viewport in pixels with its depth range.</summary>
