@@ -48,6 +48,18 @@ namespace Tests.VLImGui
 
         public int InWindow(Widget widget) => InWindow(c => c.Update(widget));
 
+        /// <summary>Moves the mouse to the point, presses and releases the left button, one frame each.</summary>
+        public void Click(System.Numerics.Vector2 point, Action<Context> body, ImGuiWindowFlags flags = ImGuiWindowFlags.None)
+        {
+            var io = ImGui.GetIO();
+            io.AddMousePosEvent(point.X, point.Y);
+            InWindow(body, flags: flags);
+            io.AddMouseButtonEvent(0, true);
+            InWindow(body, flags: flags);
+            io.AddMouseButtonEvent(0, false);
+            InWindow(body, flags: flags);
+        }
+
         public void Dispose()
         {
             registry.Dispose();

@@ -1,0 +1,59 @@
+using System.Numerics;
+using ImGuiNET;
+using Stride.Core.Mathematics;
+using VL.Core;
+using Xunit;
+using Vector2 = Stride.Core.Mathematics.Vector2;
+
+namespace Tests.VLImGui
+{
+    public class WindowTests
+    {
+        [Fact]
+        public void Window_runs_its_region_inside_a_window_with_the_given_bounds()
+        {
+            using (var frame = new ImGuiFrame())
+            {
+                var window = _VL_ImGui_.ImGui.Immediate.Window_J1FTwixqh0pOzL8ypR7p56.Create(NodeContext.Default);
+                var seen = "";
+                var region = ImGuiFrame.Region(c => seen = $"{ImGui.GetWindowPos()} {ImGui.GetWindowSize()}");
+                frame.Frame(() => window = window.Update(frame.Context, region, "Tool", false, false, new RectangleF(20, 30, 200, 100), true, null, ImGuiWindowFlags.None, out _, out var closing));
+
+                Assert.Equal($"{new System.Numerics.Vector2(20, 30)} {new System.Numerics.Vector2(200, 100)}", seen);
+            }
+        }
+
+        [Fact]
+        public void ChildWindow_draws_its_content_in_a_child_of_the_given_size()
+        {
+            using (var frame = new ImGuiFrame())
+            {
+                var child = _VL_ImGui_.ImGui.Widgets.ChildWindow_GFQOnlAptLLNbemhplDYzf.Create(NodeContext.Default);
+                var probe = new Probe { What = () => ImGui.GetWindowSize().ToString() };
+                child = child.Update(probe, "child", true, new Vector2(120, 40), ImGuiWindowFlags.None, out var widget);
+                frame.InWindow(widget);
+
+                Assert.Equal(new[] { new System.Numerics.Vector2(120, 40).ToString() }, probe.Seen);
+            }
+        }
+
+        [Fact]
+        public void SetNextWindowFullscreen_makes_the_next_window_fill_the_display()
+        {
+            using (var frame = new ImGuiFrame(320, 240))
+            {
+                var fullscreen = _VL_ImGui_.ImGui.Commands.SetNextWindowFullscreen_VGQKLU29idDO9DatEbWKRz.Create(NodeContext.Default);
+                var seen = "";
+                frame.Frame(() =>
+                {
+                    fullscreen = fullscreen.Update(frame.Context, true, out _);
+                    ImGui.Begin("Full");
+                    seen = $"{ImGui.GetWindowPos()} {ImGui.GetWindowSize()}";
+                    ImGui.End();
+                });
+
+                Assert.Equal($"{System.Numerics.Vector2.Zero} {new System.Numerics.Vector2(320, 240)}", seen);
+            }
+        }
+    }
+}
