@@ -9,30 +9,33 @@ using VL.Lib.Reactive;
 
 namespace VL.ImGui.Nodes
 {
-    /// <summary>Puts ImGui's ini settings into the channel (when Apply is on); Outputs[1]: ImGui had unsaved changes; Outputs[2]: the settings.</summary>
+    /// <summary>Puts ImGui's ini settings into the channel: on the first run, when ImGui marked them changed, or on every run
+    /// with Force (Inputs[2]). Outputs[1]: saved in this run; Outputs[2]: the settings last saved.</summary>
     [NodeId("SaveIniSettingsToMemory", "ImGui.Commands")]
     sealed class SaveIniSettingsToMemoryNode : ImmediateNode
     {
         readonly Pin<Channel<string>> channel;
-        readonly Pin<bool> apply;
-        readonly Pin<bool> hadChanges;
+        readonly Pin<bool> force;
+        readonly Pin<bool> saved;
         readonly Pin<string> settings;
+        bool first = true;
 
         public SaveIniSettingsToMemoryNode(NodeContext context) : base(context)
         {
             channel = In<Channel<string>>();
-            apply = In(true);
+            force = In(false);
             ContextOutput();
-            hadChanges = Out<bool>();
+            saved = Out<bool>();
             settings = Out("");
         }
 
         protected override void Update(Context context)
         {
-            if (!apply.Value)
-                return;
             var io = ImGuiNET.ImGui.GetIO();
-            hadChanges.Value = io.WantSaveIniSettings;
+            saved.Value = force.Value || first || io.WantSaveIniSettings;
+            if (!saved.Value)
+                return;
+            first = false;
             settings.Value = ImGuiNET.ImGui.SaveIniSettingsToMemory();
             io.WantSaveIniSettings = false;
             if (channel.Value != null && channel.Value.Value != settings.Value)
@@ -40,20 +43,20 @@ namespace VL.ImGui.Nodes
         }
     }
 
-    /// <summary>Loads ImGui's ini settings from the channel when Apply is on and the channel holds settings not loaded yet.</summary>
+    /// <summary>Loads ImGui's ini settings from the channel when it holds settings not loaded yet, or on every run with Force
+    /// (Inputs[2]). Outputs[1]: loaded in this run; Outputs[2]: the settings last loaded.</summary>
     [NodeId("LoadIniSettingsFromMemory", "ImGui.Commands")]
     sealed class LoadIniSettingsFromMemoryNode : ImmediateNode
     {
         readonly Pin<Channel<string>> channel;
-        readonly Pin<bool> apply;
+        readonly Pin<bool> force;
         readonly Pin<bool> loaded;
         readonly Pin<string> settings;
-        string lastLoaded;
 
         public LoadIniSettingsFromMemoryNode(NodeContext context) : base(context)
         {
             channel = In<Channel<string>>();
-            apply = In(true);
+            force = In(false);
             ContextOutput();
             loaded = Out<bool>();
             settings = Out("");
@@ -61,13 +64,11 @@ namespace VL.ImGui.Nodes
 
         protected override void Update(Context context)
         {
-            loaded.Value = false;
             var text = channel.Value?.Value;
-            if (!apply.Value || string.IsNullOrEmpty(text) || text == lastLoaded)
+            loaded.Value = !string.IsNullOrEmpty(text) && (force.Value || text != settings.Value);
+            if (!loaded.Value)
                 return;
             ImGuiNET.ImGui.LoadIniSettingsFromMemory(text);
-            lastLoaded = text;
-            loaded.Value = true;
             settings.Value = text;
         }
     }
@@ -97,25 +98,30 @@ namespace VL.ImGui.Nodes
         }
     }
 
-    /// <summary>Writes ImGui's ini settings to the file when Apply is on.</summary>
+    /// <summary>Writes ImGui's ini settings to the file: on the first run, when ImGui marked them changed, or on every run with
+    /// Force (Inputs[2]).</summary>
     [NodeId("SaveIniSettingsToDisk", "ImGui.Commands")]
     sealed class SaveIniSettingsToDiskNode : ImmediateNode
     {
         readonly Pin<string> fileName;
-        readonly Pin<bool> apply;
+        readonly Pin<bool> force;
+        string savedTo;
 
         public SaveIniSettingsToDiskNode(NodeContext context) : base(context)
         {
             fileName = In("");
-            apply = In(true);
+            force = In(false);
             ContextOutput();
         }
 
         protected override void Update(Context context)
         {
             var file = fileName.Value;
-            if (!apply.Value || string.IsNullOrEmpty(file))
+            var io = ImGuiNET.ImGui.GetIO();
+            if (string.IsNullOrEmpty(file) || !(force.Value || file != savedTo || io.WantSaveIniSettings))
                 return;
+            savedTo = file;
+            io.WantSaveIniSettings = false;
             var directory = Path.GetDirectoryName(Path.GetFullPath(file));
             Directory.CreateDirectory(directory);
             ImGuiNET.ImGui.SaveIniSettingsToDisk(file);
