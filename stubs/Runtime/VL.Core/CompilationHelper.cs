@@ -47,6 +47,9 @@ namespace VL.Core
         public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, T existing)
             => GetValueOrExisting(values, key, ref existing);
 
+        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> hostValues, ref T field, string name)
+            => GetValueOrExisting(hostValues, name, ref field);
+
         public static void SafeDispose(object value)
         {
             try { (value as IDisposable)?.Dispose(); }
