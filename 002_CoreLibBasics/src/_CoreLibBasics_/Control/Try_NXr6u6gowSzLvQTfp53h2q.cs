@@ -1,14 +1,12 @@
 using VL.Core;
-using System;
 using VL.Core.PublicAPI;
-using VL.Lib.Collections;
+using System;
 
 namespace _CoreLibBasics_.Control
 {
     /// <summary>
-    /// Runs the patch of a region once per Update and catches what it throws. The patch is made on the first Update (and
-    /// again with Reset). The outputs of a successful run land in the region's OutputValues; after a failure they stay as
-    /// they were, Success is false and Error Message tells why.
+    /// Runs the region's patch (made on the first Update, or again after Reset) and catches what it
+    /// throws: Success tells whether the run finished, Error Message and Has Error tell what went wrong.
     /// </summary>
     [VL.Core.Element(Name = "Try")]
     public class Try_NXr6u6gowSzLvQTfp53h2q : VL.Core.VLObject, IDisposable
@@ -21,28 +19,32 @@ namespace _CoreLibBasics_.Control
 
         public static Try_NXr6u6gowSzLvQTfp53h2q CreateDefault() => new Try_NXr6u6gowSzLvQTfp53h2q(NodeContext.Default);
 
-        /// <param name="Reset_In">makes a new patch before running</param>
-        /// <param name="Rethrow_In">lets the exception through instead of catching it</param>
-        public Try_NXr6u6gowSzLvQTfp53h2q Update(VL.Lib.Primitive.CustomRegion Region_In, bool Reset_In, bool Rethrow_In, out bool Success_Out, out string Error_Message_Out, out bool Failed_Out)
+        /// <param name="Dispose_On_Error_In">Drops the patch after a failed run, so the next Update starts a fresh one.</param>
+        public Try_NXr6u6gowSzLvQTfp53h2q Update(ICustomRegion Region_In, bool Reset_In, bool Dispose_On_Error_In, out bool Success_Out, out string Error_Message_Out, out bool Has_Error_Out)
         {
+            if (Reset_In)
+                DisposePatch();
             try
             {
-                if (Reset_In)
-                    DisposePatch();
-                Spread<object> outputs;
                 if (__patch__ == null)
-                    __patch__ = Region_In.CreateRegionPatch(__GetContext__(), null, out outputs);
-                __patch__ = __patch__.Update(null, out outputs, null);
+                {
+                    __patch__ = Region_In.CreateRegionPatch(__GetContext__(), null, out var initial);
+                    Region_In.OutputValues = initial;
+                }
+                __patch__ = __patch__.Update(null, out var outputs, null);
                 Region_In.OutputValues = outputs;
                 Success_Out = true;
-                Error_Message_Out = string.Empty;
+                Error_Message_Out = "";
+                Has_Error_Out = false;
             }
-            catch (Exception e) when (!Rethrow_In)
+            catch (Exception e)
             {
+                if (Dispose_On_Error_In)
+                    DisposePatch();
                 Success_Out = false;
                 Error_Message_Out = e.Message;
+                Has_Error_Out = true;
             }
-            Failed_Out = !Success_Out;
             return this;
         }
 
