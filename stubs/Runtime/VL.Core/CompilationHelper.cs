@@ -63,6 +63,8 @@ namespace VL.Core
         /// <summary>Turns a region's state object back into the state class (a fresh one when there was none).</summary>
         public static T Restore<T>(object state, NodeContext context) where T : class
         {
+            if (state is null)
+                return null;
             if (state is T t)
                 return t;
             var ctor = typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(NodeContext) }, null);
@@ -101,7 +103,14 @@ namespace VL.Core
                 object boxed = Activator.CreateInstance(type);
                 var fields = type.GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.FieldType.IsPrimitive).OrderBy(f => f.MetadataToken).ToArray();
                 if (fields.Length != parts.Length)
-                    throw new FormatException($"Cannot read '{value}' as {type.Name}");
+                {
+                    // Structs that keep their numbers private (System.Drawing.Rectangle): the
+                    // constructor taking that many numbers, in order.
+                    var ctor = type.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == parts.Length && c.GetParameters().All(p => p.ParameterType.IsPrimitive));
+                    if (ctor == null)
+                        throw new FormatException($"Cannot read '{value}' as {type.Name}");
+                    return ctor.Invoke(ctor.GetParameters().Select((p, i) => Convert.ChangeType(parts[i], p.ParameterType, CultureInfo.InvariantCulture)).ToArray());
+                }
                 for (int i = 0; i < fields.Length; i++)
                     fields[i].SetValue(boxed, Convert.ChangeType(parts[i], fields[i].FieldType, CultureInfo.InvariantCulture));
                 return boxed;
