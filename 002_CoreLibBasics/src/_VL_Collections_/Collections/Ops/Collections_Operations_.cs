@@ -3,11 +3,25 @@ using System.Collections.Generic;
 using System.Linq;
 using VL.Lib.Collections;
 
-namespace _VL_Collections_.Collections.Spread.Advanced
+
+namespace _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced
 {
-    public static partial class _Operations_
+    public static class _Operations_
     {
-        public static void GetInternalArray<T>(Spread<T> Input_In, ref T[] Output_Out) => Output_Out = (Input_In ?? Spread<T>.Empty).ToArray();
+        public static SpreadBuilder<T> CreateDefault<T>() => new SpreadBuilder<T>();
+
+        /// <summary>Passes the builder on with the item at Index (which must exist).</summary>
+        public static void GetItem<T>(SpreadBuilder<T> Input_In, int Index_In, out SpreadBuilder<T> Output_Out, out T Item_Out)
+        {
+            Output_Out = Input_In;
+            Item_Out = Input_In[Index_In];
+        }
+
+        public static void Count<T>(SpreadBuilder<T> Input_In, out SpreadBuilder<T> Output_Out, out int Count_Out)
+        {
+            Output_Out = Input_In;
+            Count_Out = Input_In?.Count ?? 0;
+        }
     }
 }
 
