@@ -1,13 +1,12 @@
 // Stand-in for VL.Skia's "Renderer" node (outside runtime, written from the callers; compiled into 004, which owns the
-// namespace): opens a SkiaRenderer window at the given bounds and draws the input layer there every Update, cleared
-// and placed in the chosen common space. RenderWindow_Upcoming_FN5PW... is the same node bound to the editor.
+// namespace): opens a SkiaRenderer window at the given bounds and draws the input layer there every Update, on 004's
+// own Clear, Group and WithinCommonSpace nodes. RenderWindow_Upcoming_FN5PW... is the same node bound to the editor.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Core;
-using VL.Lib.IO.Notifications;
+using VL.Lib.Collections;
 using VL.Skia;
 using RectangleF = Stride.Core.Mathematics.RectangleF;
 
@@ -16,7 +15,10 @@ namespace _VL_Skia_.Graphics.Skia
     public class Renderer_OJ1oTnNZv8VQL8P2l3hkH7 : VL.Core.VLObject, IDisposable
     {
         global::VL.Skia.SkiaRenderer renderer;
-        readonly WindowLayer windowLayer = new WindowLayer();
+        Layers.Clear_B7wcEtJT7QrOw9jTRtBtUK clear;
+        Group_TKtMtIW1WMIOfh4AlYkjTy group;
+        Transform.WithinCommonSpace_DSW6lVxTq3xLoRd5BCbhOD withinCommonSpace;
+        Spread<ILayer> content = Spread<ILayer>.Empty;
         bool showCursor = true, cursorHidden, keyboardShortcuts;
 
         public Renderer_OJ1oTnNZv8VQL8P2l3hkH7(NodeContext Node_Context, uint identity) : base(Node_Context, identity)
@@ -28,6 +30,9 @@ namespace _VL_Skia_.Graphics.Skia
         public static Renderer_OJ1oTnNZv8VQL8P2l3hkH7 Create(System.Drawing.Rectangle Bounds, bool Save_Bounds, bool Bound_To_Document, NodeContext Node_Context, bool Dialog_If_Document_Changed)
         {
             var node = new Renderer_OJ1oTnNZv8VQL8P2l3hkH7(Node_Context, NewIdentity());
+            node.clear = Layers.Clear_B7wcEtJT7QrOw9jTRtBtUK.Create(Node_Context);
+            node.group = Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context);
+            node.withinCommonSpace = Transform.WithinCommonSpace_DSW6lVxTq3xLoRd5BCbhOD.Create(Node_Context);
             node.renderer = new global::VL.Skia.SkiaRenderer(form =>
             {
                 form.StartPosition = FormStartPosition.Manual;
@@ -76,10 +81,12 @@ namespace _VL_Skia_.Graphics.Skia
             Render_Time = 0;
             if (renderer == null || renderer.IsDisposed)
                 return this;
-            windowLayer.Input = Input;
-            windowLayer.Color = Color;
-            windowLayer.Clear = Clear;
-            windowLayer.Space = Space;
+            // Clear and Input, grouped, in the common space (as the editor's render window composes them).
+            clear = clear.Update(Color, Clear, out var clearLayer);
+            if (content.Count != (Input == null ? 1 : 2) || content[0] != clearLayer || (Input != null && content[1] != Input))
+                content = Spread<ILayer>.From(Input == null ? new ILayer[] { clearLayer } : new ILayer[] { clearLayer, Input });
+            group = group.Update(content, false, true, out var groupLayer);
+            withinCommonSpace = withinCommonSpace.Update(groupLayer, Space, out var windowLayer);
             showCursor = Show_Cursor;
             keyboardShortcuts = Enable_Keyboard_Shortcuts;
             renderer.VSync = VSync;
@@ -107,45 +114,9 @@ namespace _VL_Skia_.Graphics.Skia
             UpdateCursor(false);
             renderer?.Dispose();
             renderer = null;
-        }
-
-        /// <summary>Clears the canvas and hands Input a caller (and notifications) in the common space.</summary>
-        sealed class WindowLayer : ILayer
-        {
-            public ILayer Input;
-            public Color4 Color;
-            public bool Clear;
-            public CommonSpace Space;
-
-            public RectangleF? Bounds => null;
-
-            /// <summary>Maps the common space to pixels: origin at the viewport's centre; Normalized spans the height with -1..1, DIP uses one unit per device independent pixel.</summary>
-            SKMatrix SpaceTransformation(SKRect viewport)
-            {
-                var scale = Space == CommonSpace.Normalized ? viewport.Height / 2 : 1f;
-                return SKMatrix.CreateScaleTranslation(scale, scale, viewport.MidX, viewport.MidY);
-            }
-
-            public void Render(CallerInfo caller)
-            {
-                if (Clear)
-                    caller.Canvas.Clear(new SKColor(ToByte(Color.R), ToByte(Color.G), ToByte(Color.B), ToByte(Color.A)));
-                if (Input == null)
-                    return;
-                var space = caller.WithTransformation(SpaceTransformation(caller.ViewportBounds));
-                caller.Canvas.SetMatrix(space.Transformation);
-                Input.Render(space);
-            }
-
-            static byte ToByte(float channel) => (byte)(Math.Max(0f, Math.Min(1f, channel)) * 255 + 0.5f);
-
-            public bool Notify(INotification notification, CallerInfo caller)
-            {
-                if (Input == null)
-                    return false;
-                var transformation = SpaceTransformation(caller.ViewportBounds);
-                return Input.Notify(notification.WithTransformation(transformation), caller.WithTransformation(transformation));
-            }
+            withinCommonSpace?.Dispose();
+            group?.Dispose();
+            clear?.Dispose();
         }
     }
 }

@@ -31,6 +31,13 @@ namespace Tests.UI
         [Fact]
         public void Window_draws_the_layer_over_the_clear_colour_and_passes_mouse_events_in_the_common_space()
         {
+            // The app host runs the app with the global service registry current.
+            using (ServiceRegistry.Global.MakeCurrentIfNone())
+                Check();
+        }
+
+        static void Check()
+        {
             var layer = new RecordingLayer();
             var renderer = _VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7.Create(new System.Drawing.Rectangle(50, 50, 320, 240), true, false, NodeContext.Default, false)
                 .GetForm(out var form);

@@ -16,6 +16,8 @@ namespace VL.Lib.Collections.Spread
             Right,
             /// <summary>First value at the start of the range, last at its end.</summary>
             Justified,
+            /// <summary>The alignment Group (Spectral) stores as its default (004's Group_Spectral reads it at start-up).</summary>
+            LeftJustified,
         }
 
         /// <summary>Count values drawn from [center - width/2, center + width/2); the same seed gives the same values.</summary>
