@@ -43,4 +43,38 @@ namespace VL.Lib.Basics.Resources
 
         public IResourceHandle<T> GetHandle() => getHandle();
     }
+
+    /// <summary>
+    /// Hands out the resource that a producer sets last. A resource set before is disposed when a new one replaces it
+    /// (or when the producer is disposed).
+    /// </summary>
+    public sealed class Producing<T> : IDisposable
+    {
+        readonly object gate = new object();
+        T resource;
+
+        public T Resource
+        {
+            get { lock (gate) return resource; }
+        }
+
+        public void SetResource(T value)
+        {
+            T old;
+            lock (gate)
+            {
+                old = resource;
+                resource = value;
+            }
+            if (!ReferenceEquals(old, value))
+                (old as IDisposable)?.Dispose();
+        }
+
+        public void Dispose() => SetResource(default);
+    }
+
+    /// <summary>Helpers for resources rented from pools (the nodes here only import the class).</summary>
+    public static class RentedResourceHelpers
+    {
+    }
 }
