@@ -8,7 +8,6 @@ namespace VL.Lib.Animation
     {
         public Time(double seconds) { Seconds = seconds; }
         public double Seconds { get; }
-        public static implicit operator double(Time t) => t.Seconds;
         public static implicit operator Time(double seconds) => new Time(seconds);
         public override string ToString() => Seconds.ToString();
     }

@@ -55,9 +55,6 @@ namespace VL.Lib.IO.Ports
 
         public bool IsOpen => port != null && port.IsOpen;
 
-        /// <summary>Why the port could not be opened (empty when it is open or closed on purpose).</summary>
-        public string Error { get; private set; } = string.Empty;
-
         public IResourceProvider<System.IO.Ports.SerialPort> Update(ComPort portName, int baudrate, int dataBits, StopBits stopBits, Parity parity, Handshake handshake, bool dtrEnable, bool rtsEnable, bool breakState, bool open)
         {
             var next = (portName, baudrate, dataBits, stopBits, parity, handshake, dtrEnable, rtsEnable, breakState, open);
@@ -70,11 +67,10 @@ namespace VL.Lib.IO.Ports
                 try
                 {
                     port = PortSetup.Open(portName, baudrate, dataBits, stopBits, parity, handshake, dtrEnable, rtsEnable, breakState);
-                    Error = string.Empty;
                 }
                 catch (Exception e)
                 {
-                    Error = e.Message;
+                    Console.Error.WriteLine("SerialPort: " + e.Message);
                 }
             }
             var current = port;

@@ -39,9 +39,6 @@ namespace VL.Lib.IO.Socket
         /// <summary>Without Enabled the socket is closed (on the next Update).</summary>
         public bool Enabled { get; set; } = true;
 
-        /// <summary>The message of the last failure to open the socket (empty when it is open).</summary>
-        public string Error { get; private set; } = string.Empty;
-
         public IResourceProvider<System.Net.Sockets.Socket> Update(IPEndPoint localEndPoint, bool bind)
         {
             if (configured && Equals(localEndPoint, endPoint) && bind == this.bind && Enabled == enabled)
@@ -53,20 +50,20 @@ namespace VL.Lib.IO.Socket
             Close();
             try
             {
-                if (!enabled)
-                    throw new InvalidOperationException("The socket is disabled.");
-                var s = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                if (bind && localEndPoint != null)
+                if (enabled)
                 {
-                    s.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-                    s.Bind(localEndPoint);
+                    var s = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+                    if (bind && localEndPoint != null)
+                    {
+                        s.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                        s.Bind(localEndPoint);
+                    }
+                    socket = s;
                 }
-                socket = s;
-                Error = string.Empty;
             }
             catch (Exception e)
             {
-                Error = e.Message;
+                Console.Error.WriteLine("UDPSocket: " + e.Message);
             }
             var current = socket;
             provider = new ResourceProvider<System.Net.Sockets.Socket>(() => new ResourceHandle<System.Net.Sockets.Socket>(current, null));
