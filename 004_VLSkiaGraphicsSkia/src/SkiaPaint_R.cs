@@ -114,7 +114,7 @@ namespace _VL_Skia_.Graphics.Skia
                 FinePrintSyncer_QprwsKoMRArPDXIY8n7MMx.Create(context).SetPaint(paint).Update(FinePrint);
                 LessFrequent.IsDither(out var isDither);
                 paint.IsDither = isDither;
-                FinePrint.SubpixelText_(out var subpixelText);
+                LessFrequent.SubpixelText(out var subpixelText);
                 paint.SubpixelText = subpixelText;
                 __paint__ = paint;
             }

@@ -8,7 +8,7 @@ using VL.Core.CompilerServices;
 namespace _VL_Skia_.Graphics.Skia.Internal
 {
     /// <summary>
-    /// Rarely touched text settings of a paint (hinting, encoding, scale and skew, LCD and subpixel text, ...). Immutable; a setter returns this when the value is unchanged.
+    /// Rarely touched text settings of a paint (hinting, encoding, scale and skew, LCD text, ...). Immutable; a setter returns this when the value is unchanged.
     /// </summary>
     [Element(TracingId = 13900u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", Name = "FinePrint_R")]
     [Serializable]
@@ -26,8 +26,6 @@ namespace _VL_Skia_.Graphics.Skia.Internal
         public bool Is_Embedded_Bitmap_Text;
         [Element(Name = "Lcd Render Text")]
         public bool Lcd_Render_Text;
-        [Element(Name = "Subpixel Text")]
-        public bool Subpixel_Text;
         [Element(Name = "Is Linear Text")]
         public bool Is_Linear_Text;
         [Element(Name = "Hinting Level")]
@@ -130,21 +128,6 @@ namespace _VL_Skia_.Graphics.Skia.Internal
             return this;
         }
 
-        public FinePrint_R SetSubpixelText(bool Subpixel_Text_In)
-        {
-            if (global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(Subpixel_Text_In, Subpixel_Text))
-                return this;
-            var changed = new FinePrint_R(this);
-            changed.Subpixel_Text = Subpixel_Text_In;
-            return changed;
-        }
-
-        public FinePrint_R SubpixelText_(out bool Subpixel_Text_Out)
-        {
-            Subpixel_Text_Out = Subpixel_Text;
-            return this;
-        }
-
         public FinePrint_R SetIsLinearText(bool Is_Linear_Text_In)
         {
             if (global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(Is_Linear_Text_In, Is_Linear_Text))
@@ -242,7 +225,6 @@ namespace _VL_Skia_.Graphics.Skia.Internal
             Fake_Bold_Text = false;
             Is_Embedded_Bitmap_Text = false;
             Lcd_Render_Text = false;
-            Subpixel_Text = false;
             Is_Linear_Text = false;
             Hinting_Level = SKPaintHinting.Normal;
             Is_Autohinted = false;
@@ -267,7 +249,6 @@ namespace _VL_Skia_.Graphics.Skia.Internal
             Fake_Bold_Text = other.Fake_Bold_Text;
             Is_Embedded_Bitmap_Text = other.Is_Embedded_Bitmap_Text;
             Lcd_Render_Text = other.Lcd_Render_Text;
-            Subpixel_Text = other.Subpixel_Text;
             Is_Linear_Text = other.Is_Linear_Text;
             Hinting_Level = other.Hinting_Level;
             Is_Autohinted = other.Is_Autohinted;
@@ -284,7 +265,6 @@ namespace _VL_Skia_.Graphics.Skia.Internal
             changed.Fake_Bold_Text = CompilationHelper.GetValueOrExisting(values, "Fake_Bold_Text", ref Fake_Bold_Text);
             changed.Is_Embedded_Bitmap_Text = CompilationHelper.GetValueOrExisting(values, "Is_Embedded_Bitmap_Text", ref Is_Embedded_Bitmap_Text);
             changed.Lcd_Render_Text = CompilationHelper.GetValueOrExisting(values, "Lcd_Render_Text", ref Lcd_Render_Text);
-            changed.Subpixel_Text = CompilationHelper.GetValueOrExisting(values, "Subpixel_Text", ref Subpixel_Text);
             changed.Is_Linear_Text = CompilationHelper.GetValueOrExisting(values, "Is_Linear_Text", ref Is_Linear_Text);
             changed.Hinting_Level = CompilationHelper.GetValueOrExisting(values, "Hinting_Level", ref Hinting_Level);
             changed.Is_Autohinted = CompilationHelper.GetValueOrExisting(values, "Is_Autohinted", ref Is_Autohinted);

@@ -8,7 +8,7 @@ using VL.Core.CompilerServices;
 namespace _VL_Skia_.Graphics.Skia
 {
     /// <summary>
-    /// Paint settings that are changed less often: filters, path effect, filter quality, antialiasing and dithering. Immutable; a setter returns this when the value is unchanged.
+    /// Paint settings that are changed less often: filters, path effect, filter quality, antialiasing, dithering and subpixel text. Immutable; a setter returns this when the value is unchanged.
     /// </summary>
     [Element(TracingId = 13440u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", Name = "SkiaPaintLessFrequentlyUsed_R")]
     [Serializable]
@@ -30,6 +30,8 @@ namespace _VL_Skia_.Graphics.Skia
         public bool Is_Antialias;
         [Element(Name = "Is Dither")]
         public bool Is_Dither;
+        [Element(Name = "Subpixel Text")]
+        public bool Subpixel_Text;
 
         [CreateNew]
         public static SkiaPaintLessFrequentlyUsed_R Create(NodeContext Node_Context)
@@ -150,6 +152,21 @@ namespace _VL_Skia_.Graphics.Skia
             return this;
         }
 
+        public SkiaPaintLessFrequentlyUsed_R SetSubpixelText(bool Subpixel_Text_In)
+        {
+            if (global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(Subpixel_Text_In, Subpixel_Text))
+                return this;
+            var changed = new SkiaPaintLessFrequentlyUsed_R(this);
+            changed.Subpixel_Text = Subpixel_Text_In;
+            return changed;
+        }
+
+        public SkiaPaintLessFrequentlyUsed_R SubpixelText(out bool Subpixel_Text_Out)
+        {
+            Subpixel_Text_Out = Subpixel_Text;
+            return this;
+        }
+
         public SkiaPaintLessFrequentlyUsed_R __CreateDefault__()
         {
             Color_Filter = null;
@@ -159,6 +176,7 @@ namespace _VL_Skia_.Graphics.Skia
             Filter_Quality = SKFilterQuality.Low;
             Is_Antialias = true;
             Is_Dither = false;
+            Subpixel_Text = false;
             return this;
         }
 
@@ -179,6 +197,7 @@ namespace _VL_Skia_.Graphics.Skia
             Filter_Quality = other.Filter_Quality;
             Is_Antialias = other.Is_Antialias;
             Is_Dither = other.Is_Dither;
+            Subpixel_Text = other.Subpixel_Text;
         }
 
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
@@ -191,6 +210,7 @@ namespace _VL_Skia_.Graphics.Skia
             changed.Filter_Quality = CompilationHelper.GetValueOrExisting(values, "Filter_Quality", ref Filter_Quality);
             changed.Is_Antialias = CompilationHelper.GetValueOrExisting(values, "Is_Antialias", ref Is_Antialias);
             changed.Is_Dither = CompilationHelper.GetValueOrExisting(values, "Is_Dither", ref Is_Dither);
+            changed.Subpixel_Text = CompilationHelper.GetValueOrExisting(values, "Subpixel_Text", ref Subpixel_Text);
             return changed;
         }
     }

@@ -8,6 +8,7 @@ using VL.Lib.Collections;
 using VL.Core.CompilerServices;
 using VL.Skia;
 using SkiaSharp;
+using VL.Lib.Color;
 using _VL_Skia_.Graphics.Skia.Internal;
 
 namespace _VL_Skia_.Graphics.Skia.Paint
@@ -58,7 +59,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
             // unchanged.
             var var_003 = __p_McCdQp4N1c7LWxs23GasJX.Update(
                 Input_In: Input_In,
-                Color4_In: var_002,
+                Value_In: var_002,
                 Output_Out: out var var_004);
             
             Output_Out = var_004;

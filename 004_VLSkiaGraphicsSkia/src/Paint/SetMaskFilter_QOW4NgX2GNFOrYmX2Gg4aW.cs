@@ -51,7 +51,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
             // registry or none is current.
             var fallback___0 = ServiceRegistry.Current;
             var var_000 = __p_A6qK8i9XXAWM5AQjU6VJUy.Update(
-                Arg_In: (SkiaPaintLessFrequentlyUsed_R Arg_In_2)=>
+                Updator_In: (SkiaPaintLessFrequentlyUsed_R Arg_In_2)=>
                 {
                     // Restores the captured registry for the call only if none is current at that
                     // moment.
@@ -59,7 +59,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint
                     return Arg_In_2.SetMaskFilter(Filter_In);
                 },
                 Input_In: Input_In,
-                Filter_In: Filter_In,
+                Property_In: Filter_In,
                 Output_Out: out var var_001);
             
             Output_Out = var_001;

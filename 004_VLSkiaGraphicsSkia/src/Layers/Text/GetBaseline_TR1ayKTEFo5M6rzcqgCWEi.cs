@@ -1,3 +1,5 @@
+using VL.Core;
+
 namespace _VL_Skia_.Graphics.Skia.Layers.Text
 {
     #pragma warning disable 1591

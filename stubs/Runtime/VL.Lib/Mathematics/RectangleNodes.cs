@@ -201,6 +201,20 @@ namespace VL.Lib.Mathematics
 
     public static class MatrixNodes
     {
+        /// <summary>First the input's transformation, then the given one (input * transformation).</summary>
+        public static void Transform(ref Matrix input, ref Matrix transformation, out Matrix output)
+            => Matrix.Multiply(ref input, ref transformation, out output);
+
+        /// <summary>The sixteen values row by row.</summary>
+        public static VL.Lib.Collections.Spread<float> GetValues(ref Matrix input)
+            => VL.Lib.Collections.Spread<float>.From(new[]
+            {
+                input.M11, input.M12, input.M13, input.M14,
+                input.M21, input.M22, input.M23, input.M24,
+                input.M31, input.M32, input.M33, input.M34,
+                input.M41, input.M42, input.M43, input.M44,
+            });
+
         /// <summary>The four columns of the matrix (column i holds M1i, M2i, M3i, M4i).</summary>
         public static void GetColumns(in Matrix input, out Vector4 column1, out Vector4 column2, out Vector4 column3, out Vector4 column4)
         {
