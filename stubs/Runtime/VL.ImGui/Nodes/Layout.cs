@@ -1,11 +1,13 @@
 // Stand-in for the VL.ImGui layout nodes that generated code makes by name (outside runtime, written from the callers):
 // Row, Column, Fold, SetWidth and Disabled wrap other widgets.
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using VL.Core;
 
 namespace VL.ImGui.Nodes
 {
-    /// <summary>The widgets side by side, as one group.</summary>
+    /// <summary>The widgets side by side, as one group; widgets that take the item width share the row's width equally.</summary>
     [NodeId("Row", "ImGui.Widgets")]
     sealed class RowNode : WidgetNode
     {
@@ -18,17 +20,18 @@ namespace VL.ImGui.Nodes
 
         protected override void Draw(Context context)
         {
+            var widgets = (children.Value ?? new Widget[0]).Where(w => w != null).ToList();
+            var spacing = ImGuiNET.ImGui.GetStyle().ItemSpacing.X;
+            var share = (ImGuiNET.ImGui.GetContentRegionAvail().X - spacing * (widgets.Count - 1)) / Math.Max(widgets.Count, 1);
             ImGuiNET.ImGui.BeginGroup();
-            var first = true;
-            foreach (var child in children.Value ?? new Widget[0])
+            ImGuiNET.ImGui.PushItemWidth(Math.Max(share, 1f));
+            for (int i = 0; i < widgets.Count; i++)
             {
-                if (child is null)
-                    continue;
-                if (!first)
+                if (i > 0)
                     ImGuiNET.ImGui.SameLine();
-                first = false;
-                context.Update(child);
+                context.Update(widgets[i]);
             }
+            ImGuiNET.ImGui.PopItemWidth();
             ImGuiNET.ImGui.EndGroup();
         }
     }
