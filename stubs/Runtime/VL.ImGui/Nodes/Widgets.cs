@@ -338,6 +338,7 @@ namespace VL.ImGui.Nodes
     }
 
     [NodeId("ImmediateModeWidget", "ImGui")]
+    [NodeId("ImmediateModeWidget", "ReGui.Internal")]
     sealed class ImmediateModeWidgetNode : Node
     {
         public ImmediateModeWidgetNode(NodeContext context) : base(context)
