@@ -50,7 +50,7 @@ namespace VL.Core
         public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> hostValues, ref T field, string name)
             => GetValueOrExisting(hostValues, name, ref field);
 
-        public static void SafeDispose(this object value)
+        public static void SafeDispose(object value)
         {
             try { (value as IDisposable)?.Dispose(); }
             catch (Exception e) { Console.Error.WriteLine($"Exception while disposing {value}: {e.Message}"); }
