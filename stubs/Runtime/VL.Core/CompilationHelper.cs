@@ -47,6 +47,9 @@ namespace VL.Core
         public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, T existing)
             => GetValueOrExisting(values, key, ref existing);
 
+        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> hostValues, ref T field, string name)
+            => GetValueOrExisting(hostValues, name, ref field);
+
         public static void SafeDispose(object value)
         {
             try { (value as IDisposable)?.Dispose(); }
@@ -57,7 +60,7 @@ namespace VL.Core
 
         public static T ReportRecursive<T>(T instanceBeingConstructed) => instanceBeingConstructed;
 
-        /// <summary>Turns a region's state object back into the state class; null when there was none (callers then build it).</summary>
+        /// <summary>Turns a region's state object back into the state class; with none stored, a fresh one when the class has a (NodeContext) constructor or CreateDefault, else null (the caller then creates it).</summary>
         public static T Restore<T>(object state, NodeContext context) where T : class
         {
             if (state is null)
@@ -70,7 +73,8 @@ namespace VL.Core
             var create = typeof(T).GetMethod("CreateDefault", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
             if (create != null)
                 return (T)create.Invoke(null, null);
-            return (T)Activator.CreateInstance(typeof(T), true);
+            // Nothing stored and no way to make one: the caller creates it (generated code checks for null).
+            return null;
         }
 
         /// <summary>Reads a value that the patch stored as text: enums (flags separated by commas), primitives, and vectors or colors as comma separated numbers.</summary>
@@ -100,7 +104,14 @@ namespace VL.Core
                 object boxed = Activator.CreateInstance(type);
                 var fields = type.GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.FieldType.IsPrimitive).OrderBy(f => f.MetadataToken).ToArray();
                 if (fields.Length != parts.Length)
-                    throw new FormatException($"Cannot read '{value}' as {type.Name}");
+                {
+                    // Structs that keep their numbers private (System.Drawing.Rectangle): the
+                    // constructor taking that many numbers, in order.
+                    var ctor = type.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == parts.Length && c.GetParameters().All(p => p.ParameterType.IsPrimitive));
+                    if (ctor == null)
+                        throw new FormatException($"Cannot read '{value}' as {type.Name}");
+                    return ctor.Invoke(ctor.GetParameters().Select((p, i) => Convert.ChangeType(parts[i], p.ParameterType, CultureInfo.InvariantCulture)).ToArray());
+                }
                 for (int i = 0; i < fields.Length; i++)
                     fields[i].SetValue(boxed, Convert.ChangeType(parts[i], fields[i].FieldType, CultureInfo.InvariantCulture));
                 return boxed;

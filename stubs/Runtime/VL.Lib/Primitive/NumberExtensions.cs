@@ -5,6 +5,8 @@ namespace VL.Lib.Primitive
 {
     public static class Float32Extensions
     {
+        public const float One = 1f;
+
         public static int Ceil(this float input) => (int)Math.Ceiling(input);
         public static int Floor(this float input) => (int)Math.Floor(input);
         public static float Round(this float input) => (float)Math.Round(input);
@@ -46,8 +48,10 @@ namespace VL.Lib.Primitive
 
     public static class Integer32Extensions
     {
-        public static int Inc(int input) => input + 1;
-        public static int Dec(int input) => input - 1;
+        public static int Inc(this int input) => input + 1;
+        public static int Dec(this int input) => input - 1;
+        public static int Max(this int input, int input2) => Math.Max(input, input2);
+        public static int Min(this int input, int input2) => Math.Min(input, input2);
     }
 
     public static class IntegerConversions
