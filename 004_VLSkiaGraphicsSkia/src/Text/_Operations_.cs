@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using Stride.Core.Mathematics;
 using SkiaSharp;
 using VL.Core;
 using VL.Lib.Collections;
@@ -121,6 +123,82 @@ namespace _VL_Skia_.Graphics.Skia.Text
             }
             Fits_Out = run.Count > 0;
             Output_Out = Spread<string>.From(run);
+        }
+    
+        /// <summary>
+        /// One line broken into pieces no wider than Width: at spaces when Break at Words is set (a
+        /// word wider than Width is broken between characters), else between characters. An empty
+        /// line stays one empty piece.
+        /// </summary>
+        static IEnumerable<string> Wrap(string line, float width, bool breakAtWords, SkiaPaint_R paint)
+        {
+            if (string.IsNullOrEmpty(line) || Width(line, paint) <= width)
+            {
+                yield return line ?? "";
+                yield break;
+            }
+            var current = "";
+            var tokens = breakAtWords ? line.Split(' ') : line.Select(c => c.ToString()).ToArray();
+            var separator = breakAtWords ? " " : "";
+            foreach (var token in tokens)
+            {
+                var candidate = current.Length == 0 ? token : current + separator + token;
+                if (Width(candidate, paint) <= width)
+                {
+                    current = candidate;
+                    continue;
+                }
+                if (current.Length > 0)
+                    yield return current;
+                current = token;
+                // A single token that is too wide is broken between characters.
+                while (current.Length > 1 && Width(current, paint) > width)
+                {
+                    var cut = current.Length - 1;
+                    while (cut > 1 && Width(current.Substring(0, cut), paint) > width)
+                        cut--;
+                    yield return current.Substring(0, cut);
+                    current = current.Substring(cut);
+                }
+            }
+            if (current.Length > 0)
+                yield return current;
+        }
+
+        /// <summary>
+        /// All lines broken to fit Width (see Wrap). Nothing is left over.
+        /// </summary>
+        public static void BreakAtWidth(IEnumerable<string> Input_In, float Width_In, bool Break_at_Words_In, SkiaPaint_R Paint_In, out SpreadBuilder<string> Lines_Out, out SpreadBuilder<string> Leftover_Out)
+        {
+            Lines_Out = new SpreadBuilder<string>();
+            foreach (var line in Input_In ?? Enumerable.Empty<string>())
+                foreach (var piece in Wrap(line, Width_In, Break_at_Words_In, Paint_In))
+                    Lines_Out.Add(piece);
+            Leftover_Out = new SpreadBuilder<string>();
+        }
+
+        /// <summary>
+        /// The lines broken to the rectangle's width, as many as fit its height one line height
+        /// apart (at least one); the rest is left over. Align Bottom keeps the last lines instead of
+        /// the first ones.
+        /// </summary>
+        public static void BreakAtRect(IEnumerable<string> Input_In, RectangleF Rectangle_In, bool Break_at_Words_In, bool Align_Bottom_In, SkiaPaint_R Paint_In, out IEnumerable<string> Lines_Out, out IEnumerable<string> Leftover_Out)
+        {
+            var all = (Input_In ?? Enumerable.Empty<string>()).SelectMany(l => Wrap(l, Rectangle_In.Width, Break_at_Words_In, Paint_In)).ToList();
+            Paint_In.Favorites_(out var favorites);
+            favorites.LineHeight(out var lineHeight);
+            var fitting = lineHeight > 0 ? System.Math.Max(1, (int)System.Math.Floor(Rectangle_In.Height / lineHeight)) : all.Count;
+            fitting = System.Math.Min(fitting, all.Count);
+            if (Align_Bottom_In)
+            {
+                Lines_Out = all.Skip(all.Count - fitting).ToList();
+                Leftover_Out = all.Take(all.Count - fitting).ToList();
+            }
+            else
+            {
+                Lines_Out = all.Take(fitting).ToList();
+                Leftover_Out = all.Skip(fitting).ToList();
+            }
         }
     }
 }

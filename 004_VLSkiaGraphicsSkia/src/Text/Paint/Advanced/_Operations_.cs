@@ -15,6 +15,12 @@ namespace _VL_Skia_.Graphics.Skia.Text.Paint.Advanced
             favorites.HorizontalAlignment(out Output_Out);
         }
 
+        public static void TypeFace(SkiaPaint_R Input_In, out SKTypeface Output_Out)
+        {
+            Input_In.Favorites_(out var favorites);
+            favorites.Typeface_(out Output_Out);
+        }
+
         public static void VerticalTextAlignment(SkiaPaint_R Input_In, out global::VL.Skia.VerticalTextAlignment Output_Out)
         {
             Input_In.Favorites_(out var favorites);
