@@ -10,6 +10,7 @@ namespace _VL_Skia_
     public struct __AdaptiveImplementations__TTuiw20kKkCQVOiomg84XZ :
         IAdaptiveCreateDefault<string>, IAdaptiveCreateDefault<SkiaSharp.SKTypefaceStyle>, IAdaptiveCreateDefault<bool>,
         IAdaptiveCreateDefault<float>, IAdaptiveCreateDefault<int>, IAdaptiveCreateDefault<VL.Lib.IO.Path>,
+        IAdaptiveCreateDefault<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental.ImageLoadTask_C>,
         IAdaptiveOperatorGreaterThan<float>, IAdaptiveOperatorMulitply<float>, IAdaptiveToInt32<float>
     {
         public void CreateDefault(out string Output_Out) => Output_Out = string.Empty;
@@ -23,6 +24,9 @@ namespace _VL_Skia_
         public void CreateDefault(out int Output_Out) => Output_Out = 0;
 
         public void CreateDefault(out VL.Lib.IO.Path Output_Out) => Output_Out = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+
+        public void CreateDefault(out _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental.ImageLoadTask_C Output_Out)
+            => Output_Out = _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental.ImageLoadTask_C.CreateDefault();
 
         public void OperatorGreaterThan(float Input_In, float Input_2_In, out bool Result_Out) => Result_Out = Input_In > Input_2_In;
 

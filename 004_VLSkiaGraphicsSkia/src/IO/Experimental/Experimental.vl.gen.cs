@@ -121,7 +121,7 @@ namespace _VL_Skia_.Graphics.Skia.IO.Experimental
             _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental.ImageLoadTask_C __2__Task = default(_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental.ImageLoadTask_C);
             // GetResource writes the task into __2__Task and returns the process state that must
             // be kept for the next frame.
-            usingProcess = usingProcess.GetResource(ref __2__Task);
+            usingProcess = usingProcess.GetResource(out __2__Task);
             // Texture_B0sY45E9yupOeBc7DslOLG
             SkiaSharp.SKImage __3__Texture = default(SkiaSharp.SKImage);
             bool __4__On_Completed = default(bool);

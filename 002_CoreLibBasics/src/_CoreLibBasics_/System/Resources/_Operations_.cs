@@ -8,6 +8,46 @@ namespace _CoreLibBasics_.System.Resources.Advanced
 {
     public static class _Operations_
     {
+        static readonly global::System.Collections.Generic.Dictionary<object, object> pool = new global::System.Collections.Generic.Dictionary<object, object>();
+
+        sealed class PoolEntry<T>
+        {
+            public T Resource;
+            public int Users;
+        }
+
+        /// <summary>
+        /// A provider of the resource pooled for the whole app under the key (and version): the first
+        /// handle makes it with the factory, later handles share it, and it is disposed when the last
+        /// handle is let go.
+        /// </summary>
+        public static void NewPooled_PerApp<TKey, T>(TKey Key_In, Func<TKey, T> Factory_In, int Version_In, ref IResourceProvider<T> Output_Out)
+        {
+            var poolKey = (typeof(T), Key_In, Version_In);
+            Output_Out = new ResourceProvider<T>(() =>
+            {
+                PoolEntry<T> entry;
+                lock (pool)
+                {
+                    if (pool.TryGetValue(poolKey, out var existing))
+                        entry = (PoolEntry<T>)existing;
+                    else
+                        pool[poolKey] = entry = new PoolEntry<T> { Resource = Factory_In(Key_In) };
+                    entry.Users++;
+                }
+                return new ResourceHandle<T>(entry.Resource, r =>
+                {
+                    lock (pool)
+                    {
+                        if (--entry.Users > 0)
+                            return;
+                        pool.Remove(poolKey);
+                    }
+                    (r as IDisposable)?.Dispose();
+                });
+            });
+        }
+
         /// <summary>A provider whose handles run Action on the resource before it is handed out.</summary>
         public static void Do<T>(IResourceProvider<T> Input_In, Action<T> Action_In, out IResourceProvider<T> Output_Out)
             => Output_Out = new ResourceProvider<T>(() =>
