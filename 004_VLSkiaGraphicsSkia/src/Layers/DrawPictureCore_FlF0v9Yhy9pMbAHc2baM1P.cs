@@ -281,7 +281,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                     VL.Lib.Mathematics.RectangleNodes.Join(ref position, ref scale, joinAnchor, out var rectangle);
                     
                     var quadMatrix = default(Stride.Core.Mathematics.Matrix);
-                    _CoreLibBasics_._2D.Rectangle._Operations_.ToQuadTransformation(rectangle, ref quadMatrix);
+                    _CoreLibBasics_._2D.Rectangle._Operations_.ToQuadTransformation(rectangle, out quadMatrix);
                     
                     _VL_Skia_._2D._Operations_.ToSKMatrix_Matrix(quadMatrix, out var skMatrix);
                     cacheOutput = System.ValueTuple.Create(skMatrix);

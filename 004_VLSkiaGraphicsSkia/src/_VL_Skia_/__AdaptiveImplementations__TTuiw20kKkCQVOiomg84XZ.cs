@@ -11,6 +11,8 @@ namespace _VL_Skia_
         IAdaptiveCreateDefault<string>, IAdaptiveCreateDefault<SkiaSharp.SKTypefaceStyle>, IAdaptiveCreateDefault<bool>,
         IAdaptiveCreateDefault<float>, IAdaptiveCreateDefault<int>, IAdaptiveCreateDefault<VL.Lib.IO.Path>,
         IAdaptiveCreateDefault<_VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental.ImageLoadTask_C>,
+        IAdaptiveCreateDefault<VL.Lib.Mathematics.SizeMode>, IAdaptiveCreateDefault<SkiaSharp.SKPicture>,
+        IAdaptiveCreateDefault<Stride.Core.Mathematics.RectangleF>, IAdaptiveCreateDefault<VL.Lib.Mathematics.RectangleAnchor>,
         IAdaptiveOperatorGreaterThan<float>, IAdaptiveOperatorMulitply<float>, IAdaptiveToInt32<float>
     {
         public void CreateDefault(out string Output_Out) => Output_Out = string.Empty;
@@ -27,6 +29,14 @@ namespace _VL_Skia_
 
         public void CreateDefault(out _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental.ImageLoadTask_C Output_Out)
             => Output_Out = _VL_Skia_.Graphics.Skia.IO.ImageReader_Async.Experimental.ImageLoadTask_C.CreateDefault();
+
+        public void CreateDefault(out VL.Lib.Mathematics.SizeMode Output_Out) => Output_Out = default(VL.Lib.Mathematics.SizeMode);
+
+        public void CreateDefault(out SkiaSharp.SKPicture Output_Out) => Output_Out = _VL_Skia_.Graphics.Skia.Unwrapped.SKPicture.Advanced._Operations_.CreateDefault();
+
+        public void CreateDefault(out Stride.Core.Mathematics.RectangleF Output_Out) => Output_Out = default(Stride.Core.Mathematics.RectangleF);
+
+        public void CreateDefault(out VL.Lib.Mathematics.RectangleAnchor Output_Out) => Output_Out = VL.Lib.Mathematics.RectangleAnchor.Center;
 
         public void OperatorGreaterThan(float Input_In, float Input_2_In, out bool Result_Out) => Result_Out = Input_In > Input_2_In;
 
