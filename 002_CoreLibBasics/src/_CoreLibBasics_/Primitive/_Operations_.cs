@@ -55,6 +55,17 @@ namespace _CoreLibBasics_.Primitive.String
     {
         public static string CreateDefault() => string.Empty;
 
+        /// <summary>Splits into pieces of Count characters (the last one may be shorter).</summary>
+        public static void Split_Count(string Input_In, int Count_In, ref Spread<string> Output_Out)
+        {
+            var text = Input_In ?? string.Empty;
+            var count = global::System.Math.Max(Count_In, 1);
+            var pieces = new global::System.Collections.Generic.List<string>();
+            for (int i = 0; i < text.Length; i += count)
+                pieces.Add(text.Substring(i, global::System.Math.Min(count, text.Length - i)));
+            Output_Out = Spread<string>.From(pieces);
+        }
+
         /// <summary>Splits at every separator string.</summary>
         public static void Split_String(string Input_In, string Separator_In, StringSplitOptions Options_In, out Spread<string> Output_Out)
             => Output_Out = Spread<string>.From((Input_In ?? string.Empty).Split(new[] { Separator_In ?? string.Empty }, Options_In));

@@ -1,7 +1,6 @@
 namespace _VL_Skia_.Graphics.Skia.Layers.Text
 {
     using _CoreLibBasics_.Control;
-    using _CoreLibBasics_.Primitive.Number;
     using _VL_Skia_.Graphics.Skia.Layers.Text.Internal;
     using SkiaSharp;
     using Stride.Core.Mathematics;
