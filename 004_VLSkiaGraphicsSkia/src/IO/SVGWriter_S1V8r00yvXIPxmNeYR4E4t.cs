@@ -141,7 +141,7 @@ namespace _VL_Skia_.Graphics.Skia.IO
                     __vL_table_slot_1 = new __Dovzj58fsfpMo5xQ2hsyqr(this.__GetContext__(), NewIdentity());
                 }
                 string __vL_ctor_0_value_1 = (string)(Path_In);
-                string StandardPath_Out;
+                VL.Lib.IO.Path StandardPath_Out;
                 bool __ok_0;
                 // Creates any missing folders for the target path. If this fails, the rest of the
                 // write is skipped, and no error is raised here.

@@ -246,9 +246,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             return __WITH__(
-                      VL.Core.CompilationHelper.GetValueOrExisting<AlignTextWithinBounds_JUz4qrTvq4zMnHjtaIY88b>(values, "__p_J5c8D3QuMNhBr4LeL6vCX3", in this.__p_J5p0S9LgXBeLx7IaJ7xLA5)
-                    , VL.Core.CompilationHelper.GetValueOrExisting<Text_Baseline_IXvEnwPDaZ0NcPQgN8GMZQ>(values, "__p_NWkBCm939rqPYEvajZ93Fc", in this.__p_NWbMYj621oyOAHspzT08Wu)
-                    , VL.Core.CompilationHelper.GetValueOrExisting<object>(values, "__if_Mx7NT9lUwFING1Khjql8hx", in this.__if_Mx7NT9lUwFING1Khjql8hx)
+                      VL.Core.CompilationHelper.GetValueOrExisting<AlignTextWithinBounds_JUz4qrTvq4zMnHjtaIY88b>(values, "__p_J5c8D3QuMNhBr4LeL6vCX3", ref this.__p_J5p0S9LgXBeLx7IaJ7xLA5)
+                    , VL.Core.CompilationHelper.GetValueOrExisting<Text_Baseline_IXvEnwPDaZ0NcPQgN8GMZQ>(values, "__p_NWkBCm939rqPYEvajZ93Fc", ref this.__p_NWbMYj621oyOAHspzT08Wu)
+                    , VL.Core.CompilationHelper.GetValueOrExisting<object>(values, "__if_Mx7NT9lUwFING1Khjql8hx", ref this.__if_Mx7NT9lUwFING1Khjql8hx)
             );
         }
         
@@ -336,10 +336,10 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
             protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
             {
                 return __WITH__(
-                          VL.Core.CompilationHelper.GetValueOrExisting<Rectangle_Bounds_C>(values, "__p_K53zUAUrgTEJ1QQaPPdBwZ", in this.__p_K55rXMEzcSRL6LDhOFcPvH)
-                        , VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.DebugStroke_Uc68tvlpW3yLEuETdsXJm0>(values, "__p_I6DGxTmcsDKMLOJaN2nsEu", in this.__p_I6ROgSbqdLOQIIPkD3omZi)
-                        , VL.Core.CompilationHelper.GetValueOrExisting<Group_TKtMtIW1WMIOfh4AlYkjTy>(values, "__p_MWwF95ASST6ZQIOVvHOhdp", in this.__p_MWcR21KQMS6OEVZBaQAwlc)
-                        , VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Skia.ILayer>>(values, "__pin_group_Input_In_MWwF95ASST6ZQIOVvHOhdp", in this.__pin_group_Input_In_MWcR21KQMS6OEVZBaQAwlc)
+                          VL.Core.CompilationHelper.GetValueOrExisting<Rectangle_Bounds_C>(values, "__p_K53zUAUrgTEJ1QQaPPdBwZ", ref this.__p_K55rXMEzcSRL6LDhOFcPvH)
+                        , VL.Core.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.DebugStroke_Uc68tvlpW3yLEuETdsXJm0>(values, "__p_I6DGxTmcsDKMLOJaN2nsEu", ref this.__p_I6ROgSbqdLOQIIPkD3omZi)
+                        , VL.Core.CompilationHelper.GetValueOrExisting<Group_TKtMtIW1WMIOfh4AlYkjTy>(values, "__p_MWwF95ASST6ZQIOVvHOhdp", ref this.__p_MWcR21KQMS6OEVZBaQAwlc)
+                        , VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Skia.ILayer>>(values, "__pin_group_Input_In_MWwF95ASST6ZQIOVvHOhdp", ref this.__pin_group_Input_In_MWcR21KQMS6OEVZBaQAwlc)
                 );
             }
             
