@@ -90,14 +90,14 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 // Maps each top-left component from the range 0..1 into 0..image size and clamps
                 // it to that range. For example, 0.25 on a 400-pixel-wide image gives 100, and 1.5
                 // clamps to 400.
-                _CoreLibBasics_._2D.Vector2._Operations_.MapClamp(Top_Left_In, vec2_CAF061T2w2aLRkYyEbBHSo_TopLeft, value_F8HOZ1DnZJjMbfb0pxBgHq, vec2_CAF061T2w2aLRkYyEbBHSo_TopLeftClamped, vec2_F8HOZ1DnZJjMbfb0pxBgHq_InputImage, ref vec2_CAF061T2w2aLRkYyEbBHSo_TopLeftResult);
+                _CoreLibBasics_._2D.Vector2._Operations_.MapClamp(Top_Left_In, vec2_CAF061T2w2aLRkYyEbBHSo_TopLeft, value_F8HOZ1DnZJjMbfb0pxBgHq, vec2_CAF061T2w2aLRkYyEbBHSo_TopLeftClamped, vec2_F8HOZ1DnZJjMbfb0pxBgHq_InputImage, out vec2_CAF061T2w2aLRkYyEbBHSo_TopLeftResult);
                 var vec2_CAF061T2w2aLRkYyEbBHSo_Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
                 var vec2_CAF061T2w2aLRkYyEbBHSo_SizeClamped = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
                 var vec2_CAF061T2w2aLRkYyEbBHSo_SizeResult = default(Stride.Core.Mathematics.Vector2);
                 // The size is mapped and clamped the same way, so 0.5 on a 300-pixel-high image
                 // gives 150. The corner and size are clamped separately, so their sum can still go
                 // past the image edge.
-                _CoreLibBasics_._2D.Vector2._Operations_.MapClamp(Size_In, vec2_CAF061T2w2aLRkYyEbBHSo_Size, value_F8HOZ1DnZJjMbfb0pxBgHq, vec2_CAF061T2w2aLRkYyEbBHSo_SizeClamped, vec2_F8HOZ1DnZJjMbfb0pxBgHq_InputImage, ref vec2_CAF061T2w2aLRkYyEbBHSo_SizeResult);
+                _CoreLibBasics_._2D.Vector2._Operations_.MapClamp(Size_In, vec2_CAF061T2w2aLRkYyEbBHSo_Size, value_F8HOZ1DnZJjMbfb0pxBgHq, vec2_CAF061T2w2aLRkYyEbBHSo_SizeClamped, vec2_F8HOZ1DnZJjMbfb0pxBgHq_InputImage, out vec2_CAF061T2w2aLRkYyEbBHSo_SizeResult);
                 var int2_CAF061T2w2aLRkYyEbBHSo_SizeClamped = default(Stride.Core.Mathematics.Int2);
                 // Converts the float size to Int2; how fractional pixels are rounded is decided by
                 // Int2 Create.
@@ -107,7 +107,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 cachedOutput_CAF061T2w2aLRkYyEbBHSo =  (startXY: int2_CAF061T2w2aLRkYyEbBHSo_TopLeftClamped, sizeXY: int2_CAF061T2w2aLRkYyEbBHSo_SizeClamped);
                 // In an immutable context the cache Update may return a new manager, so the result
                 // is reassigned and compared further down.
-                cache_CAF061T2w2aLRkYyEbBHSo = cache_CAF061T2w2aLRkYyEbBHSo.Update(inputrecord_CAF061T2w2aLRkYyEbBHSo, this.__GetContext__().IsImmutable, inputsChanged, outputs: cachedOutput_CAF061T2w2aLRkYyEbBHSo);
+                cache_CAF061T2w2aLRkYyEbBHSo = cache_CAF061T2w2aLRkYyEbBHSo.Update(inputrecord_CAF061T2w2aLRkYyEbBHSo, this.__GetContext__().IsImmutable, inputsChanged, null, cachedOutput_CAF061T2w2aLRkYyEbBHSo);
             }
             else
             {

@@ -102,7 +102,7 @@ namespace _VL_Skia_.Graphics.Skia.Imaging
                 // and a result of 0 or below is passed straight on to the resize node.
                 _CoreLibBasics_.Primitive.Int2._Operations_.Create(this.__GetContext__().CreateSubContext("TTuiw20kKkCQVOiomg84XZ", "GwmgpoLOsdZOLioWdJEnFZ", 37447u), vec2_CAF061T2w2aLRkYyEbBHSo_size, ref int2_CAF061T2w2aLRkYyEbBHSo_sizeXY);
                 cachedOutput_OuJpupVOSqZMFXtw3mUz8N =  System.ValueTuple.Create(int2_CAF061T2w2aLRkYyEbBHSo_sizeXY);
-                cache_OuJpupVOSqZMFXtw3mUz8N = cache_OuJpupVOSqZMFXtw3mUz8N.Update(inputrecord_OuJpupVOSqZMFXtw3mUz8N, this.__GetContext__().IsImmutable, inputsChanged, outputs: cachedOutput_OuJpupVOSqZMFXtw3mUz8N);
+                cache_OuJpupVOSqZMFXtw3mUz8N = cache_OuJpupVOSqZMFXtw3mUz8N.Update(inputrecord_OuJpupVOSqZMFXtw3mUz8N, this.__GetContext__().IsImmutable, inputsChanged, null, cachedOutput_OuJpupVOSqZMFXtw3mUz8N);
             }
             else
             {
