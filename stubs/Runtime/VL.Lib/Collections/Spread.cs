@@ -63,6 +63,7 @@ namespace VL.Lib.Collections
         public void Add(T item) => items.Add(item);
         public void AddRange(IEnumerable<T> values) => items.AddRange(values);
         public void Clear() => items.Clear();
+        public void RemoveAt(int index) => items.RemoveAt(index);
 
         /// <summary>Returns the previous spread when nothing changed, a new one otherwise.</summary>
         public Spread<T> Commit()

@@ -10,6 +10,51 @@ namespace _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced
     {
         public static SpreadBuilder<T> CreateDefault<T>() => new SpreadBuilder<T>();
 
+        /// <summary>The builder's items as a spread; the builder passes through.</summary>
+        public static void ToSpread<T>(SpreadBuilder<T> Input_In, out SpreadBuilder<T> Output_Out, out Spread<T> Spread_Out)
+        {
+            Output_Out = Input_In;
+            Spread_Out = Input_In.ToSpread();
+        }
+
+        public static void Add<T>(SpreadBuilder<T> Input_In, T Item_In, ref SpreadBuilder<T> Output_Out)
+        {
+            Input_In.Add(Item_In);
+            Output_Out = Input_In;
+        }
+
+        public static void SetItem<T>(SpreadBuilder<T> Input_In, int Index_In, T Item_In, ref SpreadBuilder<T> Output_Out)
+        {
+            Input_In[Index_In] = Item_In;
+            Output_Out = Input_In;
+        }
+
+        public static void RemoveAt<T>(SpreadBuilder<T> Input_In, int Index_In, ref SpreadBuilder<T> Output_Out)
+        {
+            Input_In.RemoveAt(Index_In);
+            Output_Out = Input_In;
+        }
+
+        /// <summary>The index of the first equal item, or -1.</summary>
+        public static void IndexOf<T>(SpreadBuilder<T> Input_In, T Item_In, ref SpreadBuilder<T> Output_Out, ref int Index_Out)
+        {
+            Output_Out = Input_In;
+            Index_Out = -1;
+            var comparer = EqualityComparer<T>.Default;
+            for (int i = 0; i < Input_In.Count; i++)
+                if (comparer.Equals(Input_In[i], Item_In))
+                {
+                    Index_Out = i;
+                    break;
+                }
+        }
+
+        public static void Contains<T>(SpreadBuilder<T> Input_In, T Item_In, ref SpreadBuilder<T> Output_Out, ref bool Contains_Out)
+        {
+            Output_Out = Input_In;
+            Contains_Out = Input_In.Contains(Item_In);
+        }
+
         /// <summary>Passes the builder on with the item at Index (which must exist).</summary>
         public static void GetItem<T>(SpreadBuilder<T> Input_In, int Index_In, out SpreadBuilder<T> Output_Out, out T Item_Out)
         {
