@@ -72,9 +72,9 @@ namespace _VL_Skia_.Graphics.Skia.Behaviors.Experimental
                 {
                     __cache__.DisposeOutputs();
                 }
-                // Reached on the first pass even when the cast failed; the cast result is then
-                // read without a null check.
-                System.ValueTuple<Vector2> __outputs__ = System.ValueTuple.Create(Casted_Notification.PositionInWorldSpace);
+                // Also reached on the first pass when the cast failed; the cached (default)
+                // position is then kept.
+                System.ValueTuple<Vector2> __outputs__ = System.ValueTuple.Create(Success ? Casted_Notification.PositionInWorldSpace : __cache__.Outputs.Item1);
                 __cache__ = __cache__.Update(__inputs__, __GetContext__().IsImmutable, DisposeCachedOutputs, (object)null, __outputs__);
             }
             else

@@ -6,9 +6,11 @@ namespace VL.Lib.Reactive
 {
     public class ToObservable<T> : IDisposable
     {
-        readonly Subject<T> subject = new Subject<T>();
+        // The last value sent is replayed to a late subscriber: ImageLoadTask sends its path before
+        // the stages behind it subscribe.
+        readonly ReplaySubject<T> subject = new ReplaySubject<T>(1);
 
-        /// <summary>The same observable on every frame; subscribers get the values sent after they subscribed.</summary>
+        /// <summary>The same observable on every frame; a subscriber gets the last value sent before it subscribed and all later ones.</summary>
         public IObservable<T> Output => subject;
 
         public ToObservable<T> Update(T value, bool send)
