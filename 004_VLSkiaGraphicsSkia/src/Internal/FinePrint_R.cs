@@ -225,7 +225,7 @@ namespace _VL_Skia_.Graphics.Skia.Internal
             Fake_Bold_Text = false;
             Is_Embedded_Bitmap_Text = false;
             Lcd_Render_Text = false;
-            Is_Linear_Text = false;
+            Is_Linear_Text = true;
             Hinting_Level = SKPaintHinting.Normal;
             Is_Autohinted = false;
             Text_Encoding = SKTextEncoding.Utf16;

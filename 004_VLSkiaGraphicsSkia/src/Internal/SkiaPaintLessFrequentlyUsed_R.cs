@@ -176,7 +176,7 @@ namespace _VL_Skia_.Graphics.Skia
             Filter_Quality = SKFilterQuality.Low;
             Is_Antialias = true;
             Is_Dither = false;
-            Subpixel_Text = false;
+            Subpixel_Text = true;
             return this;
         }
 
