@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using SkiaSharp;
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.Lib.Collections;
+using VL.Lib.Mathematics;
+using VL.Skia;
+using Xunit;
+using _VL_Skia_.Graphics.Skia;
+using _VL_Skia_.Graphics.Skia.Layers;
+using _VL_Skia_.Graphics.Skia.Paint;
+
+namespace Tests.VLSkiaGraphicsSkia
+{
+    public class MoreJobTests : IDisposable
+    {
+        static NodeContext Ctx => NodeContext.Default;
+
+        readonly ServiceRegistry.CurrentSubscription registry = ServiceRegistry.Global.MakeCurrentIfNone();
+
+        public void Dispose() => registry.Dispose();
+
+        static SkiaPaint_R Colored(float r, float g, float b)
+        {
+            SetColor_ErmwE010oOSLqOYWImAOgN.Create(Ctx).Update(SkiaPaint_R.CreateDefault(), new Color4(r, g, b, 1), out var paint);
+            return paint;
+        }
+
+        static ILayer Square(float x, float y, float size, SkiaPaint_R paint)
+        {
+            Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.Create(Ctx).Update(new Vector2(x, y), new Vector2(size, size), RectangleAnchor.Center, paint, true, out var layer);
+            return layer;
+        }
+
+        static SKBitmap Render(ILayer layer)
+        {
+            Renderer_OffScreen_RLWydv6sROHOoNyUFt170X.Create(Ctx).Update(layer, new Color4(0, 0, 0, 1), true, CommonSpace.Normalized, 100, 100, VL.Lib.IO.Mouse.Empty, VL.Lib.IO.Keyboard.Empty, true, out var image);
+            return SKBitmap.FromImage(image);
+        }
+
+        [Fact]
+        public void MaskKeepsTheInputWhereTheMaskIs()
+        {
+            Mask_TpN8EtstDWxOH21GfG69gZ.Create(Ctx).Update(Square(0, 0, 2, Colored(1, 0, 0)), Square(-0.5f, 0, 0.8f, Colored(1, 1, 1)), true, false, false, out var masked);
+            var bitmap = Render(masked);
+            Assert.Equal(SKColors.Red, bitmap.GetPixel(25, 50));
+            Assert.Equal(SKColors.Black, bitmap.GetPixel(75, 50));
+        }
+
+        [Fact]
+        public void PanelDrawsBackgroundAndClipsItsInside()
+        {
+            Panel_TzULq0vXArnMl5w42l5DlL.Create(Ctx).Update(new RectangleF(-1, -1, 1, 2), Square(0, 0, 2, Colored(0, 0, 1)), false, CommonSpace.Normalized, true, new Color4(1, 1, 1, 1), SkiaStaticDefaults.DefaultLayer, out var panel);
+            var bitmap = Render(panel);
+            Assert.Equal(SKColors.Blue, bitmap.GetPixel(25, 50));
+            Assert.Equal(SKColors.Black, bitmap.GetPixel(75, 50));
+        }
+
+        [Fact]
+        public void ClearFillsAndCheckerboardAlternates()
+        {
+            Clear_B7wcEtJT7QrOw9jTRtBtUK.Create(Ctx).Update(new Color4(0, 1, 0, 1), true, out var clear);
+            Assert.Equal(SKColors.Lime, Render(clear).GetPixel(3, 97));
+
+            Checkerboard_S8yON0jADV8MKozWdAh1ON.Create(Ctx).Update(new Color4(1, 1, 1, 1), new Color4(0, 0, 0, 1), 25f, true, out var board);
+            var bitmap = Render(board);
+            // The board lies in DIP space (one unit is one pixel here): squares of 25 pixels, neighbours differ.
+            Assert.NotEqual(bitmap.GetPixel(12, 12), bitmap.GetPixel(37, 12));
+            Assert.Equal(bitmap.GetPixel(12, 12), bitmap.GetPixel(37, 37));
+        }
+
+        [Fact]
+        public void PointsAndImageLayersDraw()
+        {
+            Points_IJtsDRTA78IMUTL6TAnrvJ.Create(Ctx).Update(new[] { new Vector2(-0.5f, 0), new Vector2(0.5f, 0) }, 0.2f, PointShape.Circle, Colored(1, 1, 0), true, out var points);
+            var bitmap = Render(points);
+            Assert.Equal(SKColors.Yellow, bitmap.GetPixel(25, 50));
+            Assert.Equal(SKColors.Black, bitmap.GetPixel(50, 50));
+
+            SKImage image;
+            using (var source = new SKBitmap(4, 2))
+            {
+                source.Erase(SKColors.Magenta);
+                image = SKImage.FromBitmap(source);
+            }
+            DrawImage_Bounds_Go9UPmnx3zoM6Z1tgYO2BI.Create(Ctx).Update(image, new RectangleF(-1, -1, 2, 2), SizeMode.FitIn, RectangleAnchor.Center, SkiaPaint_R.CreateDefault(), true, out var imageLayer, out var actual);
+            // A 2:1 image fitted into the 2x2 square is 2 wide and 1 high.
+            Assert.Equal(1f, actual.Height, 3);
+            bitmap = Render(imageLayer);
+            Assert.Equal(SKColors.Magenta, bitmap.GetPixel(50, 50));
+            Assert.Equal(SKColors.Black, bitmap.GetPixel(50, 10));
+        }
+
+        [Fact]
+        public void ShadersAndColorFiltersChangeThePaint()
+        {
+            _VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz.Create(Ctx).Update(new Vector2(-1, 0), new Vector2(1, 0),
+                Spread<Color4>.From(new[] { new Color4(1, 0, 0, 1), new Color4(0, 0, 1, 1) }), Spread<float>.Empty, Matrix.Identity, SKShaderTileMode.Clamp, out var gradient);
+            SetShader_HaUZB0OOWJZP67JvPLHLQI.Create(Ctx).Update(SkiaPaint_R.CreateDefault(), gradient, out var shaded);
+            var bitmap = Render(Square(0, 0, 2, shaded));
+            Assert.True(bitmap.GetPixel(5, 50).Red > 200 && bitmap.GetPixel(95, 50).Blue > 200);
+
+            _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Invert_NRfxgwFMpmDNhbBMzlzeQC.Create(Ctx).Update(out var invert);
+            SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(Ctx).Update(Colored(1, 0, 0), invert, out var inverted);
+            Assert.Equal(SKColors.Cyan, Render(Square(0, 0, 2, inverted)).GetPixel(50, 50));
+        }
+
+        [Fact]
+        public void TrimPathEffectShortensAStroke()
+        {
+            _VL_Skia_.Graphics.Skia.Paint.PathEffects.Advanced.Trim_MVjsa6BJScxLCdNHYvR4iN.Create(Ctx).Update(0, 0.5f, SKTrimPathEffectMode.Normal, out var trim);
+            SetStyle_K86rgtlymU8NzNDsMxFLvX.Create(Ctx).Update(Colored(1, 1, 1), SKPaintStyle.Stroke, out var stroke);
+            SetStrokeWidth_KnQo797H9sWM7zw8vskJYm.Create(Ctx).Update(stroke, 0.1f, out var wide);
+            _VL_Skia_.Graphics.Skia.Paint.Advanced.SetPathEffect_HWBvwGcGA1bOuOoib2v9Rv.Create(Ctx).Update(wide, trim, out var trimmed);
+            var path = new SKPath();
+            path.MoveTo(-1, 0);
+            path.LineTo(1, 0);
+            var layer = PathLayer_C.Create(Ctx).Update(true, path, trimmed);
+            var bitmap = Render(layer);
+            Assert.Equal(SKColors.White, bitmap.GetPixel(25, 50));
+            Assert.Equal(SKColors.Black, bitmap.GetPixel(75, 50));
+        }
+
+        [Fact]
+        public void TextIsBrokenAtWidth()
+        {
+            _VL_Skia_.Graphics.Skia.Text.SetTextSize_QI38Jjk5kaVN53dJij0KIZ.Create(Ctx).Update(SkiaPaint_R.CreateDefault(), 12f, out var paint);
+            _VL_Skia_.Graphics.Skia.Text._Operations_.MeasureText_UnCached("aaa bbb", paint, out var both);
+            _VL_Skia_.Graphics.Skia.Text.BreakAtWidth_O6BNnKOQUTEMxNdfgCRJ1w.Create(Ctx).Update("aaa bbb ccc", both * 1.1f, false, true, paint, out _, out var lines, out _);
+            Assert.Equal(new[] { "aaa bbb", "ccc" }, lines.ToArray());
+        }
+
+        [Fact]
+        public void CameraZoomsAroundTheCentre()
+        {
+            var camera = _VL_Skia_.Graphics.Skia.Transform.Camera_O7LYHPQQKLULO8HuE2Sxbd.Create(Ctx);
+            camera.Update(Square(0, 0, 0.4f, Colored(1, 1, 1)), new Vector2(), 2, 1, 0.1f, 4, false, out var zoomed, out var zoom, out _);
+            var bitmap = Render(zoomed);
+            // Zoom 2 doubles the 0.4 square to 0.8 units, 40 pixels.
+            Assert.Equal(SKColors.White, bitmap.GetPixel(50 + 17, 50));
+            Assert.Equal(SKColors.Black, bitmap.GetPixel(50 + 23, 50));
+        }
+    }
+}
