@@ -5,6 +5,6 @@ namespace VL.Lib.Mathematics
 {
     public static class Vector2Nodes
     {
-        public static void Scale(ref Vector2 input, out Vector2 output, float scalar = 1f) => output = input * scalar;
+        public static void Scale(ref Vector2 input, out Vector2 output, float scalar = 1f) => output = new Vector2(input.X * scalar, input.Y * scalar);
     }
 }

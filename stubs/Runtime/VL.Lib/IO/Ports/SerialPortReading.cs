@@ -46,7 +46,6 @@ namespace VL.Lib.IO.Ports
                     catch (TimeoutException) { continue; }
                     catch (IOException) { break; }
                     catch (InvalidOperationException) { break; }
-                    catch (ObjectDisposedException) { break; }
                     if (count > 0)
                         onData(buffer, count);
                 }
