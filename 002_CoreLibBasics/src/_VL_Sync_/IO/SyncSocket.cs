@@ -1,0 +1,54 @@
+using System;
+using System.Net;
+using System.Reactive.Subjects;
+using VL.Lib.Collections;
+using VL.Lib.IO.Socket;
+
+namespace _VL_Sync_.IO
+{
+    /// <summary>
+    /// The UDP part shared by the sync clients and the player sync server: one socket bound to a
+    /// local endpoint, a receiver that hands every datagram to a callback, and a sender for replies
+    /// and pings through the same socket.
+    /// </summary>
+    internal sealed class SyncSocket : IDisposable
+    {
+        readonly UDPSocket socket = new UDPSocket();
+        readonly DatagramReceiver receiver = new DatagramReceiver();
+        readonly DatagramSender sender = new DatagramSender();
+        readonly Subject<Datagram> outgoing = new Subject<Datagram>();
+        readonly IDisposable subscription;
+
+        public SyncSocket(Action<Datagram> onReceived)
+        {
+            subscription = receiver.Datagrams.Subscribe(onReceived);
+        }
+
+        /// <summary>
+        /// Binds to the local address and port while enabled and the address is a literal IP; returns whether the socket is open.
+        /// </summary>
+        public bool Update(string localAddress, int localPort, bool enabled)
+        {
+            var valid = IPAddress.TryParse(localAddress ?? string.Empty, out var address);
+            socket.Enabled = enabled && valid;
+            var provider = socket.Update(valid ? new IPEndPoint(address, localPort) : null, true);
+            receiver.Update(provider);
+            sender.Update(provider, outgoing);
+            return socket.IsOpen;
+        }
+
+        public void Send(IPEndPoint remote, byte[] payload)
+        {
+            if (socket.IsOpen && remote != null)
+                outgoing.OnNext(new Datagram(remote, Spread<byte>.From(payload)));
+        }
+
+        public void Dispose()
+        {
+            subscription.Dispose();
+            sender.Dispose();
+            receiver.Dispose();
+            socket.Dispose();
+        }
+    }
+}
