@@ -22,5 +22,8 @@ namespace VL.Core
                 return (IObservable<EventPattern<TEventArgs>>)observable;
             }
         }
+
+        /// <summary>An event whose arguments the caller does not look at.</summary>
+        public static IObservable<EventPattern<object>> FromEventPattern(object target, string eventName) => FromEventPattern<object>(target, eventName);
     }
 }

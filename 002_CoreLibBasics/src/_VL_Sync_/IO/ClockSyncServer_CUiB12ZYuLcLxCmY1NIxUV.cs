@@ -171,11 +171,9 @@ namespace _VL_Sync_.IO
 					// processing function, so it is taken when each ping is handled, not once per
 					// Update.
 					_VL_Collections_.Collections.Spread._Operations_.FromSequence<byte>(System.BitConverter.GetBytes(VL.Lib.Animation.Clocks.CurrentTime.Seconds), out var FromSpread_0UKsBF6VxtBMHDGy0cZJ5a_h0);
-					_VL_CoreLib_IO_.IO.Socket.Datagram._Operations_.Create(
-						this.__GetContext__().CreateSubContext(@"IIXMQwmVKipN4ReHHIGZLy", @"AwKHwTd71WELSGpMJGSjrN", 157432),
+					var Datagram_JzSsgsVwTD7PGbbzgb6QNy_h0 = new VL.Lib.IO.Socket.Datagram(
 						VectorConstructor_PwgyGvaBoVnOl29xVVvtv7_h0_Node_1_h0_h0_h0,
-						FromSpread_0UKsBF6VxtBMHDGy0cZJ5a_h0,
-						out var Datagram_JzSsgsVwTD7PGbbzgb6QNy_h0);
+						FromSpread_0UKsBF6VxtBMHDGy0cZJ5a_h0);
 			
 					return Tuple.Create(
 						(object)s_23,

@@ -52,6 +52,12 @@ namespace VL.Lib.Runtime
                 kept[kept.Count - 1] = state;
             }
 
+            /// <summary>Drops the state of the current position; Commit disposes it.</summary>
+            public void Remove()
+            {
+                kept.RemoveAt(kept.Count - 1);
+            }
+
             public ImmutableLifetimeManager Commit()
             {
                 var keptSet = new HashSet<object>(kept, ReferenceEqualityComparer.Instance);

@@ -22,12 +22,12 @@ namespace _VL_Collections_.Collections.Spread
         public static void GetSlice<T>(Spread<T> Input_In, T Default_Value_In, int Index_In, out T Output_Out)
             => _VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced._Operations_.GetSlice<T>(Input_In, Default_Value_In, Index_In, out Output_Out);
 
-        public static void Contains<T>(Spread<T> Input_In, T Item_In, out bool Output_Out) => Output_Out = Input_In != null && Input_In.Contains(Item_In);
+        public static void Contains<T>(in Spread<T> Input_In, T Item_In, out bool Output_Out) => Output_Out = Input_In != null && Input_In.Contains(Item_In);
 
         public static void Reverse<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From((Input_In ?? Spread<T>.Empty).Reverse());
 
-        /// <summary>The first item (or Default when empty) and the rest.</summary>
-        public static void SplitFirst<T>(Spread<T> Input_In, T Default_In, out T First_Out, out Spread<T> Remainder_Out)
+        /// <summary>The rest and the first item (or Default when empty).</summary>
+        public static void SplitFirst<T>(Spread<T> Input_In, T Default_In, out Spread<T> Remainder_Out, out T First_Out)
         {
             var input = Input_In ?? Spread<T>.Empty;
             First_Out = input.Count > 0 ? input[0] : Default_In;
@@ -36,6 +36,10 @@ namespace _VL_Collections_.Collections.Spread
 
         public static void Flatten<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out)
             => Output_Out = Spread<T>.From(Input_In?.Where(s => s != null).SelectMany(s => s) ?? Enumerable.Empty<T>());
+
+        /// <summary>The same, for callers that name the type of the nested input.</summary>
+        public static void Flatten<T2, T>(T2 Input_In, out Spread<T> Output_Out) where T2 : IEnumerable<IEnumerable<T>>
+            => Flatten<T>(Input_In, out Output_Out);
 
         public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, ref Spread<T> Output_Out) => Flatten(Input_In, out Output_Out);
 
