@@ -68,6 +68,9 @@ namespace VL.Core
             var create = typeof(T).GetMethod("CreateDefault", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
             if (create != null)
                 return (T)create.Invoke(null, null);
+            // Generated state classes make their own state when Restore gives none back.
+            if (state is null && typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) is null)
+                return null;
             return (T)Activator.CreateInstance(typeof(T), true);
         }
 

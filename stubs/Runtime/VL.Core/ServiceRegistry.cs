@@ -12,7 +12,8 @@ namespace VL.Core
 
         readonly ConcurrentDictionary<Type, object> services = new ConcurrentDictionary<Type, object>();
 
-        public static ServiceRegistry Current => s_current;
+        /// <summary>The registry made current on this thread, else the global one, so callers that capture it always get one.</summary>
+        public static ServiceRegistry Current => s_current ?? Global;
 
         public static ServiceRegistry CurrentOrGlobal => s_current ?? Global;
 
