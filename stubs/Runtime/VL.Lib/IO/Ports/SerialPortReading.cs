@@ -15,12 +15,15 @@ namespace VL.Lib.IO.Ports
                 Handshake = handshake,
                 ReadTimeout = 50,
             };
+            if (dtrEnable)
+                serialPort.DtrEnable = true;
+            if (rtsEnable)
+                serialPort.RtsEnable = true;
             try
             {
                 serialPort.Open();
-                serialPort.DtrEnable = dtrEnable;
-                serialPort.RtsEnable = rtsEnable;
-                serialPort.BreakState = breakState;
+                if (breakState)
+                    serialPort.BreakState = true;
             }
             catch
             {
