@@ -1,37 +1,36 @@
-// Stand-in for VL.Lib.Control's TryStateful (outside runtime, written from the callers): runs a stateful region and turns an exception into a fallback result.
+// Stand-in for VL.Lib.Control.TryStateful (outside runtime, written from the callers): runs a stateful step and catches what it throws.
 using System;
-using VL.Core;
 
 namespace VL.Lib.Control
 {
-    public class TryStateful<TState> : IDisposable
+    public sealed class TryStateful<TState> : IDisposable
     {
         TState state;
         bool hasState;
 
-        /// <summary>Creates the state on first use (or after a failure or reset), runs Update on it and keeps the new state.
-        /// An exception from either delegate disposes the state, gives back the fallback, Success false and the error message.</summary>
-        public TryStateful<TState> Update<TOutput>(Func<TState> create, Func<TState, Tuple<TState, TOutput>> update, TOutput fallback, bool reset,
-            out TOutput result, out bool success, out string error)
+        /// <summary>
+        /// Runs update on the kept state (made by create on the first run or after reset). When it throws, the
+        /// state stays as it was, result is the fallback and error the message.
+        /// </summary>
+        public TryStateful<TState> Update<TOut>(Func<TState> create, Func<TState, Tuple<TState, TOut>> update, TOut fallback, bool reset, out TOut result, out bool success, out string error)
         {
-            if (reset)
-                DropState();
             try
             {
-                if (!hasState)
+                if (reset || !hasState)
                 {
+                    if (hasState)
+                        (state as IDisposable)?.Dispose();
                     state = create();
                     hasState = true;
                 }
-                var next = update(state);
-                state = next.Item1;
-                result = next.Item2;
+                var t = update(state);
+                state = t.Item1;
+                result = t.Item2;
                 success = true;
-                error = null;
+                error = string.Empty;
             }
             catch (Exception e)
             {
-                DropState();
                 result = fallback;
                 success = false;
                 error = e.Message;
@@ -39,14 +38,12 @@ namespace VL.Lib.Control
             return this;
         }
 
-        void DropState()
+        public void Dispose()
         {
             if (hasState)
-                CompilationHelper.SafeDispose(state);
-            state = default;
+                (state as IDisposable)?.Dispose();
             hasState = false;
+            state = default;
         }
-
-        public void Dispose() => DropState();
     }
 }

@@ -14,7 +14,8 @@ namespace _VL_Collections_.Collections.Spread
 
         public static void FromSequence<T>(IEnumerable<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From(Input_In);
 
-        public static void FromValue<T>(T Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From(new[] { Input_In });
+        /// <summary>The spread made from the items of a pin group.</summary>
+        public static void FromValue<T>(IEnumerable<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From(Input_In);
 
         public static void Count<T>(Spread<T> Input_In, out int Count_Out) => Count_Out = Input_In?.Count ?? 0;
 
@@ -26,7 +27,7 @@ namespace _VL_Collections_.Collections.Spread
 
         public static void Reverse<T>(Spread<T> Input_In, out Spread<T> Output_Out) => Output_Out = Spread<T>.From((Input_In ?? Spread<T>.Empty).Reverse());
 
-        /// <summary>The rest and the first item (or Default when empty).</summary>
+        /// <summary>The rest after the first item, and the first item (or Default when empty).</summary>
         public static void SplitFirst<T>(Spread<T> Input_In, T Default_In, out Spread<T> Remainder_Out, out T First_Out)
         {
             var input = Input_In ?? Spread<T>.Empty;
@@ -41,7 +42,7 @@ namespace _VL_Collections_.Collections.Spread
         public static void Flatten<T2, T>(T2 Input_In, out Spread<T> Output_Out) where T2 : IEnumerable<IEnumerable<T>>
             => Flatten<T>(Input_In, out Output_Out);
 
-        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, ref Spread<T> Output_Out) => Flatten(Input_In, out Output_Out);
+        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out) => Flatten(Input_In, out Output_Out);
 
         public static void Add<T>(Spread<T> Input_In, T Item_In, ref Spread<T> Output_Out) => Output_Out = Spread<T>.From((Input_In ?? Spread<T>.Empty).Concat(new[] { Item_In }));
 
