@@ -96,5 +96,23 @@ namespace Tests.CoreLibBasics
                 process.PriorityClass = before;
             }
         }
+    
+        [Fact]
+        public void Batteries_QueryRuns_WithoutCrashing_AndGivesMatchingSpreads()
+        {
+            var node = Batteries_FZRgLMgjTgONmPe4AEI6VT.Create(NodeContext.Default);
+            VL.Lib.Collections.Spread<string> ids = null, status = null;
+            VL.Lib.Collections.Spread<float> percentage = null;
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < 1500)
+            {
+                node = node.Update(watch.ElapsedMilliseconds < 100, out ids, out status, out percentage);
+                Thread.Sleep(50);
+            }
+            Assert.Equal(ids.Count, status.Count);
+            Assert.Equal(ids.Count, percentage.Count);
+            Assert.All(percentage, p => Assert.InRange(p, 0f, 1f));
+            node.Dispose();
+        }
     }
 }
