@@ -114,7 +114,7 @@ namespace _VL_Sync_.IO
 				// TryParse sets the Valid flag. Line 117 relies on this flag to keep the socket
 				// closed for text such as "localhost" that is not a literal IP address.
 				var __local_try_parse_RRLfCJOOIklLPQTPGVL7Vc_result_h0 = System.Net.IPAddress.TryParse(Local_Address_In, out var Local_Address_Parsed_h0);
-				var __local_patternmatch_h0 = new System.Net.IPEndPoint(Local_Address_Parsed_h0, Local_Port_In);
+				var __local_patternmatch_h0 = new System.Net.IPEndPoint(Local_Address_Parsed_h0 ?? System.Net.IPAddress.Any, Local_Port_In);
 				__outputs_RRLfCJOOIklLPQTPGVL7Vc = (__local_try_parse_RRLfCJOOIklLPQTPGVL7Vc_result_h0, __local_patternmatch_h0);
 				__cache_RRLfCJOOIklLPQTPGVL7Vc = __cache_RRLfCJOOIklLPQTPGVL7Vc.Update(__inputs_RRLfCJOOIklLPQTPGVL7Vc, this.__GetContext__().IsImmutable, __initializing__, default, __outputs_RRLfCJOOIklLPQTPGVL7Vc);
 			}
