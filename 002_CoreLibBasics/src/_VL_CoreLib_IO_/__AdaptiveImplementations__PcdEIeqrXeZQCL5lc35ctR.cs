@@ -1,15 +1,13 @@
 using _CoreLibBasics_.Primitive.Advanced.Adaptive;
+
 namespace _VL_CoreLib_IO_
 {
     /// <summary>
-    /// Adaptive implementations for the CoreLib IO document: the default socket is none, so a
-    /// default socket provider hands out no socket until one is bound.
+    /// The adaptive operations the generic nodes of this document ask for, one interface per type used.
     /// </summary>
     public struct __AdaptiveImplementations__PcdEIeqrXeZQCL5lc35ctR : IAdaptiveCreateDefault<System.Net.Sockets.Socket>
     {
-        public void CreateDefault(out System.Net.Sockets.Socket Output_Out)
-        {
-            Output_Out = null;
-        }
+        /// <summary>No socket.</summary>
+        public void CreateDefault(out System.Net.Sockets.Socket Output_Out) => Output_Out = null;
     }
 }

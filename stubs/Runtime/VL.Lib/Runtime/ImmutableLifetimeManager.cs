@@ -52,10 +52,11 @@ namespace VL.Lib.Runtime
                 kept[kept.Count - 1] = state;
             }
 
-            /// <summary>Drops the state of the current position; Commit disposes it.</summary>
+            /// <summary>Drops the state of the current position: it is not kept and gets disposed on Commit.</summary>
             public void Remove()
             {
-                kept.RemoveAt(kept.Count - 1);
+                if (kept.Count > 0)
+                    kept.RemoveAt(kept.Count - 1);
             }
 
             public ImmutableLifetimeManager Commit()

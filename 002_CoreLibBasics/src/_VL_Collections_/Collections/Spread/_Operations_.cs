@@ -35,14 +35,11 @@ namespace _VL_Collections_.Collections.Spread
             Remainder_Out = Spread<T>.From(input.Skip(1));
         }
 
-        public static void Flatten<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out)
+        /// <summary>All items of all inner sequences, in order.</summary>
+        public static void Flatten<TSequence, T>(TSequence Input_In, out Spread<T> Output_Out) where TSequence : IEnumerable<IEnumerable<T>>
             => Output_Out = Spread<T>.From(Input_In?.Where(s => s != null).SelectMany(s => s) ?? Enumerable.Empty<T>());
 
-        /// <summary>The same, for callers that name the type of the nested input.</summary>
-        public static void Flatten<T2, T>(T2 Input_In, out Spread<T> Output_Out) where T2 : IEnumerable<IEnumerable<T>>
-            => Flatten<T>(Input_In, out Output_Out);
-
-        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out) => Flatten(Input_In, out Output_Out);
+        public static void Concat<T>(IEnumerable<IEnumerable<T>> Input_In, out Spread<T> Output_Out) => Flatten<IEnumerable<IEnumerable<T>>, T>(Input_In, out Output_Out);
 
         public static void Add<T>(Spread<T> Input_In, T Item_In, ref Spread<T> Output_Out) => Output_Out = Spread<T>.From((Input_In ?? Spread<T>.Empty).Concat(new[] { Item_In }));
 
