@@ -18,9 +18,9 @@ namespace _VL_HTTP_.IO.HTTP.Advanced
         /// server tells the length, and is 1 at the end in any case. A failed or canceled download
         /// deletes the partial file.
         /// </summary>
-        public static void DownloadFile(HttpClient Http_Client_In, string Url_In, string File_Path_In, IProgress<float> Progress_In, CancellationToken Cancellation_Token_In, out IObservable<Unit> Output_Out)
+        public static void DownloadFile(HttpClient Http_Client_In, string Url_In, VL.Lib.IO.Path File_Path_In, IProgress<float> Progress_In, CancellationToken Cancellation_Token_In, out IObservable<Unit> Output_Out)
         {
-            var task = Download(Http_Client_In, Url_In, File_Path_In, Progress_In, Cancellation_Token_In);
+            var task = Download(Http_Client_In, Url_In, (string)File_Path_In, Progress_In, Cancellation_Token_In);
             Output_Out = task.ToObservable();
         }
 
