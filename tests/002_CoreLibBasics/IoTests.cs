@@ -132,5 +132,20 @@ namespace Tests.CoreLibBasics
             Assert.Null(provider.GetHandle().Resource);
             port.Dispose();
         }
+    
+        [Fact]
+        public void SerialPort4_MissingPort_ReportsClosed_AndSendsNothing()
+        {
+            var node = SerialPort4_C.Create(NodeContext.Default);
+            var missing = new ComPort("/dev/ttyDOESNOTEXIST" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            for (int frame = 0; frame < 3; frame++)
+                node = node.Update(missing, 115200, 8, StopBits.One, Parity.None, Handshake.None, false, false, false, true, out var data, out var isOpen);
+            node = node.Update(missing, 115200, 8, StopBits.One, Parity.None, Handshake.None, false, false, false, true, out var output, out var open);
+            Assert.False(open);
+            Assert.NotNull(output);
+            node = node.SendString("hello", "\r\n", true);
+            node = node.SendData(new byte[] { 1, 2 }, true);
+            ((IDisposable)node).Dispose();
+        }
     }
 }

@@ -31,7 +31,10 @@ namespace _CoreLibBasics_.Control
                     DisposePatch();
                 Spread<object> outputs;
                 if (__patch__ == null)
+                {
                     __patch__ = Region_In.CreateRegionPatch(__GetContext__(), null, out outputs);
+                    Region_In.OutputValues = outputs;
+                }
                 __patch__ = __patch__.Update(null, out outputs, null);
                 Region_In.OutputValues = outputs;
                 Success_Out = true;
