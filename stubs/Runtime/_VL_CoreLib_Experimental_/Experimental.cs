@@ -24,19 +24,6 @@ namespace _VL_CoreLib_Experimental_.Control.Experimental
     }
 }
 
-namespace _VL_CoreLib_Experimental_.Control.Try__1_Output.Obsolete.Experimental
-{
-    public static class _Operations_
-    {
-        public static void Create_H<TState>(NodeContext Node_Context, out VL.Lib.Control.TryStateful<TState> Output)
-            => Output = new VL.Lib.Control.TryStateful<TState>();
-
-        public static void Update_H<TState, TOut>(VL.Lib.Control.TryStateful<TState> Input, Func<TState> Create, Func<TState, Tuple<TState, TOut>> Update, TOut Default, bool Reset,
-            out VL.Lib.Control.TryStateful<TState> Output, out TOut Result, out bool Success, out string Error_Message)
-            => Output = (Input ?? new VL.Lib.Control.TryStateful<TState>()).Update(Create, Update, Default, Reset, out Result, out Success, out Error_Message);
-    }
-}
-
 namespace _VL_CoreLib_Experimental_.Primitive.Experimental
 {
     public static class _Operations_

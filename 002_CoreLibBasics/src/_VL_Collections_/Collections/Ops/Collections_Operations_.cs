@@ -10,7 +10,7 @@ namespace _VL_Collections_.Collections.Builder.SpreadBuilder.Advanced
     {
         public static SpreadBuilder<T> CreateDefault<T>() => new SpreadBuilder<T>();
 
-        /// <summary>The item at Index; throws when the index is outside the builder.</summary>
+        /// <summary>Passes the builder on with the item at Index (which must exist).</summary>
         public static void GetItem<T>(SpreadBuilder<T> Input_In, int Index_In, out SpreadBuilder<T> Output_Out, out T Item_Out)
         {
             Output_Out = Input_In;
