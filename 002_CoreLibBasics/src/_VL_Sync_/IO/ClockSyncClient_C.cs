@@ -11,13 +11,15 @@ namespace _VL_Sync_.IO
     /// Frame clock that follows the clock of a ClockSyncServer. Each update pings the server
     /// (again after a second without answer); the answer carries the server's time in seconds,
     /// and the offset to the local clock is that time plus half the round trip minus the local
-    /// time. Until the first answer the offset is 0.
+    /// time, taken from the answer with the shortest round trip of the last ten. Until the first
+    /// answer the offset is 0.
     /// </summary>
     [Serializable]
     [VL.Core.ElementAttribute(DocumentId = "IIXMQwmVKipN4ReHHIGZLy", Name = "ClockSyncClient_C")]
     public class ClockSyncClient_C : VL.Core.VLObject, IFrameClock, IDisposable
     {
         readonly object __gate = new object();
+        readonly OffsetFilter __offsets = new OffsetFilter();
         SyncSocket __socket;
         double __pingSentAt = double.NaN;
         double __offset;
@@ -87,7 +89,7 @@ namespace _VL_Sync_.IO
             lock (__gate)
             {
                 var roundTrip = double.IsNaN(__pingSentAt) ? 0 : now - __pingSentAt;
-                __offset = serverTime + roundTrip / 2 - now;
+                __offset = __offsets.Add(roundTrip, serverTime + roundTrip / 2 - now);
                 __pingSentAt = double.NaN;
                 __answers++;
             }

@@ -10,7 +10,8 @@ namespace _VL_Sync_.IO
     /// <summary>
     /// Client side of the player sync. Each update pings the PlayerSyncServer (again after a second
     /// without answer); the answer is the server player's time, taken as valid half a round trip
-    /// later and moved on with the given clock from then on. Sync compares the local player's time
+    /// later and moved on with the given clock from then on (of the last ten answers, the one
+    /// with the shortest round trip counts). Sync compares the local player's time
     /// with that plus Constant Offset and asks for a seek when they differ by more than Seek
     /// Threshold.
     /// </summary>
@@ -19,6 +20,7 @@ namespace _VL_Sync_.IO
     public class PlayerSyncClient_C : VL.Core.VLObject, ITimeSync_I, IDisposable
     {
         readonly object __gate = new object();
+        readonly OffsetFilter __offsets = new OffsetFilter();
         IFrameClock __clock;
         SyncSocket __socket;
         double __pingSentAt = double.NaN;
@@ -103,7 +105,7 @@ namespace _VL_Sync_.IO
             lock (__gate)
             {
                 var roundTrip = double.IsNaN(__pingSentAt) ? 0 : now - __pingSentAt;
-                __serverTime = serverTime + roundTrip / 2;
+                __serverTime = now + __offsets.Add(roundTrip, serverTime + roundTrip / 2 - now);
                 __serverTimeAt = now;
                 __pingSentAt = double.NaN;
                 __answers++;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Reactive.Subjects;
 using VL.Lib.Collections;
@@ -49,6 +50,27 @@ namespace _VL_Sync_.IO
             sender.Dispose();
             receiver.Dispose();
             socket.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Keeps the clock offsets of the last answers and gives the one measured with the shortest
+    /// round trip, as a late answer only makes the offset worse.
+    /// </summary>
+    internal sealed class OffsetFilter
+    {
+        readonly Queue<(double roundTrip, double offset)> samples = new Queue<(double, double)>();
+
+        public double Add(double roundTrip, double offset)
+        {
+            samples.Enqueue((roundTrip, offset));
+            while (samples.Count > 10)
+                samples.Dequeue();
+            var best = (roundTrip: double.MaxValue, offset: 0.0);
+            foreach (var sample in samples)
+                if (sample.roundTrip < best.roundTrip)
+                    best = sample;
+            return best.offset;
         }
     }
 }
