@@ -8,7 +8,6 @@ using VL.Lib.Basics.Resources;
 using System.Diagnostics;
 
 using VL.Lib.Primitive;
-using CacheRegion = VL.Lib.Primitive.CacheRegion;
 
 namespace _CoreLibBasics_.System
 {
