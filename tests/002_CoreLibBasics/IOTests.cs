@@ -96,7 +96,7 @@ namespace Tests.CoreLibBasics
                 client.Update(outgoing, "0.0.0.0", out var clientOpen);
                 server.Update("127.0.0.1", port, "0.0.0.0", out _, out _);
                 Assert.True(clientOpen);
-                outgoing.OnNext(new Datagram(new IPEndPoint(IPAddress.Loopback, port), new ArraySegment<byte>(new byte[] { 42, 43 })));
+                outgoing.OnNext(new Datagram(new IPEndPoint(IPAddress.Loopback, port), VL.Lib.Collections.Spread<byte>.From(new byte[] { 42, 43 })));
                 Assert.True(WaitFor(() => received != null));
                 Assert.Equal(new byte[] { 42, 43 }, received.Payload.ToArray());
                 client.Dispose();

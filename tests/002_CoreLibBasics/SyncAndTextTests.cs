@@ -45,6 +45,8 @@ namespace Tests.CoreLibBasics
             var port = IOTests.FreePort();
             var server = PlayerSyncServer_C.Create(Ctx);
             var client = PlayerSyncClient_C.Create(Ctx, new ProcessFrameClock());
+            // the server answers with its player's time once the player published one
+            server.Sync(0, out _, out _);
             bool served = false, answered = false;
             Assert.True(IOTests.WaitFor(() =>
             {
