@@ -8,6 +8,8 @@ namespace _VL_ImGui_.__auto {
     using VL.Core.Diagnostics;
     using VL.Core.Import;
     using VL.Lib.Collections;
+    using PinAttribute = global::VL.Core.CompilerServices.PinAttribute;
+    using SmellAttribute = global::VL.Core.CompilerServices.SmellAttribute;
     
     /// <summary>
     /// VL.ImGuiApplication (Patched)
@@ -105,6 +107,8 @@ namespace _VL_ImGui_.ReGui {
     using global::VL.Core.Diagnostics;
     using global::VL.Core.Import;
     using global::VL.Lib.Collections;
+    using PinAttribute = global::VL.Core.CompilerServices.PinAttribute;
+    using SmellAttribute = global::VL.Core.CompilerServices.SmellAttribute;
     
     /// <summary>
     /// VL.ImGui.ReGui.SaveIniSettingsToDisk (VL.ImGui.ReGui)

@@ -10,6 +10,11 @@ using VL.AppServices.CompilerServices;
 using VL.ImGui;
 using ImGuiNET;
 using Stride.Core.Mathematics;
+using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+using PinAttribute = VL.Core.CompilerServices.PinAttribute;
+using SerializedDefaultValueAttribute = VL.AppServices.CompilerServices.SerializedDefaultValueAttribute;
+using SmellAttribute = VL.Core.CompilerServices.SmellAttribute;
+using CompilationHelper = VL.AppServices.CompilationHelper;
 
 namespace _VL_ImGui_.ImGui.Widgets
 {

@@ -15,6 +15,8 @@ using System.Runtime.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
 using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+using PinAttribute = VL.Core.CompilerServices.PinAttribute;
+using SmellAttribute = VL.Core.CompilerServices.SmellAttribute;
 
 namespace _VL_ImGui_.ImGui.Widgets
 {

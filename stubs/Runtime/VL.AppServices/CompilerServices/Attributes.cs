@@ -1,5 +1,6 @@
-// Stand-in for the ElementAttribute and SerializedDefaultValueAttribute of VL.AppServices.CompilerServices (outside
-// runtime, written from the callers): the patch ids and default values of another generator version; data only.
+// Stand-in for the ElementAttribute, SerializedDefaultValueAttribute and CustomRegionAttribute of
+// VL.AppServices.CompilerServices (outside runtime, written from the callers): the patch ids, default values and region
+// marks of another generator version; data only.
 using System;
 
 namespace VL.AppServices.CompilerServices
@@ -32,5 +33,18 @@ namespace VL.AppServices.CompilerServices
 
         public string Value { get; set; }
         public bool IsPinDefaultValue { get; }
+    }
+
+    public enum NodeOrRegionChoice
+    {
+        Node,
+        Region,
+    }
+
+    /// <summary>Marks the pin that takes a region.</summary>
+    [AttributeUsage(AttributeTargets.All)]
+    public sealed class CustomRegionAttribute : Attribute
+    {
+        public NodeOrRegionChoice NodeOrRegionChoice_CompileTime { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the pin, name and smell attributes of VL.Core.CompilerServices (outside runtime, written from the callers):
+// Stand-in for the pin, name, smell and show-category attributes of VL.Core.CompilerServices (outside runtime, written from the callers):
 // marks on generated members; they carry data only.
 using System;
 using VL.Model;
@@ -42,5 +42,12 @@ namespace VL.Core.CompilerServices
     {
         public SmellAttribute(SymbolSmell smell) { Smell = smell; }
         public SymbolSmell Smell { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public sealed class ShowCategoryAttribute : Attribute
+    {
+        public ShowCategoryAttribute(bool show) { Show = show; }
+        public bool Show { get; }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the VL.ImGui container widget nodes that 003's nodes make by name (outside runtime, written from the
-// callers): CollapsingHeader, Disabled, MainMenuBar, MenuBar, Menu, TabBar, TabItem, TreeNode, Tooltip, SetItemWidth,
-// SetTextWrapPosition, SetIDCore, Popup and Modal. Each wraps the content widget on Inputs[0]; channel inputs follow and
+// callers): CollapsingHeader, Disabled, MainMenuBar, MenuBar, Menu, TabBar, TabItem, TreeNode, Tooltip, ItemTooltip,
+// Group, IndentUnindent, SetItemWidth, SetTextWrapPosition, SetIDCore, Popup and Modal. Each wraps the content widget on Inputs[0]; channel inputs follow and
 // get what the user did, bool outputs tell what the last frame drew.
 using System;
 using System.Reactive;
@@ -338,6 +338,75 @@ namespace VL.ImGui.Nodes
             ImGuiNET.ImGui.BeginTooltip();
             try { context.Update(content.Value); }
             finally { ImGuiNET.ImGui.EndTooltip(); }
+        }
+    }
+
+    /// <summary>A tooltip with the content while the item drawn before it is hovered.</summary>
+    [NodeId("ItemTooltip", "ReGui.Widgets.Internal")]
+    sealed class ItemTooltipNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<IStyle> style;
+
+        public ItemTooltipNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            if (!ImGuiNET.ImGui.IsItemHovered())
+                return;
+            ImGuiNET.ImGui.BeginTooltip();
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.EndTooltip(); }
+        }
+    }
+
+    /// <summary>The content as one group, so item queries after it see the whole group.</summary>
+    [NodeId("Group", "ReGui.Commands.Internal")]
+    sealed class GroupNode : StyledWidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<IStyle> style;
+
+        public GroupNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context)
+        {
+            ImGuiNET.ImGui.BeginGroup();
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.EndGroup(); }
+        }
+    }
+
+    /// <summary>The content indented by the amount (0: ImGui's indent spacing).</summary>
+    [NodeId("IndentUnindent", "ReGui.Widgets.Internal")]
+    sealed class IndentUnindentNode : WidgetNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<float> amount;
+
+        public IndentUnindentNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            amount = In(0f);
+        }
+
+        protected override void Draw(Context context)
+        {
+            ImGuiNET.ImGui.Indent(amount.Value);
+            try { context.Update(content.Value); }
+            finally { ImGuiNET.ImGui.Unindent(amount.Value); }
         }
     }
 

@@ -6,10 +6,11 @@ using VL.Core;
 
 namespace VL.AppServices.CompilerServices.Intrinsics
 {
-    public sealed class CacheManager<TInputs, TOutputs>
+    public sealed class CacheManager<TInputs, TOutputs> : IDisposable
     {
         TInputs inputs;
         bool hasInputs;
+        bool ownsOutputs;
 
         public CacheManager(TOutputs outputs)
         {
@@ -31,24 +32,26 @@ namespace VL.AppServices.CompilerServices.Intrinsics
                 CompilationHelper.SafeDispose(Outputs);
         }
 
-        /// <summary>Stores the inputs (when asked) and new outputs; in an immutable context a new cache holds them.</summary>
-        public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool updateInputs, object state, TOutputs outputs)
+        /// <summary>Stores the inputs and new outputs (disposeOutputs: the cache disposes them when it is disposed); in an
+        /// immutable context a new cache holds them.</summary>
+        public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool disposeOutputs, object state, TOutputs outputs)
         {
-            var cache = isImmutable ? new CacheManager<TInputs, TOutputs>(outputs) { inputs = inputs, hasInputs = hasInputs } : this;
+            var cache = isImmutable ? new CacheManager<TInputs, TOutputs>(outputs) : this;
             cache.Outputs = outputs;
-            if (updateInputs)
-                cache.Store(newInputs);
+            cache.inputs = newInputs;
+            cache.hasInputs = true;
+            cache.ownsOutputs = disposeOutputs;
             return cache;
         }
 
-        /// <summary>Stores the inputs (when asked), keeping the outputs.</summary>
-        public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool updateInputs)
-            => Update(newInputs, isImmutable, updateInputs, null, Outputs);
+        /// <summary>Stores the inputs, keeping the outputs.</summary>
+        public CacheManager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool disposeOutputs)
+            => Update(newInputs, isImmutable, disposeOutputs, null, Outputs);
 
-        void Store(TInputs newInputs)
+        public void Dispose()
         {
-            inputs = newInputs;
-            hasInputs = true;
+            if (ownsOutputs)
+                DisposeOutputs();
         }
     }
 }
