@@ -18,9 +18,6 @@ namespace VL.ImGui.Widgets
         /// <summary>Called before drawing, to take the node's input values.</summary>
         internal Action<PopupWindow> Sync;
 
-        /// <summary>Whether the popup was open when it was last drawn.</summary>
-        public bool IsOpen { get; private set; }
-
         public void Open() => openRequested = true;
 
         public void Close() => closeRequested = true;
@@ -39,8 +36,7 @@ namespace VL.ImGui.Widgets
                 ImGuiNET.ImGui.SetNextWindowPos(new System.Numerics.Vector2(Bounds.X, Bounds.Y));
                 ImGuiNET.ImGui.SetNextWindowSize(new System.Numerics.Vector2(Bounds.Width, Bounds.Height));
             }
-            IsOpen = Begin(id);
-            if (!IsOpen)
+            if (!Begin(id))
                 return;
             try
             {

@@ -7,8 +7,6 @@ namespace VL.Lib.Reactive
 {
     public interface IChannel
     {
-        Type ClrTypeOfValues { get; }
-        object Object { get; set; }
     }
 
     public interface IChannel<T> : IChannel, IObservable<T>, IObserver<T>
@@ -18,8 +16,6 @@ namespace VL.Lib.Reactive
 
     public abstract class Channel : IChannel
     {
-        public abstract Type ClrTypeOfValues { get; }
-        public abstract object Object { get; set; }
     }
 
     /// <summary>Holds the latest value; setting a value pushes it to the subscribers.</summary>
@@ -36,14 +32,6 @@ namespace VL.Lib.Reactive
         {
             get => subject.Value;
             set => subject.OnNext(value);
-        }
-
-        public override Type ClrTypeOfValues => typeof(T);
-
-        public override object Object
-        {
-            get => Value;
-            set => Value = (T)value;
         }
 
         public IDisposable Subscribe(IObserver<T> observer) => subject.Subscribe(observer);
