@@ -1,12 +1,22 @@
-// Stand-in for VL.Lib.Text's FontList and FontStyle (outside runtime, written from the callers): a font family name and
-// a font style.
+// Stand-in for VL.Lib.Text's FontStyle and FontList (outside runtime, written from the callers): font style flags and a font family name.
 using System;
 
 namespace VL.Lib.Text
 {
+    [Flags]
+    public enum FontStyle
+    {
+        Regular = 0,
+        Bold = 1,
+        Italic = 2,
+        Underline = 4,
+        Strikeout = 8,
+    }
+
+    /// <summary>The name of a font family.</summary>
     public sealed class FontList : IEquatable<FontList>
     {
-        public FontList(string value) { Value = value ?? ""; }
+        public FontList(string value) { Value = value ?? string.Empty; }
 
         public string Value { get; }
 
@@ -14,13 +24,5 @@ namespace VL.Lib.Text
         public override bool Equals(object obj) => obj is FontList f && Equals(f);
         public override int GetHashCode() => Value.GetHashCode();
         public override string ToString() => Value;
-    }
-
-    public enum FontStyle
-    {
-        Regular,
-        Bold,
-        Italic,
-        BoldItalic,
     }
 }
