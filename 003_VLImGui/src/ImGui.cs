@@ -5,6 +5,7 @@ using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Core.Reactive;
 
 namespace _VL_ImGui_
 {

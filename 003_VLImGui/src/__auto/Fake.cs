@@ -3,6 +3,7 @@ namespace _VL_ImGui_.__auto {
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using VL.AppServices.CompilerServices;
+    using VL.Lib.Basics.Resources;
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Diagnostics;
@@ -102,6 +103,7 @@ namespace _VL_ImGui_.ReGui {
     using global::System.Threading.Tasks;
     using global::System.Runtime.CompilerServices;
     using global::VL.AppServices.CompilerServices;
+    using global::VL.Lib.Basics.Resources;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
     using global::VL.Core.Diagnostics;

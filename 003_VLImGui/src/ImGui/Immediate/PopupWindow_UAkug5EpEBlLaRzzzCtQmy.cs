@@ -6,6 +6,7 @@ using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using VL.Lib.Basics.Resources;
 using Stride.Core.Mathematics;
 
 #pragma warning disable CS0169, CS0649

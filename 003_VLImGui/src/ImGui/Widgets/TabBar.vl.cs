@@ -9,6 +9,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Reactive;
+using VL.Lib.Basics.Resources;
 using VL.Core.PublicAPI;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;

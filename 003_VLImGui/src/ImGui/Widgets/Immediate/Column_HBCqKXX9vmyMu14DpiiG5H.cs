@@ -5,6 +5,7 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using VL.ImGui.Widgets;
 using VL.Core;
+using VL.Lib.Basics.Resources;
 using VL.Lib.IO;
 using VL.Lib.Animation;
 using VL.Lib.Collections;
