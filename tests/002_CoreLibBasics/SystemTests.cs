@@ -11,68 +11,108 @@ namespace Tests.CoreLibBasics
 {
     public class SystemTests
     {
-        static readonly NodeContext Ctx = NodeContext.Default;
-
         [Fact]
-        public void ArgsSplitTheCommandLine()
+        public void Args_SplitsCommandLine_IntoExe_List_AndSwitches()
         {
-            var args = Environment.GetCommandLineArgs();
-            Args_QEqKexpSae8Mqs7i7Sb5lQ.Create(Ctx).Update(true, out var exe, out var list, out var dictionary);
-            Assert.Equal(args[0], exe);
-            Assert.Equal(args.Skip(1), list);
-            // the test runner is started with "-parallel none"
-            var i = Array.IndexOf(args, "-parallel");
-            Assert.True(i > 0);
-            Assert.Contains(dictionary, kv => kv.Value == args[i + 1] && kv.Key.TrimStart('-') == "parallel");
+            var node = Args_QEqKexpSae8Mqs7i7Sb5lQ.Create(NodeContext.Default);
+            node = node.Update(true, out var exe, out var list, out var dictionary);
+
+            var commandLine = Environment.GetCommandLineArgs();
+            Assert.Equal(commandLine[0], exe);
+            Assert.Equal(commandLine.Skip(1), list);
+            for (int i = 0; i + 1 < list.Count; i++)
+                if (list[i].StartsWith("-") && !list[i + 1].StartsWith("-"))
+                    Assert.Equal(list[i + 1], dictionary[list[i]]);
+            Assert.All(dictionary.Keys, k => Assert.StartsWith("-", k));
+        }
+
+        static Executor Run(Executor node, string file, string arguments, List<string> output, List<string> error, out int exitCode)
+        {
+            node = node.Update(file, arguments, "", 0, false, out var stdout, out var stderr, out _, out _, out _);
+            using (stdout.Subscribe(l => { if (l != null) lock (output) output.Add(l); }))
+            using (stderr.Subscribe(l => { if (l != null) lock (error) error.Add(l); }))
+            {
+                node = node.Update(file, arguments, "", 2000, true, out _, out _, out var id, out exitCode, out var running);
+                var watch = Stopwatch.StartNew();
+                while (watch.ElapsedMilliseconds < 5000)
+                {
+                    node = node.Update(file, arguments, "", 0, false, out _, out _, out id, out exitCode, out running);
+                    if (!running && id == -1)
+                        break;
+                    Thread.Sleep(20);
+                }
+                Assert.False(running);
+                Assert.Equal(-1, id);
+                Thread.Sleep(100);
+            }
+            return node;
         }
 
         [Fact]
-        public void ExecutorRunsAProgramAndStreamsItsOutput()
+        public void Executor_RunsProgram_StreamsStdout_AndReportsExitCode()
         {
-            // the host makes a service registry current on its thread, as the program's app host does
-            using var registry = ServiceRegistry.Global.MakeCurrentIfNone();
-            var executor = Executor.Create(Ctx);
-            executor = executor.Update("/bin/sh", "-c \"echo hello; echo oops 1>&2; exit 3\"", "", 0, false, out var output, out var error, out _, out _, out _);
-            var lines = new List<string>();
-            var errors = new List<string>();
-            using (output.Subscribe(l => { lock (lines) if (l != null) lines.Add(l); }))
-            using (error.Subscribe(l => { lock (errors) if (l != null) errors.Add(l); }))
+            var node = Executor.Create(NodeContext.Default);
+            var output = new List<string>();
+            var error = new List<string>();
+            node = Run(node, "/bin/echo", "hello executor", output, error, out var exitCode);
+            Assert.Equal(0, exitCode);
+            Assert.Contains("hello executor", output);
+            Assert.Empty(error);
+            node.Dispose();
+        }
+
+        [Fact]
+        public void Executor_StreamsStderr_AndNonZeroExitCode()
+        {
+            var node = Executor.Create(NodeContext.Default);
+            var output = new List<string>();
+            var error = new List<string>();
+            node = Run(node, "/bin/sh", "-c \"echo oops 1>&2; exit 3\"", output, error, out var exitCode);
+            Assert.Equal(3, exitCode);
+            Assert.Contains("oops", error);
+            node.Dispose();
+        }
+
+        [Fact]
+        public void ProcessPriority_AppliesPriority_OnlyWhenInputChanges()
+        {
+            var process = Process.GetCurrentProcess();
+            var before = process.PriorityClass;
+            var node = ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.Create(NodeContext.Default);
+            try
             {
-                executor = executor.Update("/bin/sh", "-c \"echo hello; echo oops 1>&2; exit 3\"", "", 0, true, out _, out _, out _, out _, out _);
-                var exitCode = 0;
-                var running = true;
-                for (int n = 0; n < 100 && (running || exitCode == 0); n++)
-                {
-                    Thread.Sleep(50);
-                    executor = executor.Update("/bin/sh", "-c \"echo hello; echo oops 1>&2; exit 3\"", "", 0, false, out _, out _, out _, out exitCode, out running);
-                }
-                Thread.Sleep(200);
-                Assert.False(running);
-                Assert.Equal(3, exitCode);
-                lock (lines) Assert.Equal(new[] { "hello" }, lines);
-                lock (errors) Assert.Equal(new[] { "oops" }, errors);
+                node = node.Update(ProcessPriorityClass.BelowNormal);
+                process.Refresh();
+                Assert.Equal(ProcessPriorityClass.BelowNormal, process.PriorityClass);
+
+                process.PriorityClass = ProcessPriorityClass.Normal;
+                node = node.Update(ProcessPriorityClass.BelowNormal);
+                process.Refresh();
+                Assert.Equal(ProcessPriorityClass.Normal, process.PriorityClass);
+            }
+            finally
+            {
+                node.Dispose();
+                process.PriorityClass = before;
             }
         }
-
+    
         [Fact]
-        public void ProcessPriorityIsApplied()
+        public void Batteries_QueryRuns_WithoutCrashing_AndGivesMatchingSpreads()
         {
-            ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.Create(Ctx).Update(ProcessPriorityClass.Normal);
-            Assert.Equal(ProcessPriorityClass.Normal, Process.GetCurrentProcess().PriorityClass);
-        }
-
-        [Fact]
-        public void BatteriesReportWithoutFailing()
-        {
-            using var registry = ServiceRegistry.Global.MakeCurrentIfNone();
-            var batteries = Batteries_FZRgLMgjTgONmPe4AEI6VT.Create(Ctx);
-            for (int n = 0; n < 5; n++)
+            var node = Batteries_FZRgLMgjTgONmPe4AEI6VT.Create(NodeContext.Default);
+            VL.Lib.Collections.Spread<string> ids = null, status = null;
+            VL.Lib.Collections.Spread<float> percentage = null;
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < 1500)
             {
-                batteries = batteries.Update(n == 0, out var ids, out var status, out var percentage);
-                Assert.Equal(ids.Count, status.Count);
-                Assert.Equal(ids.Count, percentage.Count);
+                node = node.Update(watch.ElapsedMilliseconds < 100, out ids, out status, out percentage);
                 Thread.Sleep(50);
             }
+            Assert.Equal(ids.Count, status.Count);
+            Assert.Equal(ids.Count, percentage.Count);
+            Assert.All(percentage, p => Assert.InRange(p, 0f, 1f));
+            node.Dispose();
         }
     }
 }

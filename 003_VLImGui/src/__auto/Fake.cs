@@ -3,11 +3,14 @@ namespace _VL_ImGui_.__auto {
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using VL.AppServices.CompilerServices;
+    using VL.Lib.Basics.Resources;
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Diagnostics;
     using VL.Core.Import;
     using VL.Lib.Collections;
+    using PinAttribute = global::VL.Core.CompilerServices.PinAttribute;
+    using SmellAttribute = global::VL.Core.CompilerServices.SmellAttribute;
     
     /// <summary>
     /// VL.ImGuiApplication (Patched)
@@ -100,11 +103,14 @@ namespace _VL_ImGui_.ReGui {
     using global::System.Threading.Tasks;
     using global::System.Runtime.CompilerServices;
     using global::VL.AppServices.CompilerServices;
+    using global::VL.Lib.Basics.Resources;
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
     using global::VL.Core.Diagnostics;
     using global::VL.Core.Import;
     using global::VL.Lib.Collections;
+    using PinAttribute = global::VL.Core.CompilerServices.PinAttribute;
+    using SmellAttribute = global::VL.Core.CompilerServices.SmellAttribute;
     
     /// <summary>
     /// VL.ImGui.ReGui.SaveIniSettingsToDisk (VL.ImGui.ReGui)

@@ -1,94 +1,134 @@
-using VL.Core;
 using System;
+using System.Collections.Generic;
+using System.Net;
+using VL.Core;
 using VL.Lib.Animation;
+using VL.Lib.IO.Socket;
 
 namespace _VL_Sync_.IO
 {
     /// <summary>
-    /// A frame clock that follows the clock of a sync server (a ClockSyncServer): Update asks the server for its time
-    /// while enabled; Time is the server time at the last Update, TimeDifference the time since the Update before.
+    /// Frame clock that follows the clock of a ClockSyncServer. Each update pings the server
+    /// (again after a second without answer); the answer carries the server's time in seconds,
+    /// and the offset to the local clock is that time plus half the round trip minus the local
+    /// time, taken from the answer with the shortest round trip of the last ten. Until the first
+    /// answer the offset is 0.
     /// </summary>
-    [VL.Core.Element(Name = "ClockSyncClient")]
+    [Serializable]
+    [VL.Core.ElementAttribute(DocumentId = "IIXMQwmVKipN4ReHHIGZLy", Name = "ClockSyncClient_C")]
     public class ClockSyncClient_C : VL.Core.VLObject, IFrameClock, IDisposable
     {
-        readonly TimeSyncPing __ping__ = new TimeSyncPing(() => Clocks.CurrentTime.Seconds);
-        double __time__ = double.NaN;
-        double __difference__;
+        readonly object __gate = new object();
+        readonly OffsetFilter __offsets = new OffsetFilter();
+        SyncSocket __socket;
+        double __pingSentAt = double.NaN;
+        double __offset;
+        int __answers;
+        double __time;
+        double __timeDifference;
+        bool __hasFrame;
 
-        ClockSyncClient_C(NodeContext Node_Context) : base(Node_Context, NewIdentity()) { }
-
-        public static ClockSyncClient_C Create(NodeContext Node_Context) => new ClockSyncClient_C(Node_Context);
-
-        public static ClockSyncClient_C CreateDefault() => new ClockSyncClient_C(NodeContext.Default);
-
-        public Time Time => double.IsNaN(__time__) ? Clocks.CurrentTime.Seconds + __ping__.Offset : __time__;
-
-        public double TimeDifference => __difference__;
-
-        public ClockSyncClient_C Update(string Local_Address_In, int Local_Port_In, string Server_Address_In, int Server_Port_In, bool Enabled_In, out bool Socket_Is_Open_Out, out bool On_Data_Out)
+        [VL.Core.CompilerServices.CreateNewAttribute]
+        public static ClockSyncClient_C Create(VL.Core.NodeContext Node_Context)
         {
-            __ping__.Update(Local_Address_In, Local_Port_In, Server_Address_In, Server_Port_In, Enabled_In);
-            var now = Clocks.CurrentTime.Seconds + __ping__.Offset;
-            __difference__ = double.IsNaN(__time__) ? 0 : now - __time__;
-            __time__ = now;
-            Socket_Is_Open_Out = __ping__.IsOpen;
-            On_Data_Out = __ping__.TakeOnData();
+            var _instance = new ClockSyncClient_C(Node_Context, VL.Core.VLObject.NewIdentity());
+            return _instance.__Create__(Node_Context);
+        }
+
+        [VL.Core.CompilerServices.CreateDefaultAttribute]
+        public static ClockSyncClient_C CreateDefault()
+        {
+            var _instance = new ClockSyncClient_C(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
+            return _instance.__CreateDefault__();
+        }
+
+        public Time Time => __time;
+
+        public double TimeDifference => __timeDifference;
+
+        public ClockSyncClient_C Update([VL.Core.CompilerServices.SerializedDefaultValueAttribute("0.0.0.0", false)] string Local_Address_In,
+                                        [VL.Core.CompilerServices.SerializedDefaultValueAttribute("5555", false)] int Local_Port_In,
+                                        string Server_Address_In,
+                                        [VL.Core.CompilerServices.SerializedDefaultValueAttribute("5555", false)] int Server_Port_In,
+                                        [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enabled_In,
+                                        out bool Socket_is_Open_Out,
+                                        out bool On_Data_Out)
+        {
+            var isOpen = __socket != null && __socket.Update(Local_Address_In, Local_Port_In, Enabled_In);
+            var now = Clocks.CurrentTime.Seconds;
+            double offset;
+            lock (__gate)
+            {
+                On_Data_Out = __answers > 0;
+                __answers = 0;
+                if (isOpen && IPAddress.TryParse(Server_Address_In ?? string.Empty, out var server)
+                    && (double.IsNaN(__pingSentAt) || now - __pingSentAt > 1.0))
+                {
+                    __pingSentAt = now;
+                    __socket.Send(new IPEndPoint(server, Server_Port_In), BitConverter.GetBytes(now));
+                }
+                offset = __offset;
+            }
+            var time = now + offset;
+            __timeDifference = __hasFrame ? time - __time : 0;
+            __time = time;
+            __hasFrame = true;
+            Socket_is_Open_Out = isOpen;
             return this;
         }
 
-        public void Dispose() => __ping__.Dispose();
-    }
-
-    /// <summary>The server side of the player sync: answers the clients' pings with its time while enabled.</summary>
-    [VL.Core.Element(Name = "PlayerSyncServer")]
-    public class PlayerSyncServer_C : VL.Core.VLObject, ITimeSync_I, IDisposable
-    {
-        readonly TimeSyncAnswer __answer__ = new TimeSyncAnswer(() => Clocks.CurrentTime.Seconds);
-
-        PlayerSyncServer_C(NodeContext Node_Context) : base(Node_Context, NewIdentity()) { }
-
-        public static PlayerSyncServer_C Create(NodeContext Node_Context) => new PlayerSyncServer_C(Node_Context);
-
-        public static PlayerSyncServer_C CreateDefault() => new PlayerSyncServer_C(NodeContext.Default);
-
-        public PlayerSyncServer_C Update(string Server_Address_In, int Port_In, bool Enabled_In, out bool Socket_Is_Open_Out, out bool On_Data_Out)
+        void __OnAnswer(Datagram datagram)
         {
-            __answer__.Update(Server_Address_In, Port_In, Enabled_In);
-            Socket_Is_Open_Out = __answer__.IsOpen;
-            On_Data_Out = __answer__.TakeOnData();
+            if (datagram.Payload.Count != sizeof(double))
+                return;
+            var bytes = new byte[sizeof(double)];
+            for (int i = 0; i < bytes.Length; i++)
+                bytes[i] = datagram.Payload[i];
+            var serverTime = BitConverter.ToDouble(bytes, 0);
+            var now = Clocks.CurrentTime.Seconds;
+            lock (__gate)
+            {
+                var roundTrip = double.IsNaN(__pingSentAt) ? 0 : now - __pingSentAt;
+                __offset = __offsets.Add(roundTrip, serverTime + roundTrip / 2 - now);
+                __pingSentAt = double.NaN;
+                __answers++;
+            }
+        }
+
+        public ClockSyncClient_C __Create__(VL.Core.NodeContext Node_Context)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            __socket = new SyncSocket(__OnAnswer);
             return this;
         }
 
-        public void Dispose() => __answer__.Dispose();
-    }
-
-    /// <summary>
-    /// The client side of the player sync: while enabled it asks the server for its time, measured against the given
-    /// frame clock, so that the player time can follow the server's (shifted by Constant Offset).
-    /// </summary>
-    [VL.Core.Element(Name = "PlayerSyncClient")]
-    public class PlayerSyncClient_C : VL.Core.VLObject, ITimeSync_I, IDisposable
-    {
-        readonly TimeSyncPing __ping__;
-
-        PlayerSyncClient_C(NodeContext Node_Context, IFrameClock clock) : base(Node_Context, NewIdentity())
+        public ClockSyncClient_C __CreateDefault__()
         {
-            var c = clock ?? new ProcessFrameClock();
-            __ping__ = new TimeSyncPing(() => c.Time.Seconds);
-        }
-
-        public static PlayerSyncClient_C Create(NodeContext Node_Context, IFrameClock Clock_In) => new PlayerSyncClient_C(Node_Context, Clock_In);
-
-        public static PlayerSyncClient_C CreateDefault() => new PlayerSyncClient_C(NodeContext.Default, null);
-
-        public PlayerSyncClient_C Update(string Local_Address_In, int Local_Port_In, string Server_Address_In, int Server_Port_In, double Constant_Offset_In, double Seek_Threshold_In, bool Enabled_In, out bool Socket_Is_Open_Out, out bool On_Data_Out)
-        {
-            __ping__.Update(Local_Address_In, Local_Port_In, Server_Address_In, Server_Port_In, Enabled_In);
-            Socket_Is_Open_Out = __ping__.IsOpen;
-            On_Data_Out = __ping__.TakeOnData();
+            __socket = null;
             return this;
         }
 
-        public void Dispose() => __ping__.Dispose();
+        public void Dispose()
+        {
+            VL.Core.CompilationHelper.SafeDispose(__socket);
+            __socket = null;
+        }
+
+        void IDisposable.Dispose()
+        {
+            using (__GetServiceRegistry__().MakeCurrentIfNone())
+            {
+                Dispose();
+            }
+        }
+
+        public ClockSyncClient_C(VL.Core.NodeContext __context__, uint __identity__) : base(__context__, __identity__)
+        {
+        }
+
+        protected override VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        {
+            return this;
+        }
     }
 }
