@@ -141,5 +141,26 @@ namespace Tests.VLSkiaGraphicsSkia
             Assert.Equal(SKColors.White, bitmap.GetPixel(50 + 17, 50));
             Assert.Equal(SKColors.Black, bitmap.GetPixel(50 + 23, 50));
         }
+    
+        [Fact]
+        public void ClientBoundsReportsTheViewportAndSurvivesAKeyFirst()
+        {
+            var bounds = ClientBounds_C.Create(Ctx);
+            ILayer layer = bounds;
+            WithinCommonSpaceLayer(layer, out var spaced);
+            var caller = CallerInfo.InRenderer(200, 100, null, null);
+            // A key notification before any notification with a client area must not throw.
+            spaced.Notify(new VL.Lib.IO.Notifications.KeyDownNotification(VL.Lib.IO.Keys.A), caller);
+            spaced.Notify(new VL.Lib.IO.Notifications.MouseMoveNotification(new Vector2(10, 10), new Vector2(200, 100), VL.Lib.IO.MouseButtons.None), caller);
+            bounds.Update(out var world, out var worldSize, out var pixels, out var clientArea);
+            Assert.Equal(new Vector2(200, 100), clientArea);
+            // Normalized space: the height spans -1..1, the width follows the 2:1 aspect ratio.
+            Assert.Equal(-2f, world.X, 3);
+            Assert.Equal(4f, worldSize.X, 3);
+            Assert.Equal(2f, worldSize.Y, 3);
+        }
+
+        static void WithinCommonSpaceLayer(ILayer input, out ILayer output)
+            => _VL_Skia_.Graphics.Skia.Transform.WithinCommonSpace_DSW6lVxTq3xLoRd5BCbhOD.Create(Ctx).Update(input, CommonSpace.Normalized, out output);
     }
 }

@@ -237,8 +237,8 @@ namespace _VL_Skia_.Graphics.Skia.Layers
                 }
                 // The client area is taken from the notification and kept until another
                 // notification with a client area arrives, so other notifications leave the last
-                // known value in place.
-                outputs = System.ValueTuple.Create(notificationWithClientArea.ClientArea);
+                // known value in place (on the first pass that is the default).
+                outputs = System.ValueTuple.Create(isNotificationWithClientArea ? notificationWithClientArea.ClientArea : outputs.Item1);
                 cache = cache.Update(inputs, this.__GetContext__().IsImmutable, disposeOutputs, null, outputs);
             }
             else
