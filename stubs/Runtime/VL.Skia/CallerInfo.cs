@@ -42,9 +42,6 @@ namespace VL.Skia
         public CallerInfo WithTransformation(SKMatrix transformation)
             => new CallerInfo(Canvas, transformation, ViewportBounds, GRContext, RenderInfoHack);
 
-        public CallerInfo WithCanvas(SKCanvas canvas)
-            => new CallerInfo(canvas, Transformation, ViewportBounds, GRContext, RenderInfoHack);
-
         public CallerInfo WithViewportBounds(SKRect viewportBounds)
             => new CallerInfo(Canvas, Transformation, viewportBounds, GRContext, RenderInfoHack);
 

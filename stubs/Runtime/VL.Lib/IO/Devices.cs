@@ -86,8 +86,6 @@ namespace VL.Lib.IO
     /// <summary>A touch device fed by a stream of touch notifications.</summary>
     public class TouchDevice : ITouchDevice
     {
-        public static readonly TouchDevice Empty = new TouchDevice(Observable.Never<TouchNotification>());
-
         public TouchDevice(IObservable<TouchNotification> notifications)
         {
             Notifications = notifications;

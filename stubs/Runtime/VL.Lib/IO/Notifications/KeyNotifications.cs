@@ -30,8 +30,6 @@ namespace VL.Lib.IO.Notifications
 
         public Keys KeyCode => KeyData & Keys.KeyCode;
 
-        public Keys Modifiers => KeyData & Keys.Modifiers;
-
         public bool AltKey => (KeyData & Keys.Alt) == Keys.Alt;
 
         public bool ShiftKey => (KeyData & Keys.Shift) == Keys.Shift;
