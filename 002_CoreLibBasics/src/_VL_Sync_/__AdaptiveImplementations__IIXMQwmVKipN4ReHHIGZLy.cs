@@ -1,7 +1,8 @@
 namespace _VL_Sync_
 {
     /// <summary>
-    /// The adaptive struct of this document; the switch nodes only pass it on.
+    /// Adaptive implementations for the Sync document. Its only generic call, Switch, needs no
+    /// adaptive operation, so the struct implements none.
     /// </summary>
     public struct __AdaptiveImplementations__IIXMQwmVKipN4ReHHIGZLy
     {

@@ -114,7 +114,7 @@ namespace _VL_Sync_.IO
 				// TryParse sets the Valid flag. Line 117 relies on this flag to keep the socket
 				// closed for text such as "localhost" that is not a literal IP address.
 				var __local_try_parse_RRLfCJOOIklLPQTPGVL7Vc_result_h0 = System.Net.IPAddress.TryParse(Local_Address_In, out var Local_Address_Parsed_h0);
-				var __local_patternmatch_h0 = new System.Net.IPEndPoint(Local_Address_Parsed_h0, Local_Port_In);
+				var __local_patternmatch_h0 = new System.Net.IPEndPoint(Local_Address_Parsed_h0 ?? System.Net.IPAddress.Any, Local_Port_In);
 				__outputs_RRLfCJOOIklLPQTPGVL7Vc = (__local_try_parse_RRLfCJOOIklLPQTPGVL7Vc_result_h0, __local_patternmatch_h0);
 				__cache_RRLfCJOOIklLPQTPGVL7Vc = __cache_RRLfCJOOIklLPQTPGVL7Vc.Update(__inputs_RRLfCJOOIklLPQTPGVL7Vc, this.__GetContext__().IsImmutable, __initializing__, default, __outputs_RRLfCJOOIklLPQTPGVL7Vc);
 			}
@@ -171,11 +171,9 @@ namespace _VL_Sync_.IO
 					// processing function, so it is taken when each ping is handled, not once per
 					// Update.
 					_VL_Collections_.Collections.Spread._Operations_.FromSequence<byte>(System.BitConverter.GetBytes(VL.Lib.Animation.Clocks.CurrentTime.Seconds), out var FromSpread_0UKsBF6VxtBMHDGy0cZJ5a_h0);
-					_VL_CoreLib_IO_.IO.Socket.Datagram._Operations_.Create(
-						this.__GetContext__().CreateSubContext(@"IIXMQwmVKipN4ReHHIGZLy", @"AwKHwTd71WELSGpMJGSjrN", 157432),
+					var Datagram_JzSsgsVwTD7PGbbzgb6QNy_h0 = new VL.Lib.IO.Socket.Datagram(
 						VectorConstructor_PwgyGvaBoVnOl29xVVvtv7_h0_Node_1_h0_h0_h0,
-						FromSpread_0UKsBF6VxtBMHDGy0cZJ5a_h0,
-						out var Datagram_JzSsgsVwTD7PGbbzgb6QNy_h0);
+						FromSpread_0UKsBF6VxtBMHDGy0cZJ5a_h0);
 			
 					return Tuple.Create(
 						(object)s_23,
