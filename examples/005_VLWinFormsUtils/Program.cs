@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using VL.Core;
-using VL.Skia;
+using SkiaRenderer = VL.Skia.SkiaRenderer;
 using _VL_WinFormsUtils_.VL.WinFormsUtils;
 using _VL_WinFormsUtils_.VL.WinFormsUtils.CloseHandlers;
 using Path = VL.Lib.IO.Path;

@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using VL.Core;
-using VL.Skia;
+using SkiaRenderer = VL.Skia.SkiaRenderer;
 using Xunit;
 using _VL_WinFormsUtils_.VL.WinFormsUtils;
 using Path = VL.Lib.IO.Path;

@@ -10,6 +10,7 @@ namespace _VL_Xml_.System.XML
         readonly object gate = new object();
         IObservable<XElement> source;
         IDisposable subscription;
+        global::System.Threading.Thread subscribingThread;
         string filePath;
         bool written;
         bool success = true;
@@ -17,9 +18,9 @@ namespace _VL_Xml_.System.XML
         public static XMLWriter_Reactive_MqVhXYAsYAJNTdWUWjIBSd Create(NodeContext Node_Context)
             => new XMLWriter_Reactive_MqVhXYAsYAJNTdWUWjIBSd(Node_Context, NewIdentity());
 
-        /// <summary>Subscribes to Element (again when a new observable comes in) and writes every pushed element to the file
-        /// at the path given on the latest call. Written is true when a write happened since the last call; Success tells
-        /// whether the last write worked.</summary>
+        /// <summary>Subscribes to Element (again when a new observable comes in) and writes every element pushed after that to the file
+        /// at the path given on the latest call; a value the observable replays while being subscribed to is an old one and is not written.
+        /// Written is true when a write happened since the last call; Success tells whether the last write worked.</summary>
         public XMLWriter_Reactive_MqVhXYAsYAJNTdWUWjIBSd Update(global::VL.Lib.IO.Path File_Path_In, IObservable<XElement> Element_In, out bool Written_Out, out bool Success_Out)
         {
             lock (gate)
@@ -28,7 +29,15 @@ namespace _VL_Xml_.System.XML
             {
                 subscription?.Dispose();
                 source = Element_In;
-                subscription = Element_In?.Subscribe(Write);
+                subscribingThread = global::System.Threading.Thread.CurrentThread;
+                try
+                {
+                    subscription = Element_In?.Subscribe(Write);
+                }
+                finally
+                {
+                    subscribingThread = null;
+                }
             }
             lock (gate)
             {
@@ -41,6 +50,8 @@ namespace _VL_Xml_.System.XML
 
         void Write(XElement element)
         {
+            if (subscribingThread == global::System.Threading.Thread.CurrentThread)
+                return;
             lock (gate)
             {
                 try
