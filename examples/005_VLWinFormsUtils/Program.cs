@@ -52,6 +52,8 @@ static class Program
         Minimize_HAfwv50UHguOKsrJlRjxNs.Create(Context).Update(window, true, out _);
         tray = tray.Update(window, true, false, "WinFormsUtils example", "Example", "The window is minimized", ToolTipIcon.Info, true, new Path(""), null,
             out _, out var onClick, out _, out _, out _, out _, out _);
+        if (window.WindowState != FormWindowState.Minimized)
+            Console.WriteLine("(the window manager did not minimize or maximize the window; a bare Xvfb has none)");
         Console.WriteLine($"minimized: {window.WindowState}; tray icon visible {tray.Notify_Icon.Visible}, text '{tray.Notify_Icon.Text}', balloon '{tray.Notify_Icon.BalloonTipText}'");
         Maximize_RFGz9GmGjvvOtOFsVat625.Create(Context).Update(window, true, out _);
         tray = tray.Update(window, true, false, "WinFormsUtils example", "Example", "The window is minimized", ToolTipIcon.Info, false, new Path(""), null,
