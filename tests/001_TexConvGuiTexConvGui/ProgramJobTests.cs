@@ -64,8 +64,12 @@ namespace Tests.TexConvGuiProgram
 
         public void Frame(bool srcHovered = false, bool destHovered = false)
         {
-            Inputs.SetHovered(srcHovered, destHovered);
-            controller.Update(App, out _);
+            // The host makes the registry current for every frame; the callbacks capture it.
+            using (ServiceRegistry.Global.MakeCurrentIfNone())
+            {
+                Inputs.SetHovered(srcHovered, destHovered);
+                controller.Update(App, out _);
+            }
         }
 
         public ConversionParameters_C Parameters { get { App.Parameters_(out var p); return p; } }
@@ -247,12 +251,13 @@ namespace Tests.TexConvGuiProgram
             WritePng(System.IO.Path.Combine(dir, "sub", "d.png"), 4, 4);
             using (var program = new Program())
             {
+                // The stored settings search the subfolders too.
                 program.W.SrcTbx.OnNext(dir);
                 program.Frame();
                 program.Parameters.Source_(out var source);
                 Assert.Equal(dir, source);
-                Assert.Equal(2, program.Info.FileCount);
-                Assert.Equal("2", program.W.FileCount.Value);
+                Assert.Equal(3, program.Info.FileCount);
+                Assert.Equal("3", program.W.FileCount.Value);
 
                 program.W.SrcTbx.OnNext(System.IO.Path.Combine(dir, "missing"));
                 program.Frame();
@@ -260,10 +265,11 @@ namespace Tests.TexConvGuiProgram
                 program.Parameters.Source_(out source);
                 Assert.Equal(dir, source);
 
-                program.W.Recursive.OnNext(true);
+                // The list is made again when the source or the mask is pushed.
+                program.W.Recursive.OnNext(false);
                 program.W.FileMask.OnNext("png");
                 program.Frame();
-                Assert.Equal("3", program.W.FileCount.Value);
+                Assert.Equal("2", program.W.FileCount.Value);
                 program.W.FileMask.OnNext("txt");
                 program.Frame();
                 Assert.Equal("1", program.W.FileCount.Value);

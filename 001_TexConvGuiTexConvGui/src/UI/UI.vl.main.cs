@@ -125,7 +125,7 @@ namespace _TexConvGui_.TexConvGui.UI
         {
             // Releases the wrapped node; SafeDispose is used so a default instance with no node
             // can still be disposed.
-            SafeDispose(__p_EJopKrpyNrPLZXDcm1jKmL);
+            VL.Core.CompilationHelper.SafeDispose(__p_EJopKrpyNrPLZXDcm1jKmL);
         }
 
         void System.IDisposable.Dispose()
@@ -241,7 +241,7 @@ namespace _TexConvGui_.TexConvGui.UI
         public void Dispose()
         {
             // Disposes the progress bar node; a default instance without a node is tolerated.
-            SafeDispose(__p_JVRZ8tKJibDMndxQhoncKh);
+            VL.Core.CompilationHelper.SafeDispose(__p_JVRZ8tKJibDMndxQhoncKh);
         }
 
         void System.IDisposable.Dispose()
