@@ -202,6 +202,24 @@ namespace Tests.TexConvGuiProgram
         }
 
         [Fact]
+        public void WindowSetup_TitleBorderIconAndNoMaximize()
+        {
+            using (var form = new System.Windows.Forms.Form())
+            using (ServiceRegistry.Global.MakeCurrentIfNone())
+            {
+                var setup = _TexConvGui_.TexConvGui.Utils.WindowSetup_AitWOqzsVkwP6pzEt1w4Ig.Create(NodeContext.Default);
+                var icon = form.Icon;
+                setup.Update(form, "Icon.ico");
+                Assert.Equal("Hi", form.Text);
+                Assert.Equal(System.Windows.Forms.FormBorderStyle.FixedSingle, form.FormBorderStyle);
+                Assert.True(form.ControlBox);
+                Assert.False(form.MaximizeBox);
+                Assert.NotSame(icon, form.Icon);
+                Assert.Equal(16, form.Icon.Width);
+            }
+        }
+
+        [Fact]
         public void Executor_RunsTexconvTwiceOnOneProcess_AndStreamsWritingLines()
         {
             var dir = TempDir();
