@@ -217,7 +217,7 @@ namespace CoreLibBasicsExample
                     var outgoing = new Subject<Datagram>();
                     var client = _VL_CoreLib_IO_.IO.Socket.UdpClient_Reactive_BOd1NI2Q70rNLdxNE7z8jj.Create(Ctx);
                     client.Update(outgoing, "0.0.0.0", out var clientOpen);
-                    outgoing.OnNext(new Datagram(new IPEndPoint(IPAddress.Loopback, portNumber), new ArraySegment<byte>(new byte[] { 42, 43 })));
+                    outgoing.OnNext(new Datagram(new IPEndPoint(IPAddress.Loopback, portNumber), Spread<byte>.From(new byte[] { 42, 43 })));
                     WaitFor(() => received != null);
                     Console.WriteLine($"udp: server open {serverOpen}, client open {clientOpen}, received {(received == null ? "nothing" : Show(received.Payload))}");
                     client.Dispose();
@@ -279,6 +279,7 @@ namespace CoreLibBasicsExample
                 var portNumber = FreePort();
                 var server = _VL_Sync_.IO.PlayerSyncServer_C.Create(Ctx);
                 var client = _VL_Sync_.IO.PlayerSyncClient_C.Create(Ctx, new ProcessFrameClock());
+                server.Sync(42.0, out _, out _);
                 bool request = false, reply = false;
                 WaitFor(() =>
                 {
@@ -288,7 +289,8 @@ namespace CoreLibBasicsExample
                     reply |= a;
                     return request && reply;
                 });
-                Console.WriteLine($"player sync: server got a request {request}, client got an answer {reply}");
+                client.Sync(5.0, out var time, out var seek);
+                Console.WriteLine($"player sync: server got a request {request}, client got an answer {reply}; client player at 5 s seeks {seek} to {time:0.00} s (server player at 42 s)");
                 client.Dispose();
                 server.Dispose();
             });

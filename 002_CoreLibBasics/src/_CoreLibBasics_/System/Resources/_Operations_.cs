@@ -48,12 +48,13 @@ namespace _CoreLibBasics_.System.Resources.Advanced
             });
         }
 
-        /// <summary>A provider whose handles run Action on the resource before it is handed out.</summary>
+        /// <summary>A provider whose handles run Action on the resource (when there is one) before it is handed out.</summary>
         public static void Do<T>(IResourceProvider<T> Input_In, Action<T> Action_In, out IResourceProvider<T> Output_Out)
             => Output_Out = new ResourceProvider<T>(() =>
             {
                 var handle = Input_In.GetHandle();
-                Action_In(handle.Resource);
+                if (handle.Resource != null)
+                    Action_In(handle.Resource);
                 return handle;
             });
 
