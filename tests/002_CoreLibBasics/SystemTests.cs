@@ -23,6 +23,8 @@ namespace Tests.CoreLibBasics
             for (int i = 0; i + 1 < list.Count; i++)
                 if (list[i].StartsWith("-") && !list[i + 1].StartsWith("-"))
                     Assert.Equal(list[i + 1], dictionary[list[i]]);
+                else if (list[i].StartsWith("-"))
+                    Assert.Null(dictionary[list[i]]); // a switch followed by a switch has no value
             Assert.All(dictionary.Keys, k => Assert.StartsWith("-", k));
         }
 

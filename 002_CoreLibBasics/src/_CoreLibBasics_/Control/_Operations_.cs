@@ -7,17 +7,11 @@ namespace _CoreLibBasics_.Control
 {
     public static class _Operations_
     {
-        /// <summary>Picks the input at Index; the index wraps around the count. An empty spread gives the default.</summary>
+        /// <summary>Picks the input at Index; an index past the inputs (Args uses one for a switch without value) gives the default.</summary>
         public static void Switch<T, AdM>(int Index_In, Spread<T> Input_In, out T Output_Out)
         {
             var count = Input_In?.Count ?? 0;
-            if (count == 0)
-            {
-                Output_Out = default;
-                return;
-            }
-            var i = Index_In % count;
-            Output_Out = Input_In[i < 0 ? i + count : i];
+            Output_Out = Index_In >= 0 && Index_In < count ? Input_In[Index_In] : default;
         }
 
         /// <summary>Sends Input to the output at Index (wrapped over the two outputs); the other output gets Default.</summary>
