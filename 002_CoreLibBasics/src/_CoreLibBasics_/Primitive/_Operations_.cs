@@ -69,6 +69,23 @@ namespace _CoreLibBasics_.Primitive.String
         /// <summary>Splits at every separator string.</summary>
         public static void Split_String(string Input_In, string Separator_In, StringSplitOptions Options_In, out Spread<string> Output_Out)
             => Output_Out = Spread<string>.From((Input_In ?? string.Empty).Split(new[] { Separator_In ?? string.Empty }, Options_In));
+
+        static Tuple<string, Spread<string>> lastLines;
+
+        /// <summary>Splits at every line break (\r\n, \n or \r); a text without one is one line. With Cache, the text of the last cached call gives back the same spread.</summary>
+        public static void SplitToLines(string Input_In, bool Cache_In, ref Spread<string> Output_Out)
+        {
+            var text = Input_In ?? string.Empty;
+            var last = lastLines;
+            if (Cache_In && last != null && last.Item1 == text)
+            {
+                Output_Out = last.Item2;
+                return;
+            }
+            Output_Out = Spread<string>.From(text.Split(new[] { "\r\n", "\n", "\r" }, StringSplitOptions.None));
+            if (Cache_In)
+                lastLines = Tuple.Create(text, Output_Out);
+        }
     }
 }
 

@@ -13,7 +13,8 @@ namespace _VL_Sync_.IO
     /// later and moved on with the given clock from then on (of the last ten answers, the one
     /// with the shortest round trip counts). Sync compares the local player's time
     /// with that plus Constant Offset and asks for a seek when they differ by more than Seek
-    /// Threshold.
+    /// Threshold; UpdateSync does the same for the time last given to SetTimes, and SyncControls
+    /// hands on the control values the server sent with its time.
     /// </summary>
     [Serializable]
     [VL.Core.ElementAttribute(DocumentId = "IIXMQwmVKipN4ReHHIGZLy", Name = "PlayerSyncClient_C")]
@@ -29,6 +30,10 @@ namespace _VL_Sync_.IO
         double __constantOffset;
         double __seekThreshold = 0.25;
         int __answers;
+        PlayerControls? __controls;
+        double __playerTime;
+        double __playerTimeAt = double.NaN;
+        float __duration;
 
         [VL.Core.CompilerServices.CreateNewAttribute]
         public static PlayerSyncClient_C Create(VL.Core.NodeContext Node_Context, IFrameClock Clock_In)
@@ -91,13 +96,75 @@ namespace _VL_Sync_.IO
             return this;
         }
 
+        public ITimeSync_I SyncControls(float Loop_Start_Time_In, float Loop_End_Time_In, bool Loop_In, float Seek_Time_In, bool Seek_In, float Rate_In, bool Play_In,
+            ref float Loop_Start_Time_Out, ref float Loop_End_Time_Out, ref bool Loop_Out, ref float Seek_Time_Out, ref bool Seek_Out, ref float Rate_Out, ref bool Play_Out)
+        {
+            PlayerControls? received;
+            lock (__gate)
+                received = __controls;
+            var controls = received ?? new PlayerControls { LoopStart = Loop_Start_Time_In, LoopEnd = Loop_End_Time_In, SeekTime = Seek_Time_In, Rate = Rate_In, Loop = Loop_In, Play = Play_In };
+            Loop_Start_Time_Out = controls.LoopStart;
+            Loop_End_Time_Out = controls.LoopEnd;
+            Loop_Out = controls.Loop;
+            Seek_Time_Out = controls.SeekTime;
+            Seek_Out = !received.HasValue && Seek_In;
+            Rate_Out = controls.Rate;
+            Play_Out = controls.Play;
+            return this;
+        }
+
+        /// <summary>
+        /// Compares the time last given to SetTimes with the server's time at that moment (plus
+        /// Constant Offset, wrapped into the player's duration). Until both are known Position is
+        /// the player's time, Same false and Target 0.
+        /// </summary>
+        public ITimeSync_I UpdateSync(ref float Position_Out, ref bool Same_Out, ref double Target_Out)
+        {
+            lock (__gate)
+            {
+                Same_Out = false;
+                Target_Out = 0;
+                Position_Out = (float)__playerTime;
+                if (double.IsNaN(__serverTimeAt) || double.IsNaN(__playerTimeAt))
+                    return this;
+                var expected = __serverTime + (__playerTimeAt - __serverTimeAt) + __constantOffset;
+                if (__duration > 0)
+                    expected -= __duration * Math.Floor(expected / __duration);
+                var difference = expected - __playerTime;
+                Same_Out = Math.Abs(difference) > __seekThreshold;
+                Target_Out = Same_Out ? 0 : difference;
+                Position_Out = (float)expected;
+            }
+            return this;
+        }
+
+        public ITimeSync_I SetTimes(double Position_In, float Duration_In)
+        {
+            var now = __Now();
+            lock (__gate)
+            {
+                __playerTime = Position_In;
+                __playerTimeAt = now;
+                __duration = Duration_In;
+            }
+            return this;
+        }
+
+        public ITimeSync_I SetClock(IFrameClock New_Clock_In)
+        {
+            lock (__gate)
+                __clock = New_Clock_In;
+            return this;
+        }
+
         double __Now() => (__clock?.Time ?? Clocks.CurrentTime).Seconds;
 
         void __OnAnswer(Datagram datagram)
         {
-            if (datagram.Payload.Count != sizeof(double))
+            var count = datagram.Payload.Count;
+            if (count != sizeof(double) && count != sizeof(double) + PlayerControls.Size)
                 return;
-            var bytes = new byte[sizeof(double)];
+            var bytes = new byte[count];
             for (int i = 0; i < bytes.Length; i++)
                 bytes[i] = datagram.Payload[i];
             var serverTime = BitConverter.ToDouble(bytes, 0);
@@ -109,6 +176,8 @@ namespace _VL_Sync_.IO
                 __serverTimeAt = now;
                 __pingSentAt = double.NaN;
                 __answers++;
+                if (count > sizeof(double))
+                    __controls = PlayerControls.Read(bytes, sizeof(double));
             }
         }
 

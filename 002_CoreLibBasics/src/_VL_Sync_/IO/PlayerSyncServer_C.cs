@@ -8,9 +8,10 @@ using VL.Lib.IO.Socket;
 namespace _VL_Sync_.IO
 {
     /// <summary>
-    /// Server side of the player sync. Sync publishes the local player's time; every datagram a
-    /// client sends to the server address and port is answered with that time in seconds, moved on
-    /// by the clock time passed since it was published. The server's own player never seeks.
+    /// Server side of the player sync. Sync (or SetTimes) publishes the local player's time; every
+    /// datagram a client sends to the server address and port is answered with that time in
+    /// seconds, moved on by the clock time passed since it was published, followed by the control
+    /// values last handed to SyncControls. The server's own player never seeks.
     /// </summary>
     [Serializable]
     [VL.Core.ElementAttribute(DocumentId = "IIXMQwmVKipN4ReHHIGZLy", Name = "PlayerSyncServer_C")]
@@ -21,6 +22,8 @@ namespace _VL_Sync_.IO
         double __playerTime;
         double __publishedAt = double.NaN;
         int __pings;
+        IFrameClock __clock;
+        PlayerControls? __controls;
 
         [VL.Core.CompilerServices.CreateNewAttribute]
         public static PlayerSyncServer_C Create(VL.Core.NodeContext Node_Context)
@@ -53,27 +56,76 @@ namespace _VL_Sync_.IO
 
         public ITimeSync_I Sync(double Player_Time_In, out double Time_Out, out bool Seek_Out)
         {
-            lock (__gate)
-            {
-                __playerTime = Player_Time_In;
-                __publishedAt = Clocks.CurrentTime.Seconds;
-            }
+            __Publish(Player_Time_In);
             Time_Out = Player_Time_In;
             Seek_Out = false;
             return this;
         }
 
+        public ITimeSync_I SyncControls(float Loop_Start_Time_In, float Loop_End_Time_In, bool Loop_In, float Seek_Time_In, bool Seek_In, float Rate_In, bool Play_In,
+            ref float Loop_Start_Time_Out, ref float Loop_End_Time_Out, ref bool Loop_Out, ref float Seek_Time_Out, ref bool Seek_Out, ref float Rate_Out, ref bool Play_Out)
+        {
+            lock (__gate)
+                __controls = new PlayerControls { LoopStart = Loop_Start_Time_In, LoopEnd = Loop_End_Time_In, SeekTime = Seek_Time_In, Rate = Rate_In, Loop = Loop_In, Play = Play_In };
+            Loop_Start_Time_Out = Loop_Start_Time_In;
+            Loop_End_Time_Out = Loop_End_Time_In;
+            Loop_Out = Loop_In;
+            Seek_Time_Out = Seek_Time_In;
+            Seek_Out = Seek_In;
+            Rate_Out = Rate_In;
+            Play_Out = Play_In;
+            return this;
+        }
+
+        /// <summary>The server's player leads: Position is its own last time, it never jumps and needs no adjustment.</summary>
+        public ITimeSync_I UpdateSync(ref float Position_Out, ref bool Same_Out, ref double Target_Out)
+        {
+            lock (__gate)
+                Position_Out = (float)__playerTime;
+            Same_Out = false;
+            Target_Out = 0;
+            return this;
+        }
+
+        /// <summary>Publishes Position like Sync; the duration plays no part on the server.</summary>
+        public ITimeSync_I SetTimes(double Position_In, float Duration_In)
+        {
+            __Publish(Position_In);
+            return this;
+        }
+
+        public ITimeSync_I SetClock(IFrameClock New_Clock_In)
+        {
+            lock (__gate)
+                __clock = New_Clock_In;
+            return this;
+        }
+
+        void __Publish(double playerTime)
+        {
+            lock (__gate)
+            {
+                __playerTime = playerTime;
+                __publishedAt = __Now();
+            }
+        }
+
+        double __Now() => (__clock?.Time ?? Clocks.CurrentTime).Seconds;
+
         void __OnPing(Datagram datagram)
         {
-            double time;
+            byte[] answer;
             lock (__gate)
             {
                 __pings++;
                 if (double.IsNaN(__publishedAt))
                     return;
-                time = __playerTime + (Clocks.CurrentTime.Seconds - __publishedAt);
+                var time = __playerTime + (__Now() - __publishedAt);
+                answer = new byte[sizeof(double) + (__controls.HasValue ? PlayerControls.Size : 0)];
+                BitConverter.GetBytes(time).CopyTo(answer, 0);
+                __controls?.Write(answer, sizeof(double));
             }
-            __socket?.Send(datagram.RemoteEndPoint, BitConverter.GetBytes(time));
+            __socket?.Send(datagram.RemoteEndPoint, answer);
         }
 
         public PlayerSyncServer_C __Create__(VL.Core.NodeContext Node_Context)

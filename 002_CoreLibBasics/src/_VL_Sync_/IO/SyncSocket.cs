@@ -73,4 +73,35 @@ namespace _VL_Sync_.IO
             return best.offset;
         }
     }
+
+    /// <summary>
+    /// The control values a player sync server sends after its time: loop start, loop end, seek
+    /// time and rate as floats, then one byte with loop (bit 0) and play (bit 1).
+    /// </summary>
+    internal struct PlayerControls
+    {
+        public const int Size = 4 * sizeof(float) + 1;
+        public float LoopStart, LoopEnd, SeekTime, Rate;
+        public bool Loop, Play;
+
+        public void Write(byte[] bytes, int offset)
+        {
+            foreach (var value in new[] { LoopStart, LoopEnd, SeekTime, Rate })
+            {
+                BitConverter.GetBytes(value).CopyTo(bytes, offset);
+                offset += sizeof(float);
+            }
+            bytes[offset] = (byte)((Loop ? 1 : 0) | (Play ? 2 : 0));
+        }
+
+        public static PlayerControls Read(byte[] bytes, int offset) => new PlayerControls
+        {
+            LoopStart = BitConverter.ToSingle(bytes, offset),
+            LoopEnd = BitConverter.ToSingle(bytes, offset + 4),
+            SeekTime = BitConverter.ToSingle(bytes, offset + 8),
+            Rate = BitConverter.ToSingle(bytes, offset + 12),
+            Loop = (bytes[offset + 16] & 1) != 0,
+            Play = (bytes[offset + 16] & 2) != 0,
+        };
+    }
 }

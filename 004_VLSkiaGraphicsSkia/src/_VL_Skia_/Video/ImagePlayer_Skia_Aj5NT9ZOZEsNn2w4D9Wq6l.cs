@@ -199,7 +199,7 @@ namespace _VL_Skia_.Video
                     // Rate 4 gives 2.
                     var preload_frame_ratio = Movie_FPS_In / Display_FPS_In * rate;
                     var backwards = rate < 0f;
-                    var preload_frame_count = VL.Lib.Primitive.Float32Extensions.Round(preload_frame_ratio);
+                    var preload_frame_count = (int)VL.Lib.Primitive.Float32Extensions.Round(preload_frame_ratio);
                     _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Max<int, __AdaptiveImplementations__TTuiw20kKkCQVOiomg84XZ>(preload_frame_count, 1, out var preload_frame_count_min);
                     int preload_skip = default, preload_count = default;
                     // Forward playback puts the step into preload_skip and backward into

@@ -1,5 +1,6 @@
 // Stand-in for VL.Lib.Reactive's ForEach and ForEachKeep (outside runtime, written from the callers): run a per-value function with a kept state on each value an observable pushes.
 using System;
+using System.Reactive.Linq;
 using System.Reactive.Subjects;
 
 namespace VL.Lib.Reactive
@@ -19,8 +20,32 @@ namespace VL.Lib.Reactive
         Func<TState, TIn, Tuple<TState, TOut>> update;
         TState state;
         bool hasState;
+        // A result pushed before Output has any subscriber (ImageLoadTask subscribes its HoldLatest
+        // only after this already runs on a background thread) is kept for the first subscriber.
+        bool subscribed, hasPending;
+        TOut pending;
 
-        public IObservable<TOut> Output => output;
+        public ForEach()
+        {
+            Output = Observable.Create<TOut>(observer =>
+            {
+                lock (gate)
+                {
+                    var subscription = output.Subscribe(observer);
+                    if (!subscribed)
+                    {
+                        subscribed = true;
+                        if (hasPending)
+                            observer.OnNext(pending);
+                        hasPending = false;
+                        pending = default;
+                    }
+                    return subscription;
+                }
+            });
+        }
+
+        public IObservable<TOut> Output { get; }
 
         public ForEach<TState, TIn, TOut> Update(IObservable<TIn> source, bool reset, Func<TState> create, Func<TState, TIn, Tuple<TState, TOut>> update)
         {
@@ -53,6 +78,12 @@ namespace VL.Lib.Reactive
                 var t = update(state, value);
                 state = t.Item1;
                 result = t.Item2;
+                if (!subscribed)
+                {
+                    pending = result;
+                    hasPending = true;
+                    return;
+                }
             }
             output.OnNext(result);
         }
