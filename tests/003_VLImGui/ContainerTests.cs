@@ -232,13 +232,46 @@ namespace Tests.VLImGui
                 frame.InWindow(draw);
                 Assert.Equal(0, draws);
 
-                popup.Open();
+                _VL_ImGui_.ImGui.Widgets.PopupWindow._Operations_.Open(popup, out _);
                 frame.InWindow(draw);
                 Assert.Equal(1, draws);
-                popup.Close();
+                _VL_ImGui_.ImGui.Widgets.PopupWindow._Operations_.Close(popup, out _);
                 frame.InWindow(draw);
                 frame.InWindow(draw);
                 Assert.Equal(2, draws);
+            }
+        }
+
+        [Fact]
+        public void ModalWindow_Open_shows_a_modal_popup_and_Close_hides_it()
+        {
+            using (var frame = new ImGuiFrame())
+            {
+                var modal = new VL.ImGui.Widgets.ModalWindow();
+                bool open = false;
+                System.Action<Context> draw = c =>
+                {
+                    c.Update(modal);
+                    open = ImGui.IsPopupOpen("", ImGuiPopupFlags.AnyPopupId | ImGuiPopupFlags.AnyPopupLevel);
+                };
+                ImGui.GetIO().AddMousePosEvent(390, 290);
+                frame.InWindow(draw);
+                Assert.False(open);
+
+                W.ModalWindow._Operations_.Open(modal, out var output);
+                frame.InWindow(draw);
+                Assert.Same(modal, output);
+                Assert.True(open);
+                // A click outside closes a plain popup but not a modal one.
+                frame.Click(new System.Numerics.Vector2(5, 5), draw);
+                Assert.True(open);
+
+                W.ModalWindow._Operations_.Close(modal, out _);
+                frame.InWindow(draw);
+                frame.InWindow(draw);
+                Assert.False(open);
+                W.ModalWindow._Operations_.Open(null, out output);
+                Assert.Null(output);
             }
         }
     }

@@ -1,4 +1,5 @@
 using ImGuiNET;
+using Stride.Core.Mathematics;
 using VL.Core;
 using VL.ImGui;
 using VL.Lib.Collections;
@@ -31,6 +32,38 @@ namespace Tests.VLImGui
                 });
                 Assert.Equal(new System.Numerics.Vector4(1, 0, 0, 1), inside);
                 Assert.NotEqual(inside, after);
+            }
+        }
+
+        [Fact]
+        public void DefaultStyle_applies_its_theme_along_the_whole_chain_to_the_content_only()
+        {
+            using (var frame = new ImGuiFrame())
+            {
+                var c4 = new Color4[11];
+                for (int i = 0; i < c4.Length; i++)
+                    c4[i] = new Color4(i / 10f, 0.5f, 1 - i / 10f, 1);
+                var theme = new _VL_Themes_.Graphics.Themes.ColorTheme_R(c4[0], c4[1], c4[2], c4[3], c4[4], c4[5], c4[6], c4[7], c4[8], c4[9], c4[10]);
+                var node = _VL_ImGui_.ImGui.Styling.DefaultStyle_P.Create(NodeContext.Default);
+                node = node.Update(theme, out var style);
+                var group = _VL_ImGui_.ImGui.Widgets.Group_P.Create(NodeContext.Default);
+                System.Numerics.Vector4 frameBg = default, text = default, rowBgAlt = default, after = default;
+                System.Numerics.Vector2 padding = default;
+                var region = ImGuiFrame.Region(c =>
+                {
+                    var s = ImGui.GetStyle();
+                    (frameBg, text, rowBgAlt, padding) = (s.Colors[(int)ImGuiCol.FrameBg], s.Colors[(int)ImGuiCol.Text], s.Colors[(int)ImGuiCol.TableRowBgAlt], s.FramePadding);
+                });
+                frame.InWindow(c =>
+                {
+                    group = group.Update(c, style, region, out _);
+                    after = ImGui.GetStyle().Colors[(int)ImGuiCol.FrameBg];
+                });
+                // The first (frame), a middle (text) and the last (table) node of the chain reach the content.
+                System.Func<Color4, System.Numerics.Vector4> v = c => new System.Numerics.Vector4(c.R, c.G, c.B, c.A);
+                Assert.Equal((v(c4[2]), v(c4[8]), v(c4[5])), (frameBg, text, rowBgAlt));
+                Assert.Equal(new System.Numerics.Vector2(0.08f, 0.03f), padding);
+                Assert.NotEqual(frameBg, after);
             }
         }
 

@@ -8,6 +8,9 @@ using VL.Core.CompilerServices;
 using VL.Core.Import;
 using VL.Model;
 using CompilationHelper = VL.AppServices.CompilationHelper;
+using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+using PinAttribute = VL.Core.CompilerServices.PinAttribute;
+using SmellAttribute = VL.Core.CompilerServices.SmellAttribute;
 
 #pragma warning disable 108, 162
 

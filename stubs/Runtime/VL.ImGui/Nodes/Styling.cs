@@ -1,6 +1,8 @@
 // Stand-in for the VL.ImGui style nodes that generated code makes by name (outside runtime, written from the callers):
-// Set{Window,Button,Frame,Checkbox,Table,Header,Text}Style take a widget on Inputs[0] and optional style values on the
-// next pins; only the values that are set are pushed, around the widget, and popped after it.
+// Set{Window,Button,Frame,Checkbox,Table,Header,Text,Scroll,Popup,Tab,Spacing,Separator,Slider}Style take on Inputs[0]
+// a widget (the program) or a style (DefaultStyle) and optional style values on the next pins; only the values that are
+// set are pushed. Outputs[0] is both a widget (pushes, draws the input widget, pops) and an IStyle (Set pushes the input
+// style and then its own values, Reset pops them in reverse), so one node serves both kinds of chain.
 using System;
 using System.Collections.Generic;
 using ImGuiNET;
@@ -9,15 +11,17 @@ using VL.Core;
 
 namespace VL.ImGui.Nodes
 {
-    abstract class StyleNode : WidgetNode
+    abstract class StyleNode : Node
     {
-        readonly Pin<Widget> input;
+        readonly Pin<object> input;
         readonly List<Func<bool>> pushers = new List<Func<bool>>();
         readonly List<bool> isColor = new List<bool>();
+        readonly Stack<(int colors, int vars)> pushed = new Stack<(int colors, int vars)>();
 
         protected StyleNode(NodeContext context) : base(context)
         {
-            input = In<Widget>();
+            input = In<object>();
+            Out<Widget>(new StyleWidget(this));
         }
 
         protected void Color(ImGuiCol col)
@@ -62,7 +66,7 @@ namespace VL.ImGui.Nodes
             isColor.Add(color);
         }
 
-        protected override void Draw(Context context)
+        void Push()
         {
             int colors = 0, vars = 0;
             for (int i = 0; i < pushers.Count; i++)
@@ -71,11 +75,39 @@ namespace VL.ImGui.Nodes
                     if (isColor[i]) colors++;
                     else vars++;
                 }
-            try { context.Update(input.Value); }
-            finally
+            pushed.Push((colors, vars));
+        }
+
+        void Pop()
+        {
+            var (colors, vars) = pushed.Pop();
+            ImGuiNET.ImGui.PopStyleColor(colors);
+            ImGuiNET.ImGui.PopStyleVar(vars);
+        }
+
+        sealed class StyleWidget : Widget, IStyle
+        {
+            readonly StyleNode node;
+
+            public StyleWidget(StyleNode node) { this.node = node; }
+
+            internal protected override void UpdateCore(Context context)
             {
-                ImGuiNET.ImGui.PopStyleColor(colors);
-                ImGuiNET.ImGui.PopStyleVar(vars);
+                node.Push();
+                try { context.Update(node.input.Value as Widget); }
+                finally { node.Pop(); }
+            }
+
+            public void Set(Context context)
+            {
+                (node.input.Value as IStyle)?.Set(context);
+                node.Push();
+            }
+
+            public void Reset(Context context)
+            {
+                node.Pop();
+                (node.input.Value as IStyle)?.Reset(context);
             }
         }
     }
@@ -169,6 +201,85 @@ namespace VL.ImGui.Nodes
             Color(ImGuiCol.Text);
             Color(ImGuiCol.TextDisabled);
             Color(ImGuiCol.TextSelectedBg);
+            // Inputs[4], a string (DefaultStyle writes an empty one), has no ImGui style item to push.
+            In<string>();
+        }
+    }
+
+    [NodeId("SetScrollStyle", "ImGui.Styling")]
+    sealed class SetScrollStyleNode : StyleNode
+    {
+        public SetScrollStyleNode(NodeContext context) : base(context)
+        {
+            Color(ImGuiCol.ScrollbarBg);
+            Color(ImGuiCol.ScrollbarGrab);
+            Color(ImGuiCol.ScrollbarGrabHovered);
+            Color(ImGuiCol.ScrollbarGrabActive);
+            Float(ImGuiStyleVar.ScrollbarSize);
+            Float(ImGuiStyleVar.ScrollbarRounding);
+        }
+    }
+
+    [NodeId("SetPopupStyle", "ImGui.Styling")]
+    sealed class SetPopupStyleNode : StyleNode
+    {
+        public SetPopupStyleNode(NodeContext context) : base(context)
+        {
+            Color(ImGuiCol.PopupBg);
+            Color(ImGuiCol.ModalWindowDimBg);
+            Float(ImGuiStyleVar.PopupRounding);
+            Float(ImGuiStyleVar.PopupBorderSize);
+        }
+    }
+
+    [NodeId("SetTabStyle", "ImGui.Styling")]
+    sealed class SetTabStyleNode : StyleNode
+    {
+        public SetTabStyleNode(NodeContext context) : base(context)
+        {
+            Color(ImGuiCol.Tab);
+            Color(ImGuiCol.TabHovered);
+            Color(ImGuiCol.TabActive);
+            Color(ImGuiCol.TabUnfocused);
+            Color(ImGuiCol.TabUnfocusedActive);
+            Float(ImGuiStyleVar.TabRounding);
+            // Inputs[7], a float that DefaultStyle leaves unset, matches no style variable of ImGui.NET 1.89.1.
+            In<Optional<float>>();
+        }
+    }
+
+    [NodeId("SetSpacingStyle", "ImGui.Styling")]
+    sealed class SetSpacingStyleNode : StyleNode
+    {
+        public SetSpacingStyleNode(NodeContext context) : base(context)
+        {
+            Vector(ImGuiStyleVar.ItemSpacing);
+            Vector(ImGuiStyleVar.ItemInnerSpacing);
+        }
+    }
+
+    [NodeId("SetSeparatorStyle", "ImGui.Styling")]
+    sealed class SetSeparatorStyleNode : StyleNode
+    {
+        public SetSeparatorStyleNode(NodeContext context) : base(context)
+        {
+            Color(ImGuiCol.Separator);
+            Color(ImGuiCol.SeparatorHovered);
+            Color(ImGuiCol.SeparatorActive);
+            // Inputs[4..6], the separator size and two vectors, have no style variable in ImGui.NET 1.89.1.
+            In<Optional<float>>();
+            In<Optional<Vector2>>();
+            In<Optional<Vector2>>();
+        }
+    }
+
+    [NodeId("SetSliderStyle", "ImGui.Styling")]
+    sealed class SetSliderStyleNode : StyleNode
+    {
+        public SetSliderStyleNode(NodeContext context) : base(context)
+        {
+            Color(ImGuiCol.SliderGrab);
+            Color(ImGuiCol.SliderGrabActive);
         }
     }
 }

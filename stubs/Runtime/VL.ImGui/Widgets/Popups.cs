@@ -1,5 +1,5 @@
-// Stand-in for VL.ImGui's Popup and Modal widgets (outside runtime, written from the callers): popups whose visibility
-// follows a Channel<bool>.
+// Stand-in for VL.ImGui's Popup, Modal and ModalWindow widgets (outside runtime, written from the callers): popups whose
+// visibility follows a Channel<bool> (Popup, Modal) or Open()/Close() calls (ModalWindow).
 using System;
 using System.Reactive;
 using ImGuiNET;
@@ -135,6 +135,12 @@ namespace VL.ImGui.Widgets
                 Style?.Reset(context);
             }
         }
+    }
+
+    /// <summary>A PopupWindow shown as a modal popup.</summary>
+    public class ModalWindow : PopupWindow
+    {
+        protected override bool Begin(string id) => NativeCalls.BeginPopupModal(id, Flags);
     }
 
     static class PopupConversions
