@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Net;
+using System.Linq;
 using VL.Core;
 using VL.Lib.Animation;
 using VL.Lib.IO.Socket;
@@ -19,9 +19,8 @@ namespace _VL_Sync_.IO
     public class ClockSyncClient_C : VL.Core.VLObject, IFrameClock, IDisposable
     {
         readonly object __gate = new object();
-        readonly OffsetFilter __offsets = new OffsetFilter();
+        readonly SyncPing __ping = new SyncPing();
         SyncSocket __socket;
-        double __pingSentAt = double.NaN;
         double __offset;
         int __answers;
         double __time;
@@ -61,12 +60,7 @@ namespace _VL_Sync_.IO
             {
                 On_Data_Out = __answers > 0;
                 __answers = 0;
-                if (isOpen && IPAddress.TryParse(Server_Address_In ?? string.Empty, out var server)
-                    && (double.IsNaN(__pingSentAt) || now - __pingSentAt > 1.0))
-                {
-                    __pingSentAt = now;
-                    __socket.Send(new IPEndPoint(server, Server_Port_In), BitConverter.GetBytes(now));
-                }
+                __ping.SendIfDue(__socket, isOpen, Server_Address_In, Server_Port_In, now);
                 offset = __offset;
             }
             var time = now + offset;
@@ -81,16 +75,11 @@ namespace _VL_Sync_.IO
         {
             if (datagram.Payload.Count != sizeof(double))
                 return;
-            var bytes = new byte[sizeof(double)];
-            for (int i = 0; i < bytes.Length; i++)
-                bytes[i] = datagram.Payload[i];
-            var serverTime = BitConverter.ToDouble(bytes, 0);
+            var serverTime = BitConverter.ToDouble(datagram.Payload.ToArray(), 0);
             var now = Clocks.CurrentTime.Seconds;
             lock (__gate)
             {
-                var roundTrip = double.IsNaN(__pingSentAt) ? 0 : now - __pingSentAt;
-                __offset = __offsets.Add(roundTrip, serverTime + roundTrip / 2 - now);
-                __pingSentAt = double.NaN;
+                __offset = __ping.Answer(serverTime, now);
                 __answers++;
             }
         }

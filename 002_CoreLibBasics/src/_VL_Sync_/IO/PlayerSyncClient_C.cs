@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Net;
+using System.Linq;
 using VL.Core;
 using VL.Lib.Animation;
 using VL.Lib.IO.Socket;
@@ -21,10 +21,9 @@ namespace _VL_Sync_.IO
     public class PlayerSyncClient_C : VL.Core.VLObject, ITimeSync_I, IDisposable
     {
         readonly object __gate = new object();
-        readonly OffsetFilter __offsets = new OffsetFilter();
+        readonly SyncPing __ping = new SyncPing();
         IFrameClock __clock;
         SyncSocket __socket;
-        double __pingSentAt = double.NaN;
         double __serverTime;
         double __serverTimeAt = double.NaN;
         double __constantOffset;
@@ -67,12 +66,7 @@ namespace _VL_Sync_.IO
                 __seekThreshold = Seek_Threshold_In;
                 On_Data_Out = __answers > 0;
                 __answers = 0;
-                if (isOpen && IPAddress.TryParse(Server_Address_In ?? string.Empty, out var server)
-                    && (double.IsNaN(__pingSentAt) || now - __pingSentAt > 1.0))
-                {
-                    __pingSentAt = now;
-                    __socket.Send(new IPEndPoint(server, Server_Port_In), BitConverter.GetBytes(now));
-                }
+                __ping.SendIfDue(__socket, isOpen, Server_Address_In, Server_Port_In, now);
             }
             Socket_is_Open_Out = isOpen;
             return this;
@@ -164,17 +158,13 @@ namespace _VL_Sync_.IO
             var count = datagram.Payload.Count;
             if (count != sizeof(double) && count != sizeof(double) + PlayerControls.Size)
                 return;
-            var bytes = new byte[count];
-            for (int i = 0; i < bytes.Length; i++)
-                bytes[i] = datagram.Payload[i];
+            var bytes = datagram.Payload.ToArray();
             var serverTime = BitConverter.ToDouble(bytes, 0);
             var now = __Now();
             lock (__gate)
             {
-                var roundTrip = double.IsNaN(__pingSentAt) ? 0 : now - __pingSentAt;
-                __serverTime = now + __offsets.Add(roundTrip, serverTime + roundTrip / 2 - now);
+                __serverTime = now + __ping.Answer(serverTime, now);
                 __serverTimeAt = now;
-                __pingSentAt = double.NaN;
                 __answers++;
                 if (count > sizeof(double))
                     __controls = PlayerControls.Read(bytes, sizeof(double));

@@ -54,16 +54,31 @@ namespace _VL_Sync_.IO
     }
 
     /// <summary>
-    /// Keeps the clock offsets of the last answers and gives the one measured with the shortest
-    /// round trip, as a late answer only makes the offset worse.
+    /// The ping side of the sync clients: pings the server (again after a second without answer)
+    /// and turns each answer into the offset of the server's clock to the local one, that time
+    /// plus half the round trip minus the local time, taken from the answer with the shortest
+    /// round trip of the last ten, as a late answer only makes the offset worse. Callers hold their lock.
     /// </summary>
-    internal sealed class OffsetFilter
+    internal sealed class SyncPing
     {
         readonly Queue<(double roundTrip, double offset)> samples = new Queue<(double, double)>();
+        double sentAt = double.NaN;
 
-        public double Add(double roundTrip, double offset)
+        public void SendIfDue(SyncSocket socket, bool isOpen, string serverAddress, int serverPort, double now)
         {
-            samples.Enqueue((roundTrip, offset));
+            if (isOpen && IPAddress.TryParse(serverAddress ?? string.Empty, out var server)
+                && (double.IsNaN(sentAt) || now - sentAt > 1.0))
+            {
+                sentAt = now;
+                socket.Send(new IPEndPoint(server, serverPort), BitConverter.GetBytes(now));
+            }
+        }
+
+        public double Answer(double serverTime, double now)
+        {
+            var roundTrip = double.IsNaN(sentAt) ? 0 : now - sentAt;
+            sentAt = double.NaN;
+            samples.Enqueue((roundTrip, serverTime + roundTrip / 2 - now));
             while (samples.Count > 10)
                 samples.Dequeue();
             var best = (roundTrip: double.MaxValue, offset: 0.0);
