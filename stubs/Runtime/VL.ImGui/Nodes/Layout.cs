@@ -75,40 +75,33 @@ namespace VL.ImGui.Nodes
     }
 
     [NodeId("SetWidth", "ImGui")]
-    sealed class SetWidthNode : WidgetNode
+    sealed class SetWidthNode : ContentNode
     {
-        readonly Pin<Widget> input;
         readonly Pin<float> width;
 
         public SetWidthNode(NodeContext context) : base(context)
         {
-            input = In<Widget>();
             width = In(100f);
         }
 
-        protected override void Draw(Context context)
+        protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.PushItemWidth(width.Value);
-            try { context.Update(input.Value); }
-            finally { ImGuiNET.ImGui.PopItemWidth(); }
+            DrawContent(context, true, ImGuiNET.ImGui.PopItemWidth);
         }
     }
 
     [NodeId("Disabled", "ImGui.Widgets")]
-    sealed class DisabledNode : WidgetNode
+    sealed class DisabledNode : ContentNode
     {
-        readonly Pin<Widget> input;
-
         public DisabledNode(NodeContext context) : base(context)
         {
-            input = In<Widget>();
         }
 
-        protected override void Draw(Context context)
+        protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.BeginDisabled(true);
-            try { context.Update(input.Value); }
-            finally { ImGuiNET.ImGui.EndDisabled(); }
+            DrawContent(context, true, ImGuiNET.ImGui.EndDisabled);
         }
     }
 }

@@ -39,20 +39,40 @@ namespace VL.ImGui.Nodes
         }
     }
 
-    [NodeId("CollapsingHeader", "ReGui.Widgets.Internal")]
-    sealed class CollapsingHeaderNode : StyledWidgetNode
+    /// <summary>A node that draws the content widget on Inputs[0], in the style the node may add after its own inputs.</summary>
+    abstract class ContentNode : StyledWidgetNode
     {
-        readonly Pin<Widget> content;
+        protected readonly Pin<Widget> content;
+        protected Pin<IStyle> style;
+
+        protected ContentNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+        }
+
+        protected override IStyle Style => style?.Value;
+
+        /// <summary>Draws the content when begin is true, then calls end.</summary>
+        protected void DrawContent(Context context, bool begin, Action end)
+        {
+            if (!begin)
+                return;
+            try { context.Update(content.Value); }
+            finally { end(); }
+        }
+    }
+
+    [NodeId("CollapsingHeader", "ReGui.Widgets.Internal")]
+    sealed class CollapsingHeaderNode : ContentNode
+    {
         readonly Pin<string> label;
         readonly Pin<Channel<Unit>> closing;
         readonly Pin<Channel<bool>> visible, collapsed;
         readonly Pin<ImGuiTreeNodeFlags> flags;
-        readonly Pin<IStyle> style;
         readonly Pin<bool> contentIsVisible, closeClicked;
 
         public CollapsingHeaderNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             label = In("");
             closing = In<Channel<Unit>>();
             visible = In<Channel<bool>>();
@@ -62,8 +82,6 @@ namespace VL.ImGui.Nodes
             contentIsVisible = Out<bool>();
             closeClicked = Out<bool>();
         }
-
-        protected override IStyle Style => style.Value;
 
         protected override void DrawStyled(Context context)
         {
@@ -92,146 +110,103 @@ namespace VL.ImGui.Nodes
     }
 
     [NodeId("Disabled", "ReGui.Widgets.Internal")]
-    sealed class DisabledRegionNode : StyledWidgetNode
+    sealed class DisabledRegionNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<bool> disabled;
-        readonly Pin<IStyle> style;
 
         public DisabledRegionNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             disabled = In(true);
             style = In<IStyle>();
         }
 
-        protected override IStyle Style => style.Value;
-
         protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.BeginDisabled(disabled.Value);
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.EndDisabled(); }
+            DrawContent(context, true, ImGuiNET.ImGui.EndDisabled);
         }
     }
 
     [NodeId("MainMenuBar", "ReGui.Widgets.Internal")]
-    sealed class MainMenuBarNode : StyledWidgetNode
+    sealed class MainMenuBarNode : ContentNode
     {
-        readonly Pin<Widget> content;
-        readonly Pin<IStyle> style;
-
         public MainMenuBarNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             style = In<IStyle>();
         }
 
-        protected override IStyle Style => style.Value;
-
         protected override void DrawStyled(Context context)
         {
-            if (!ImGuiNET.ImGui.BeginMainMenuBar())
-                return;
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.EndMainMenuBar(); }
+            DrawContent(context, ImGuiNET.ImGui.BeginMainMenuBar(), ImGuiNET.ImGui.EndMainMenuBar);
         }
     }
 
     /// <summary>The menu bar of the window it is drawn in (the window needs the MenuBar flag).</summary>
     [NodeId("MenuBar", "ReGui.Widgets.Internal")]
-    sealed class MenuBarNode : StyledWidgetNode
+    sealed class MenuBarNode : ContentNode
     {
-        readonly Pin<Widget> content;
-        readonly Pin<IStyle> style;
-
         public MenuBarNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             style = In<IStyle>();
         }
 
-        protected override IStyle Style => style.Value;
-
         protected override void DrawStyled(Context context)
         {
-            if (!ImGuiNET.ImGui.BeginMenuBar())
-                return;
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.EndMenuBar(); }
+            DrawContent(context, ImGuiNET.ImGui.BeginMenuBar(), ImGuiNET.ImGui.EndMenuBar);
         }
     }
 
     [NodeId("Menu", "ReGui.Widgets.Internal")]
-    sealed class MenuNode : StyledWidgetNode
+    sealed class MenuNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<string> label;
         readonly Pin<bool> enabled;
-        readonly Pin<IStyle> style;
 
         public MenuNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             label = In("Menu");
             enabled = In(true);
             style = In<IStyle>();
         }
 
-        protected override IStyle Style => style.Value;
-
         protected override void DrawStyled(Context context)
         {
-            if (!ImGuiNET.ImGui.BeginMenu(label.Value ?? "", enabled.Value))
-                return;
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.EndMenu(); }
+            DrawContent(context, ImGuiNET.ImGui.BeginMenu(label.Value ?? "", enabled.Value), ImGuiNET.ImGui.EndMenu);
         }
     }
 
     [NodeId("TabBar", "ReGui.Widgets.Internal")]
-    sealed class TabBarNode : StyledWidgetNode
+    sealed class TabBarNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<string> label;
         readonly Pin<ImGuiTabBarFlags> flags;
-        readonly Pin<IStyle> style;
 
         public TabBarNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             label = In("TabBar");
             flags = In(ImGuiTabBarFlags.None);
             style = In<IStyle>();
         }
 
-        protected override IStyle Style => style.Value;
-
         protected override void DrawStyled(Context context)
         {
-            if (!ImGuiNET.ImGui.BeginTabBar(label.Value ?? "", flags.Value))
-                return;
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.EndTabBar(); }
+            DrawContent(context, ImGuiNET.ImGui.BeginTabBar(label.Value ?? "", flags.Value), ImGuiNET.ImGui.EndTabBar);
         }
     }
 
     /// <summary>A tab: Active selects it when set to true and tells whether it is the selected one.</summary>
     [NodeId("TabItem", "ReGui.Widgets.Internal")]
-    sealed class TabItemNode : StyledWidgetNode
+    sealed class TabItemNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<string> label;
         readonly Pin<Channel<Unit>> closing;
         readonly Pin<Channel<bool>> visible, active;
         readonly Pin<ImGuiTabItemFlags> flags;
-        readonly Pin<IStyle> style;
         readonly Pin<bool> contentIsVisible, closeClicked;
         bool wasActive;
 
         public TabItemNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             label = In("Tab");
             closing = In<Channel<Unit>>();
             visible = In<Channel<bool>>();
@@ -241,8 +216,6 @@ namespace VL.ImGui.Nodes
             contentIsVisible = Out<bool>();
             closeClicked = Out<bool>();
         }
-
-        protected override IStyle Style => style.Value;
 
         protected override void DrawStyled(Context context)
         {
@@ -279,26 +252,21 @@ namespace VL.ImGui.Nodes
     }
 
     [NodeId("TreeNode", "ReGui.Widgets.Internal")]
-    sealed class TreeNodeNode : StyledWidgetNode
+    sealed class TreeNodeNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<string> label;
         readonly Pin<Channel<bool>> collapsed;
         readonly Pin<ImGuiTreeNodeFlags> flags;
-        readonly Pin<IStyle> style;
         readonly Pin<bool> contentIsVisible;
 
         public TreeNodeNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             label = In("");
             collapsed = In<Channel<bool>>();
             flags = In(ImGuiTreeNodeFlags.None);
             style = In<IStyle>();
             contentIsVisible = Out<bool>();
         }
-
-        protected override IStyle Style => style.Value;
 
         protected override void DrawStyled(Context context)
         {
@@ -320,157 +288,124 @@ namespace VL.ImGui.Nodes
 
     /// <summary>A tooltip window with the content, shown where it is drawn (typically while an item is hovered).</summary>
     [NodeId("Tooltip", "ReGui.Widgets.Internal")]
-    sealed class TooltipNode : StyledWidgetNode
+    sealed class TooltipNode : ContentNode
     {
-        readonly Pin<Widget> content;
-        readonly Pin<IStyle> style;
-
         public TooltipNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             style = In<IStyle>();
         }
-
-        protected override IStyle Style => style.Value;
 
         protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.BeginTooltip();
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.EndTooltip(); }
+            DrawContent(context, true, ImGuiNET.ImGui.EndTooltip);
         }
     }
 
     /// <summary>A tooltip with the content while the item drawn before it is hovered.</summary>
     [NodeId("ItemTooltip", "ReGui.Widgets.Internal")]
-    sealed class ItemTooltipNode : StyledWidgetNode
+    sealed class ItemTooltipNode : ContentNode
     {
-        readonly Pin<Widget> content;
-        readonly Pin<IStyle> style;
-
         public ItemTooltipNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             style = In<IStyle>();
         }
-
-        protected override IStyle Style => style.Value;
 
         protected override void DrawStyled(Context context)
         {
             if (!ImGuiNET.ImGui.IsItemHovered())
                 return;
             ImGuiNET.ImGui.BeginTooltip();
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.EndTooltip(); }
+            DrawContent(context, true, ImGuiNET.ImGui.EndTooltip);
         }
     }
 
     /// <summary>The content as one group, so item queries after it see the whole group.</summary>
     [NodeId("Group", "ReGui.Commands.Internal")]
-    sealed class GroupNode : StyledWidgetNode
+    sealed class GroupNode : ContentNode
     {
-        readonly Pin<Widget> content;
-        readonly Pin<IStyle> style;
-
         public GroupNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             style = In<IStyle>();
         }
-
-        protected override IStyle Style => style.Value;
 
         protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.BeginGroup();
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.EndGroup(); }
+            DrawContent(context, true, ImGuiNET.ImGui.EndGroup);
         }
     }
 
     /// <summary>The content indented by the amount (0: ImGui's indent spacing).</summary>
     [NodeId("IndentUnindent", "ReGui.Widgets.Internal")]
-    sealed class IndentUnindentNode : WidgetNode
+    sealed class IndentUnindentNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<float> amount;
 
         public IndentUnindentNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             amount = In(0f);
         }
 
-        protected override void Draw(Context context)
+        protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.Indent(amount.Value);
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.Unindent(amount.Value); }
+            DrawContent(context, true, () => ImGuiNET.ImGui.Unindent(amount.Value));
         }
     }
 
     /// <summary>Draws the content with an item width (in pixels; negative values align to the right edge).</summary>
     [NodeId("SetItemWidth", "ReGui.Widgets.Internal")]
-    sealed class SetItemWidthNode : WidgetNode
+    sealed class SetItemWidthNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<float> width;
 
         public SetItemWidthNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             width = In(0f);
         }
 
-        protected override void Draw(Context context)
+        protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.PushItemWidth(width.Value);
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.PopItemWidth(); }
+            DrawContent(context, true, ImGuiNET.ImGui.PopItemWidth);
         }
     }
 
     /// <summary>Draws the content with text wrapping at the position (0: at the window's right edge; negative: no wrapping).</summary>
     [NodeId("SetTextWrapPosition", "ReGui.Widgets.Internal.Internal")]
     [NodeId("SetTextWrapPosition", "ImGui")]
-    sealed class SetTextWrapPositionNode : WidgetNode
+    sealed class SetTextWrapPositionNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<float> position;
 
         public SetTextWrapPositionNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             position = In(0f);
         }
 
-        protected override void Draw(Context context)
+        protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.PushTextWrapPos(position.Value);
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.PopTextWrapPos(); }
+            DrawContent(context, true, ImGuiNET.ImGui.PopTextWrapPos);
         }
     }
 
     /// <summary>Draws the content under an ID, so equal labels inside differ from the same labels elsewhere.</summary>
     [NodeId("SetIDCore", "ReGui.Commands.Internal")]
-    sealed class SetIDCoreNode : WidgetNode
+    sealed class SetIDCoreNode : ContentNode
     {
-        readonly Pin<Widget> content;
         readonly Pin<string> id;
 
         public SetIDCoreNode(NodeContext context) : base(context)
         {
-            content = In<Widget>();
             id = In("");
         }
 
-        protected override void Draw(Context context)
+        protected override void DrawStyled(Context context)
         {
             ImGuiNET.ImGui.PushID(id.Value ?? "");
-            try { context.Update(content.Value); }
-            finally { ImGuiNET.ImGui.PopID(); }
+            DrawContent(context, true, ImGuiNET.ImGui.PopID);
         }
     }
 
