@@ -160,16 +160,17 @@ namespace VL.ImGui.Nodes
         protected override void Update(Context context) => viewport.Value = ImGuiNET.ImGui.GetMainViewport();
     }
 
-    /// <summary>The position of the next window, in VL units (Inputs[1]), while enabled (Inputs[2]).</summary>
-    [NodeId("SetNextWindowPosition", "ImGui.Commands")]
-    sealed class SetNextWindowPositionNode : ImmediateNode
+    /// <summary>A vector of the next window, in VL units (Inputs[1]), handed to ImGui while enabled (Inputs[2]).</summary>
+    abstract class NextWindowVectorNode : ImmediateNode
     {
-        readonly Pin<Stride.Core.Mathematics.Vector2> position;
+        readonly Pin<Stride.Core.Mathematics.Vector2> vector;
         readonly Pin<bool> enabled;
+        readonly System.Action<System.Numerics.Vector2> set;
 
-        public SetNextWindowPositionNode(NodeContext context) : base(context)
+        protected NextWindowVectorNode(NodeContext context, System.Action<System.Numerics.Vector2> set) : base(context)
         {
-            position = In<Stride.Core.Mathematics.Vector2>();
+            this.set = set;
+            vector = In<Stride.Core.Mathematics.Vector2>();
             enabled = In(true);
             ContextOutput();
         }
@@ -177,28 +178,25 @@ namespace VL.ImGui.Nodes
         protected override void Update(Context context)
         {
             if (enabled.Value)
-                ImGuiNET.ImGui.SetNextWindowPos(ImGuiConversion.FromVLHecto(position.Value));
+                set(ImGuiConversion.FromVLHecto(vector.Value));
         }
     }
 
-    /// <summary>The size of the next window, in VL units (Inputs[1]), while enabled (Inputs[2]).</summary>
-    [NodeId("SetNextWindowSize", "ImGui.Commands")]
-    sealed class SetNextWindowSizeNode : ImmediateNode
+    /// <summary>The position of the next window.</summary>
+    [NodeId("SetNextWindowPosition", "ImGui.Commands")]
+    sealed class SetNextWindowPositionNode : NextWindowVectorNode
     {
-        readonly Pin<Stride.Core.Mathematics.Vector2> size;
-        readonly Pin<bool> enabled;
-
-        public SetNextWindowSizeNode(NodeContext context) : base(context)
+        public SetNextWindowPositionNode(NodeContext context) : base(context, ImGuiNET.ImGui.SetNextWindowPos)
         {
-            size = In<Stride.Core.Mathematics.Vector2>();
-            enabled = In(true);
-            ContextOutput();
         }
+    }
 
-        protected override void Update(Context context)
+    /// <summary>The size of the next window.</summary>
+    [NodeId("SetNextWindowSize", "ImGui.Commands")]
+    sealed class SetNextWindowSizeNode : NextWindowVectorNode
+    {
+        public SetNextWindowSizeNode(NodeContext context) : base(context, ImGuiNET.ImGui.SetNextWindowSize)
         {
-            if (enabled.Value)
-                ImGuiNET.ImGui.SetNextWindowSize(ImGuiConversion.FromVLHecto(size.Value));
         }
     }
 }

@@ -24,45 +24,23 @@ namespace VL.ImGui.Nodes
             Out<Widget>(new StyleWidget(this));
         }
 
-        protected void Color(ImGuiCol col)
+        protected void Color(ImGuiCol col) => Add<Color4>(true, value => ImGuiNET.ImGui.PushStyleColor(col, value.ToNumerics()));
+
+        protected void Vector(ImGuiStyleVar var) => Add<Vector2>(false, value => ImGuiNET.ImGui.PushStyleVar(var, value.ToNumerics()));
+
+        protected void Float(ImGuiStyleVar var) => Add<float>(false, value => ImGuiNET.ImGui.PushStyleVar(var, value));
+
+        /// <summary>Adds an optional input whose value, when set, is pushed by push.</summary>
+        void Add<T>(bool color, Action<T> push)
         {
-            var pin = In<Optional<Color4>>();
-            Add(true, () =>
+            var pin = In<Optional<T>>();
+            pushers.Add(() =>
             {
                 if (!pin.Value.HasValue)
                     return false;
-                ImGuiNET.ImGui.PushStyleColor(col, pin.Value.Value.ToNumerics());
+                push(pin.Value.Value);
                 return true;
             });
-        }
-
-        protected void Vector(ImGuiStyleVar var)
-        {
-            var pin = In<Optional<Vector2>>();
-            Add(false, () =>
-            {
-                if (!pin.Value.HasValue)
-                    return false;
-                ImGuiNET.ImGui.PushStyleVar(var, pin.Value.Value.ToNumerics());
-                return true;
-            });
-        }
-
-        protected void Float(ImGuiStyleVar var)
-        {
-            var pin = In<Optional<float>>();
-            Add(false, () =>
-            {
-                if (!pin.Value.HasValue)
-                    return false;
-                ImGuiNET.ImGui.PushStyleVar(var, pin.Value.Value);
-                return true;
-            });
-        }
-
-        void Add(bool color, Func<bool> push)
-        {
-            pushers.Add(push);
             isColor.Add(color);
         }
 

@@ -9,11 +9,10 @@ using VL.Lib.Reactive;
 namespace VL.ImGui.Widgets
 {
     /// <summary>A popup that opens while its Visible channel is true and sets it to false when ImGui closes it.</summary>
-    public class Popup : Widget
+    public abstract class ChannelPopup<TSelf> : Widget where TSelf : ChannelPopup<TSelf>
     {
         internal Widget Content;
         internal string Label;
-        internal Channel<Vector2> Position;
         internal Channel<bool> Visible;
         internal ImGuiWindowFlags Flags;
         internal IStyle Style;
@@ -22,29 +21,28 @@ namespace VL.ImGui.Widgets
         internal bool ContentIsVisible;
 
         /// <summary>Called before drawing (to take the node's input values) and after it (to hand out what was drawn).</summary>
-        internal Action<Popup> Sync, Drawn;
+        internal Action<TSelf> Sync, Drawn;
 
         internal protected override void UpdateCore(Context context)
         {
-            Sync?.Invoke(this);
+            Sync?.Invoke((TSelf)this);
             try { Draw(context); }
-            finally { Drawn?.Invoke(this); }
+            finally { Drawn?.Invoke((TSelf)this); }
         }
+
+        protected abstract string DefaultLabel { get; }
+
+        /// <summary>Opens the popup first when openNow is true; returns whether ImGui shows it.</summary>
+        protected abstract bool Begin(string id, bool openNow);
 
         void Draw(Context context)
         {
-            var id = string.IsNullOrEmpty(Label) ? "Popup" : Label;
+            var id = string.IsNullOrEmpty(Label) ? DefaultLabel : Label;
             ContentIsVisible = false;
             Style?.Set(context);
             try
             {
-                if (Visible != null && Visible.Value && !ImGuiNET.ImGui.IsPopupOpen(id))
-                {
-                    if (Position != null)
-                        ImGuiNET.ImGui.SetNextWindowPos(Position.Value.ToImGui());
-                    ImGuiNET.ImGui.OpenPopup(id);
-                }
-                if (!ImGuiNET.ImGui.BeginPopup(id, Flags))
+                if (!Begin(id, Visible != null && Visible.Value && !ImGuiNET.ImGui.IsPopupOpen(id)))
                 {
                     if (Visible != null && Visible.Value)
                         Visible.Value = false;
@@ -69,71 +67,53 @@ namespace VL.ImGui.Widgets
         }
     }
 
-    /// <summary>A modal popup with a close button (when a Closing channel is given) that follows its Visible channel.</summary>
-    public class Modal : Widget
+    /// <summary>A popup at the Position channel's value, when one is given.</summary>
+    public class Popup : ChannelPopup<Popup>
     {
-        internal Widget Content;
-        internal string Label;
+        internal Channel<Vector2> Position;
+
+        protected override string DefaultLabel => "Popup";
+
+        protected override bool Begin(string id, bool openNow)
+        {
+            if (openNow)
+            {
+                if (Position != null)
+                    ImGuiNET.ImGui.SetNextWindowPos(Position.Value.ToImGui());
+                ImGuiNET.ImGui.OpenPopup(id);
+            }
+            return ImGuiNET.ImGui.BeginPopup(id, Flags);
+        }
+    }
+
+    /// <summary>A modal popup with a close button (when a Closing channel is given) in the Bounds channel's rectangle, when one is given.</summary>
+    public class Modal : ChannelPopup<Modal>
+    {
         internal Channel<Unit> Closing;
         internal Channel<RectangleF> Bounds;
-        internal Channel<bool> Visible;
-        internal ImGuiWindowFlags Flags;
-        internal IStyle Style;
 
-        internal bool ContentIsVisible, CloseClicked;
+        internal bool CloseClicked;
 
-        internal Action<Modal> Sync, Drawn;
+        protected override string DefaultLabel => "Modal";
 
-        internal protected override void UpdateCore(Context context)
+        protected override bool Begin(string id, bool openNow)
         {
-            Sync?.Invoke(this);
-            try { Draw(context); }
-            finally { Drawn?.Invoke(this); }
-        }
-
-        void Draw(Context context)
-        {
-            var id = string.IsNullOrEmpty(Label) ? "Modal" : Label;
-            ContentIsVisible = CloseClicked = false;
-            Style?.Set(context);
-            try
+            CloseClicked = false;
+            if (openNow)
+                ImGuiNET.ImGui.OpenPopup(id);
+            if (Bounds != null && Bounds.Value.Width > 0 && Bounds.Value.Height > 0)
             {
-                if (Visible != null && Visible.Value && !ImGuiNET.ImGui.IsPopupOpen(id))
-                    ImGuiNET.ImGui.OpenPopup(id);
-                if (Bounds != null && Bounds.Value.Width > 0 && Bounds.Value.Height > 0)
-                {
-                    ImGuiNET.ImGui.SetNextWindowPos(new System.Numerics.Vector2(Bounds.Value.X, Bounds.Value.Y));
-                    ImGuiNET.ImGui.SetNextWindowSize(new System.Numerics.Vector2(Bounds.Value.Width, Bounds.Value.Height));
-                }
-                var open = true;
-                var visible = Closing != null ? ImGuiNET.ImGui.BeginPopupModal(id, ref open, Flags) : NativeCalls.BeginPopupModal(id, Flags);
-                if (!open)
-                {
-                    CloseClicked = true;
-                    Closing.OnNext(Unit.Default);
-                }
-                if (!visible)
-                {
-                    if (Visible != null && Visible.Value)
-                        Visible.Value = false;
-                    return;
-                }
-                try
-                {
-                    ContentIsVisible = true;
-                    if (Visible != null && !Visible.Value)
-                        ImGuiNET.ImGui.CloseCurrentPopup();
-                    context.Update(Content);
-                }
-                finally
-                {
-                    ImGuiNET.ImGui.EndPopup();
-                }
+                ImGuiNET.ImGui.SetNextWindowPos(new System.Numerics.Vector2(Bounds.Value.X, Bounds.Value.Y));
+                ImGuiNET.ImGui.SetNextWindowSize(new System.Numerics.Vector2(Bounds.Value.Width, Bounds.Value.Height));
             }
-            finally
+            var open = true;
+            var visible = Closing != null ? ImGuiNET.ImGui.BeginPopupModal(id, ref open, Flags) : NativeCalls.BeginPopupModal(id, Flags);
+            if (!open)
             {
-                Style?.Reset(context);
+                CloseClicked = true;
+                Closing.OnNext(Unit.Default);
             }
+            return visible;
         }
     }
 
