@@ -25,17 +25,13 @@ namespace VL.Skia
             => Input != null && Input.Notify(notification, caller);
     }
 
-    /// <summary>Renders its input in a space transformed by a matrix (child world to parent world).</summary>
-    public class TransformUpstream : LayerWrapper
+    /// <summary>A wrapper that renders its input and passes notifications to it with the transformation of the inner caller.</summary>
+    public abstract class SpaceUpstream : LayerWrapper
     {
-        SKMatrix matrix = SKMatrix.Identity;
+        /// <summary>Maps the input's bounds to the caller's space.</summary>
+        protected abstract SKMatrix BoundsMatrix { get; }
 
-        public void Update(ILayer input, SKMatrix transformation, out ILayer output)
-        {
-            Input = input;
-            matrix = transformation;
-            output = this;
-        }
+        protected abstract CallerInfo Inner(CallerInfo caller);
 
         public override RectangleF? Bounds
         {
@@ -45,11 +41,9 @@ namespace VL.Skia
                 if (b == null)
                     return null;
                 var r = b.Value;
-                return Conversions.ToRectangleF(matrix.MapRect(Conversions.ToSKRect(ref r)));
+                return Conversions.ToRectangleF(BoundsMatrix.MapRect(Conversions.ToSKRect(ref r)));
             }
         }
-
-        CallerInfo Inner(CallerInfo caller) => caller.WithTransformation(caller.Transformation.PreConcat(matrix));
 
         public override void Render(CallerInfo caller)
         {
@@ -70,49 +64,38 @@ namespace VL.Skia
         }
     }
 
+    /// <summary>Renders its input in a space transformed by a matrix (child world to parent world).</summary>
+    public class TransformUpstream : SpaceUpstream
+    {
+        SKMatrix matrix = SKMatrix.Identity;
+
+        public void Update(ILayer input, SKMatrix transformation, out ILayer output)
+        {
+            Input = input;
+            matrix = transformation;
+            output = this;
+        }
+
+        protected override SKMatrix BoundsMatrix => matrix;
+
+        protected override CallerInfo Inner(CallerInfo caller) => caller.WithTransformation(caller.Transformation.PreConcat(matrix));
+    }
+
     /// <summary>A wrapper that places its input in a space of its own, computed from the caller's viewport.</summary>
-    public abstract class SetSpaceUpstreamBase : LayerWrapper
+    public abstract class SetSpaceUpstreamBase : SpaceUpstream
     {
         /// <summary>The space matrix (world to pixels) of the last render or notification.</summary>
         public SKMatrix Transformation { get; private set; } = SKMatrix.Identity;
 
         protected abstract SKMatrix ComputeSpace(SKRect viewport);
 
-        CallerInfo Inner(CallerInfo caller)
+        protected override CallerInfo Inner(CallerInfo caller)
         {
             Transformation = ComputeSpace(caller.ViewportBounds);
             return caller.WithTransformation(Transformation);
         }
 
-        public override RectangleF? Bounds
-        {
-            get
-            {
-                var b = Input?.Bounds;
-                if (b == null)
-                    return null;
-                var r = b.Value;
-                return Conversions.ToRectangleF(Transformation.MapRect(Conversions.ToSKRect(ref r)));
-            }
-        }
-
-        public override void Render(CallerInfo caller)
-        {
-            if (Input == null)
-                return;
-            var inner = Inner(caller);
-            inner.Canvas?.SetMatrix(inner.Transformation);
-            Input.Render(inner);
-            caller.Canvas?.SetMatrix(caller.Transformation);
-        }
-
-        public override bool Notify(INotification notification, CallerInfo caller)
-        {
-            if (Input == null)
-                return false;
-            var inner = Inner(caller);
-            return Input.Notify(notification.WithTransformation(inner.Transformation), inner);
-        }
+        protected override SKMatrix BoundsMatrix => Transformation;
 
         /// <summary>Scale and origin (in pixels) to matrix.</summary>
         protected static SKMatrix Space(float scaleX, float scaleY, float originX, float originY)
