@@ -35,14 +35,7 @@ namespace VL.Lib.Primitive.CacheRegion
         public bool InputsChanged(TInputs newInputs) => !hasRun || !EqualityComparer<TInputs>.Default.Equals(inputs, newInputs);
 
         /// <summary>Disposes every disposable item of the held outputs.</summary>
-        public void DisposeOutputs()
-        {
-            if (Outputs is ITuple tuple)
-                for (int i = 0; i < tuple.Length; i++)
-                    CompilationHelper.SafeDispose(tuple[i]);
-            else
-                CompilationHelper.SafeDispose(Outputs);
-        }
+        public void DisposeOutputs() => CachedOutputs.Dispose(Outputs);
 
         /// <summary>Records a run of the region body. In an immutable context a new manager is returned.</summary>
         public Manager<TInputs, TOutputs> Update(TInputs newInputs, bool isImmutable, bool disposeOutputs, object state, TOutputs outputs)
@@ -68,6 +61,20 @@ namespace VL.Lib.Primitive.CacheRegion
             CompilationHelper.SafeDispose(State);
             if (disposeOutputs)
                 DisposeOutputs();
+        }
+    }
+
+    /// <summary>Disposal of cached outputs, shared with VL.AppServices' CacheManager.</summary>
+    static class CachedOutputs
+    {
+        /// <summary>Disposes the disposable items of the outputs (a value tuple's items or the outputs themselves).</summary>
+        public static void Dispose(object outputs)
+        {
+            if (outputs is ITuple tuple)
+                for (int i = 0; i < tuple.Length; i++)
+                    CompilationHelper.SafeDispose(tuple[i]);
+            else
+                CompilationHelper.SafeDispose(outputs);
         }
     }
 }

@@ -2,7 +2,7 @@
 // the outputs computed for the last inputs, so a node recomputes only when its inputs change.
 using System;
 using System.Collections.Generic;
-using VL.Core;
+using VL.Lib.Primitive.CacheRegion;
 
 namespace VL.AppServices.CompilerServices.Intrinsics
 {
@@ -23,14 +23,7 @@ namespace VL.AppServices.CompilerServices.Intrinsics
         public bool InputsChanged(TInputs newInputs) => !hasInputs || !EqualityComparer<TInputs>.Default.Equals(inputs, newInputs);
 
         /// <summary>Disposes the disposable items of the cached outputs (a value tuple's items or the outputs themselves).</summary>
-        public void DisposeOutputs()
-        {
-            if (Outputs is System.Runtime.CompilerServices.ITuple tuple)
-                for (int i = 0; i < tuple.Length; i++)
-                    CompilationHelper.SafeDispose(tuple[i]);
-            else
-                CompilationHelper.SafeDispose(Outputs);
-        }
+        public void DisposeOutputs() => CachedOutputs.Dispose(Outputs);
 
         /// <summary>Stores the inputs and new outputs (disposeOutputs: the cache disposes them when it is disposed); in an
         /// immutable context a new cache holds them.</summary>
