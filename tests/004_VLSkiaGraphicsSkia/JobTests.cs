@@ -18,28 +18,32 @@ using _VL_Skia_.Graphics.Skia.Paint;
 
 namespace Tests.VLSkiaGraphicsSkia
 {
-    public class JobTests : IDisposable
+    /// <summary>What the job tests of the part share: a current service registry, a colored paint and an offscreen render.</summary>
+    public abstract class SkiaJobTest : IDisposable
     {
-        static NodeContext Ctx => NodeContext.Default;
+        protected static NodeContext Ctx => NodeContext.Default;
 
         // Nodes capture the current service registry when they update, as they do under the app host.
         readonly ServiceRegistry.CurrentSubscription registry = ServiceRegistry.Global.MakeCurrentIfNone();
 
         public void Dispose() => registry.Dispose();
 
-        static SkiaPaint_R Colored(float r, float g, float b)
+        protected static SkiaPaint_R Colored(float r, float g, float b)
         {
             SetColor_ErmwE010oOSLqOYWImAOgN.Create(Ctx).Update(SkiaPaint_R.CreateDefault(), new Color4(r, g, b, 1), out var paint);
             return paint;
         }
 
         /// <summary>Renders a layer offscreen (100x100, normalized space, black background) through the part's renderer node.</summary>
-        static SKBitmap Render(ILayer layer, int w = 100, int h = 100)
+        protected static SKBitmap Render(ILayer layer)
         {
-            var renderer = Renderer_OffScreen_RLWydv6sROHOoNyUFt170X.Create(Ctx);
-            renderer.Update(layer, new Color4(0, 0, 0, 1), true, CommonSpace.Normalized, w, h, VL.Lib.IO.Mouse.Empty, VL.Lib.IO.Keyboard.Empty, true, out var image);
+            Renderer_OffScreen_RLWydv6sROHOoNyUFt170X.Create(Ctx).Update(layer, new Color4(0, 0, 0, 1), true, CommonSpace.Normalized, 100, 100, VL.Lib.IO.Mouse.Empty, VL.Lib.IO.Keyboard.Empty, true, out var image);
             return SKBitmap.FromImage(image);
         }
+    }
+
+    public class JobTests : SkiaJobTest
+    {
 
         [Fact]
         public void OffscreenRendererDrawsAGroupOfShapes()

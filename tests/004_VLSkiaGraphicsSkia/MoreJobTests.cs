@@ -13,30 +13,12 @@ using _VL_Skia_.Graphics.Skia.Paint;
 
 namespace Tests.VLSkiaGraphicsSkia
 {
-    public class MoreJobTests : IDisposable
+    public class MoreJobTests : SkiaJobTest
     {
-        static NodeContext Ctx => NodeContext.Default;
-
-        readonly ServiceRegistry.CurrentSubscription registry = ServiceRegistry.Global.MakeCurrentIfNone();
-
-        public void Dispose() => registry.Dispose();
-
-        static SkiaPaint_R Colored(float r, float g, float b)
-        {
-            SetColor_ErmwE010oOSLqOYWImAOgN.Create(Ctx).Update(SkiaPaint_R.CreateDefault(), new Color4(r, g, b, 1), out var paint);
-            return paint;
-        }
-
         static ILayer Square(float x, float y, float size, SkiaPaint_R paint)
         {
             Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.Create(Ctx).Update(new Vector2(x, y), new Vector2(size, size), RectangleAnchor.Center, paint, true, out var layer);
             return layer;
-        }
-
-        static SKBitmap Render(ILayer layer)
-        {
-            Renderer_OffScreen_RLWydv6sROHOoNyUFt170X.Create(Ctx).Update(layer, new Color4(0, 0, 0, 1), true, CommonSpace.Normalized, 100, 100, VL.Lib.IO.Mouse.Empty, VL.Lib.IO.Keyboard.Empty, true, out var image);
-            return SKBitmap.FromImage(image);
         }
 
         [Fact]
