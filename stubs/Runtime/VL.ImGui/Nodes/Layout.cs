@@ -75,19 +75,10 @@ namespace VL.ImGui.Nodes
     }
 
     [NodeId("SetWidth", "ImGui")]
-    sealed class SetWidthNode : ContentNode
+    sealed class SetWidthNode : PushPopNode<float>
     {
-        readonly Pin<float> width;
-
-        public SetWidthNode(NodeContext context) : base(context)
+        public SetWidthNode(NodeContext context) : base(context, 100f, ImGuiNET.ImGui.PushItemWidth, _ => ImGuiNET.ImGui.PopItemWidth())
         {
-            width = In(100f);
-        }
-
-        protected override void DrawStyled(Context context)
-        {
-            ImGuiNET.ImGui.PushItemWidth(width.Value);
-            DrawContent(context, true, ImGuiNET.ImGui.PopItemWidth);
         }
     }
 

@@ -336,76 +336,60 @@ namespace VL.ImGui.Nodes
         }
     }
 
-    /// <summary>The content indented by the amount (0: ImGui's indent spacing).</summary>
-    [NodeId("IndentUnindent", "ReGui.Widgets.Internal")]
-    sealed class IndentUnindentNode : ContentNode
+    /// <summary>Draws the content between a push of the value on Inputs[1] and the matching pop.</summary>
+    abstract class PushPopNode<T> : ContentNode
     {
-        readonly Pin<float> amount;
+        readonly Pin<T> value;
+        readonly Action<T> push, pop;
 
-        public IndentUnindentNode(NodeContext context) : base(context)
+        protected PushPopNode(NodeContext context, T defaultValue, Action<T> push, Action<T> pop) : base(context)
         {
-            amount = In(0f);
+            value = In(defaultValue);
+            this.push = push;
+            this.pop = pop;
         }
 
         protected override void DrawStyled(Context context)
         {
-            ImGuiNET.ImGui.Indent(amount.Value);
-            DrawContent(context, true, () => ImGuiNET.ImGui.Unindent(amount.Value));
+            push(value.Value);
+            DrawContent(context, true, () => pop(value.Value));
+        }
+    }
+
+    /// <summary>The content indented by the amount (0: ImGui's indent spacing).</summary>
+    [NodeId("IndentUnindent", "ReGui.Widgets.Internal")]
+    sealed class IndentUnindentNode : PushPopNode<float>
+    {
+        public IndentUnindentNode(NodeContext context) : base(context, 0f, ImGuiNET.ImGui.Indent, ImGuiNET.ImGui.Unindent)
+        {
         }
     }
 
     /// <summary>Draws the content with an item width (in pixels; negative values align to the right edge).</summary>
     [NodeId("SetItemWidth", "ReGui.Widgets.Internal")]
-    sealed class SetItemWidthNode : ContentNode
+    sealed class SetItemWidthNode : PushPopNode<float>
     {
-        readonly Pin<float> width;
-
-        public SetItemWidthNode(NodeContext context) : base(context)
+        public SetItemWidthNode(NodeContext context) : base(context, 0f, ImGuiNET.ImGui.PushItemWidth, _ => ImGuiNET.ImGui.PopItemWidth())
         {
-            width = In(0f);
-        }
-
-        protected override void DrawStyled(Context context)
-        {
-            ImGuiNET.ImGui.PushItemWidth(width.Value);
-            DrawContent(context, true, ImGuiNET.ImGui.PopItemWidth);
         }
     }
 
     /// <summary>Draws the content with text wrapping at the position (0: at the window's right edge; negative: no wrapping).</summary>
     [NodeId("SetTextWrapPosition", "ReGui.Widgets.Internal.Internal")]
     [NodeId("SetTextWrapPosition", "ImGui")]
-    sealed class SetTextWrapPositionNode : ContentNode
+    sealed class SetTextWrapPositionNode : PushPopNode<float>
     {
-        readonly Pin<float> position;
-
-        public SetTextWrapPositionNode(NodeContext context) : base(context)
+        public SetTextWrapPositionNode(NodeContext context) : base(context, 0f, ImGuiNET.ImGui.PushTextWrapPos, _ => ImGuiNET.ImGui.PopTextWrapPos())
         {
-            position = In(0f);
-        }
-
-        protected override void DrawStyled(Context context)
-        {
-            ImGuiNET.ImGui.PushTextWrapPos(position.Value);
-            DrawContent(context, true, ImGuiNET.ImGui.PopTextWrapPos);
         }
     }
 
     /// <summary>Draws the content under an ID, so equal labels inside differ from the same labels elsewhere.</summary>
     [NodeId("SetIDCore", "ReGui.Commands.Internal")]
-    sealed class SetIDCoreNode : ContentNode
+    sealed class SetIDCoreNode : PushPopNode<string>
     {
-        readonly Pin<string> id;
-
-        public SetIDCoreNode(NodeContext context) : base(context)
+        public SetIDCoreNode(NodeContext context) : base(context, "", id => ImGuiNET.ImGui.PushID(id ?? ""), _ => ImGuiNET.ImGui.PopID())
         {
-            id = In("");
-        }
-
-        protected override void DrawStyled(Context context)
-        {
-            ImGuiNET.ImGui.PushID(id.Value ?? "");
-            DrawContent(context, true, ImGuiNET.ImGui.PopID);
         }
     }
 
