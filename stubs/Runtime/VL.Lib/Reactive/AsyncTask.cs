@@ -1,6 +1,5 @@
 // Stand-in for VL.Lib.Reactive.AsyncTask (outside runtime, written from the callers): runs a stateful step on a worker thread when triggered and pushes each result.
 using System;
-using System.Reactive.Subjects;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -8,7 +7,9 @@ namespace VL.Lib.Reactive
 {
     public sealed class AsyncTask<T> : IDisposable
     {
-        readonly Subject<T> results = new Subject<T>();
+        // A result pushed before Results has a subscriber (the callers subscribe their HoldLatest only
+        // after Update started the run) is handed to the next subscriber.
+        readonly HandOverSubject<T> results = new HandOverSubject<T>();
         readonly object gate = new object();
         object state;
         bool hasState;

@@ -1,7 +1,5 @@
 // Stand-in for VL.Lib.Reactive's ForEach and ForEachKeep (outside runtime, written from the callers): run a per-value function with a kept state on each value an observable pushes.
 using System;
-using System.Reactive.Linq;
-using System.Reactive.Subjects;
 
 namespace VL.Lib.Reactive
 {
@@ -13,39 +11,17 @@ namespace VL.Lib.Reactive
     public class ForEach<TState, TIn, TOut> : IDisposable
     {
         readonly object gate = new object();
-        readonly Subject<TOut> output = new Subject<TOut>();
+        // A result pushed before Output has a subscriber (ImageLoadTask subscribes its HoldLatest
+        // only after this already runs on a background thread) is handed to the next subscriber.
+        readonly HandOverSubject<TOut> output = new HandOverSubject<TOut>();
         IObservable<TIn> source;
         IDisposable subscription;
         Func<TState> create;
         Func<TState, TIn, Tuple<TState, TOut>> update;
         TState state;
         bool hasState;
-        // A result pushed before Output has any subscriber (ImageLoadTask subscribes its HoldLatest
-        // only after this already runs on a background thread) is kept for the first subscriber.
-        bool subscribed, hasPending;
-        TOut pending;
 
-        public ForEach()
-        {
-            Output = Observable.Create<TOut>(observer =>
-            {
-                lock (gate)
-                {
-                    var subscription = output.Subscribe(observer);
-                    if (!subscribed)
-                    {
-                        subscribed = true;
-                        if (hasPending)
-                            observer.OnNext(pending);
-                        hasPending = false;
-                        pending = default;
-                    }
-                    return subscription;
-                }
-            });
-        }
-
-        public IObservable<TOut> Output { get; }
+        public IObservable<TOut> Output => output;
 
         public ForEach<TState, TIn, TOut> Update(IObservable<TIn> source, bool reset, Func<TState> create, Func<TState, TIn, Tuple<TState, TOut>> update)
         {
@@ -67,7 +43,7 @@ namespace VL.Lib.Reactive
 
         void OnNext(TIn value)
         {
-            TOut result;
+            // Pushed under the same lock as the state, so results leave in the order of their states.
             lock (gate)
             {
                 if (!hasState)
@@ -77,15 +53,8 @@ namespace VL.Lib.Reactive
                 }
                 var t = update(state, value);
                 state = t.Item1;
-                result = t.Item2;
-                if (!subscribed)
-                {
-                    pending = result;
-                    hasPending = true;
-                    return;
-                }
+                output.OnNext(t.Item2);
             }
-            output.OnNext(result);
         }
 
         void ResetState()
