@@ -44,14 +44,3 @@ namespace Stride.Core.DataSerializers
         }
     }
 }
-
-namespace Stride.Core
-{
-    /// <summary>
-    /// Marker attribute specifying that the module has already been post-processed by the Serialization Factory generator tool.
-    /// </summary>
-    [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
-    public class AssemblyProcessedAttribute : Attribute
-    {
-    }
-}

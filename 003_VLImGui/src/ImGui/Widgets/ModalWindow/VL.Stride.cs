@@ -90,10 +90,3 @@ namespace Stride.Core.DataSerializers
         }
     }
 }
-namespace Stride.Core
-{
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    public class AssemblyProcessedAttribute: global::System.Attribute
-    {
-    }
-}
