@@ -1,6 +1,5 @@
 // Stand-in for VL.Lib.Reactive's ForEach and ForEachKeep (outside runtime, written from the callers): run a per-value function with a kept state on each value an observable pushes.
 using System;
-using System.Reactive.Subjects;
 
 namespace VL.Lib.Reactive
 {
@@ -12,7 +11,9 @@ namespace VL.Lib.Reactive
     public class ForEach<TState, TIn, TOut> : IDisposable
     {
         readonly object gate = new object();
-        readonly Subject<TOut> output = new Subject<TOut>();
+        // A result pushed before Output has a subscriber (ImageLoadTask subscribes its HoldLatest
+        // only after this already runs on a background thread) is handed to the next subscriber.
+        readonly HandOverSubject<TOut> output = new HandOverSubject<TOut>();
         IObservable<TIn> source;
         IDisposable subscription;
         Func<TState> create;
@@ -42,7 +43,7 @@ namespace VL.Lib.Reactive
 
         void OnNext(TIn value)
         {
-            TOut result;
+            // Pushed under the same lock as the state, so results leave in the order of their states.
             lock (gate)
             {
                 if (!hasState)
@@ -52,9 +53,8 @@ namespace VL.Lib.Reactive
                 }
                 var t = update(state, value);
                 state = t.Item1;
-                result = t.Item2;
+                output.OnNext(t.Item2);
             }
-            output.OnNext(result);
         }
 
         void ResetState()
