@@ -72,6 +72,22 @@ namespace Tests.CoreLibBasics
         }
 
         [Fact]
+        public void FileDownloader_MalformedAddress_EndsNotCompleted_WithoutException()
+        {
+            var file = TempFile();
+            var node = FileDownloader_HILqQAlF0eSQWHcn3yT1A4.Create(NodeContext.Default);
+            node = node.Update(null, "not a url", new Path(file), true, out var progress, out var canceled, out var completed);
+            for (int i = 0; i < 10; i++)
+            {
+                Thread.Sleep(20);
+                node = node.Update(null, "not a url", new Path(file), false, out progress, out canceled, out completed);
+                Assert.False(completed);
+            }
+            Assert.False(File.Exists(file));
+            ((IDisposable)node).Dispose();
+        }
+
+        [Fact]
         public void FileDownloader_Cancel_ReportsCanceled_AndLeavesNoFile()
         {
             var file = TempFile();

@@ -82,10 +82,10 @@ namespace Tests.CoreLibBasics
             Assert.All(point, v => Assert.Contains(v, input));
             ResampleRepeat_HcOO13xjH07QObifcX5etq<Spread<float>, float>.Create(Ctx).Update<__AdaptiveImplementations__CsYvmiCXzFgMbCg5YvFjkW>(input, 6, out var repeat, out _);
             Assert.Equal(6, repeat.Count);
-            ResampleHermite_E3rKHEXR5BEOguuIPaowVl<float>.Create(Ctx).Update<Spread<float>, __AdaptiveImplementations__CsYvmiCXzFgMbCg5YvFjkW>(input, 0, 0, 7, out var hermite, out _);
-            // the Hermite node stops one sample short of Count (it never reaches the last input)
-            Assert.Equal(6, hermite.Count);
-            Assert.Equal(0f, hermite[0], 4);
+            ResampleHermite_E3rKHEXR5BEOguuIPaowVl<float>.Create(Ctx).Update<Spread<float>, __AdaptiveImplementations__CsYvmiCXzFgMbCg5YvFjkW>(Spread<float>.From(new[] { 1f, 5f, 3f, 9f }), 0, 0, 7, out var hermite, out _);
+            Assert.Equal(7, hermite.Count);
+            Assert.Equal(1f, hermite[0], 4);
+            Assert.Equal(9f, hermite[6], 4);
             ResampleBSpline_Oyxv30P5EeJOlRy2CvOyJW<Spread<float>, float>.Create(Ctx).Update<__AdaptiveImplementations__CsYvmiCXzFgMbCg5YvFjkW>(input, false, 9, out var bspline, out _);
             Assert.Equal(9, bspline.Count);
             Assert.True(bspline.Zip(bspline.Skip(1), (x, y) => y >= x).All(up => up));

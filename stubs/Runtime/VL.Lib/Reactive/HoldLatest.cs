@@ -18,7 +18,7 @@ namespace VL.Lib.Reactive
             value = initial;
         }
 
-        /// <summary>Subscribes to <paramref name="source"/> when it is a new instance; reset subscribes again and goes back to the initial value.</summary>
+        /// <summary>Subscribes to <paramref name="source"/> when it is a new instance; reset subscribes again and goes back to the initial value. Errors are ignored here.</summary>
         public HoldLatest<T> Update(IObservable<T> source, bool reset)
         {
             if (reset)
@@ -31,7 +31,8 @@ namespace VL.Lib.Reactive
             {
                 subscription?.Dispose();
                 this.source = source;
-                subscription = source?.Subscribe(OnNext);
+                // Errors are left to the nodes that watch for them (HoldLatestError).
+                subscription = source?.Subscribe(OnNext, _ => { });
             }
             return this;
         }

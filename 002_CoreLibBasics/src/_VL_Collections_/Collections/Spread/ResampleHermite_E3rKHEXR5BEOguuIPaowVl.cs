@@ -41,7 +41,7 @@ namespace _VL_Collections_.Collections.Spread
         
         
         /// <summary>
-        /// Count_In drives the loop bound as Count_In - 1. With Count_In of 1 or less the loop
+        /// Count_In drives the loop bound: Count_In samples. With Count_In of 0 or less the loop
         /// never runs, and both outputs are empty. Interval_Out gives each sample's fractional
         /// position in input-index space.
         /// </summary>
@@ -88,9 +88,9 @@ namespace _VL_Collections_.Collections.Spread
                 _VL_Collections_.Collections.Interfaces.IReadOnlyList.Advanced._Operations_.Count(__p_gMe0krxLdjuPwnfvlI1ciH_, out var _, out var count);
                 // This is the step between samples in input-index units. For example, 5 inputs and
                 // Count_In 9 give a step of (5 - 1) / (9 - 1) = 0.5, so the positions are 0, 0.5,
-                // ..., 3.5. When Count_In is 1, the divisor is 0 and the step is not finite, but
-                // the loop then runs zero times.
-                var invNegCount = count.Dec() / (float)__cache_gIRCiIPpVMuLBZNjgg5svb_negCount;
+                // ..., 4. When Count_In is 1, the divisor is kept at 1, so the one sample is the
+                // first input.
+                var invNegCount = count.Dec() / (float)__cache_gIRCiIPpVMuLBZNjgg5svb_negCount.Max(1);
                 T __cp___O8SztBVzCmOZm_LBNWrNO_;
                 __adaptiver__.CreateDefault(out __cp___O8SztBVzCmOZm_LBNWrNO_);
                 // The fallback value only matters for an empty input, where it becomes the "last"
@@ -122,9 +122,9 @@ namespace _VL_Collections_.Collections.Spread
                 VL.Lib.Collections.Spread<float> intervals;
                 try
                 {
-                    // Iterates Count_In - 1 times. The largest position reached is (Count_In - 2)
-                    // * step, which is below count - 1.
-                    for (var i = 0; i < __cache_gIRCiIPpVMuLBZNjgg5svb_negCount; i++)
+                    // Iterates Count_In times. The largest position reached is (Count_In - 1)
+                    // * step, which is count - 1, the last input.
+                    for (var i = 0; i <= __cache_gIRCiIPpVMuLBZNjgg5svb_negCount; i++)
                     {
                         var floatIndex = i * invNegCount;
                         // Splits the position into an integer lower index and a 0..1 fraction. For
