@@ -89,6 +89,17 @@ namespace Tests.VLSkiaGraphicsSkia
         }
 
         [Fact]
+        public void RadialGradientWithoutPositionsSpreadsItsColoursEvenly()
+        {
+            _VL_Skia_.Graphics.Skia.Paint.Shaders.RadialGradient_BOrmA1qSDgENdFC2PtyaEF.Create(Ctx).Update(new Vector2(), 1,
+                Spread<Color4>.From(new[] { new Color4(1, 0, 0, 1), new Color4(0, 1, 0, 1), new Color4(0, 0, 1, 1) }), Spread<float>.Empty, Matrix.Identity, SKShaderTileMode.Clamp, out var gradient);
+            SetShader_HaUZB0OOWJZP67JvPLHLQI.Create(Ctx).Update(SkiaPaint_R.CreateDefault(), gradient, out var shaded);
+            var bitmap = Render(Square(0, 0, 2, shaded));
+            // Red at the centre, green at half the radius, blue at the radius.
+            Assert.True(bitmap.GetPixel(50, 50).Red > 240 && bitmap.GetPixel(74, 50).Green > 240 && bitmap.GetPixel(99, 50).Blue > 240);
+        }
+
+        [Fact]
         public void TrimPathEffectShortensAStroke()
         {
             _VL_Skia_.Graphics.Skia.Paint.PathEffects.Advanced.Trim_MVjsa6BJScxLCdNHYvR4iN.Create(Ctx).Update(0, 0.5f, SKTrimPathEffectMode.Normal, out var trim);
