@@ -100,6 +100,16 @@ namespace Tests.VLSkiaGraphicsSkia
         }
 
         [Fact]
+        public void ContrastSpreadsChannelsAroundMidGrey()
+        {
+            // (c - 0.5) * 2 + 0.5: 0.25 becomes 0, 0.5 stays, 0.75 becomes 1.
+            _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Contrast_QsekEnsFoH4N9ge8RH7cFT.Create(Ctx).Update(2, out var contrast);
+            SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(Ctx).Update(Colored(0.25f, 0.5f, 0.75f), contrast, out var filtered);
+            var c = Render(Square(0, 0, 2, filtered)).GetPixel(50, 50);
+            Assert.True(c.Red <= 2 && Math.Abs(c.Green - 128) <= 2 && c.Blue >= 253, c.ToString());
+        }
+
+        [Fact]
         public void TrimPathEffectShortensAStroke()
         {
             _VL_Skia_.Graphics.Skia.Paint.PathEffects.Advanced.Trim_MVjsa6BJScxLCdNHYvR4iN.Create(Ctx).Update(0, 0.5f, SKTrimPathEffectMode.Normal, out var trim);
