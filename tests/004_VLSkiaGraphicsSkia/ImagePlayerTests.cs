@@ -95,6 +95,30 @@ namespace Tests.VLSkiaGraphicsSkia
         }
 
         [Fact]
+        public void FrameBasedPlayerShowsEveryFrameUpToTheLoopEnd()
+        {
+            var dir = MakeSequence();
+            File.Delete(IOPath.Combine(dir, "3.png"));
+            var player = ImagePlayer_FrameBased_Skia_GfDdGDb87UaLOuIfe1qf1z.Create(NodeContext.Default);
+            try
+            {
+                // 3 files: the loop ends at index 2, the last file (Loop To -1) or as given (2); input 3 wraps to 0.
+                foreach (var (input, loopTo, expected) in new[] { (0, -1, 0), (1, -1, 1), (2, -1, 2), (3, -1, 0), (2, 2, 2) })
+                {
+                    SKImage image = null;
+                    for (int i = 0; i < 300 && Pixel(image) != FrameColors[expected]; i++, Thread.Sleep(10))
+                        player = player.Update(new VL.Lib.IO.Path(dir), "*.png", false, null, input, 0, loopTo, VL.Lib.Collections.Spread<int>.Empty, 0, 1, 2, out image, out _, out _, out _);
+                    Assert.Equal(FrameColors[expected], Pixel(image));
+                }
+            }
+            finally
+            {
+                player.Dispose();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void SyncedPlayerFollowsTheServersTimeAndControls()
         {
             var dir = MakeSequence();

@@ -80,11 +80,11 @@ namespace _CoreLibBasics_.Math.Ranges.Generic.Advanced
         public static void Clamp_UnitRange<T, AdM>(T Input_In, out T Output_Out) where AdM : struct
             => Clamp<T, AdM>(Input_In, _CoreLibBasics_.Math.Numbers.FromDouble<T>(0), _CoreLibBasics_.Math.Numbers.FromDouble<T>(1), out Output_Out);
 
-        /// <summary>Input wrapped into [Minimum, Maximum): the range repeats.</summary>
+        /// <summary>Input wrapped into [Minimum, Maximum] for whole numbers, [Minimum, Maximum) for float and double: the range repeats.</summary>
         public static void Wrap<T, AdM>(T Input_In, T Minimum_In, T Maximum_In, ref T Output_Out) where AdM : struct
         {
             double x = _CoreLibBasics_.Math.Numbers.ToDouble(Input_In), min = _CoreLibBasics_.Math.Numbers.ToDouble(Minimum_In), max = _CoreLibBasics_.Math.Numbers.ToDouble(Maximum_In);
-            var range = max - min;
+            var range = max - min + (typeof(T) == typeof(float) || typeof(T) == typeof(double) ? 0 : 1);
             Output_Out = range == 0 ? Minimum_In : _CoreLibBasics_.Math.Numbers.FromDouble<T>(min + (((x - min) % range) + range) % range);
         }
 
