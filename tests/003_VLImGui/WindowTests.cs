@@ -16,10 +16,19 @@ namespace Tests.VLImGui
             {
                 var window = _VL_ImGui_.ImGui.Immediate.Window_J1FTwixqh0pOzL8ypR7p56.Create(NodeContext.Default);
                 var seen = "";
-                var region = ImGuiFrame.Region(c => seen = $"{ImGui.GetWindowPos()} {ImGui.GetWindowSize()}");
+                var top = new System.Collections.Generic.List<float>();
+                var region = ImGuiFrame.Region(c =>
+                {
+                    seen = $"{ImGui.GetWindowPos()} {ImGui.GetWindowSize()}";
+                    top.Add(ImGui.GetCursorPosY());
+                });
                 frame.Frame(() => window = window.Update(frame.Context, region, "Tool", false, false, new RectangleF(20, 30, 200, 100), true, null, ImGuiWindowFlags.None, out _, out var closing));
 
                 Assert.Equal($"{new System.Numerics.Vector2(20, 30)} {new System.Numerics.Vector2(200, 100)}", seen);
+
+                // The MenuBar flag without menu widgets: an empty menu bar above the content.
+                frame.Frame(() => window = window.Update(frame.Context, region, "Tool", false, false, new RectangleF(20, 30, 200, 100), true, null, ImGuiWindowFlags.MenuBar, out _, out var closing));
+                Assert.True(top[1] > top[0]);
             }
         }
 

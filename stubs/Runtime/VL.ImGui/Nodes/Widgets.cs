@@ -41,8 +41,8 @@ namespace VL.ImGui.Nodes
         protected override void Draw(Context context)
         {
             var windowFlags = flags.Value;
-            var menuWidgets = menu.Value?.Where(w => w != null).ToList();
-            if (menuWidgets != null && menuWidgets.Count > 0)
+            var menuWidgets = (menu.Value ?? Enumerable.Empty<Widget>()).Where(w => w != null).ToList();
+            if (menuWidgets.Count > 0)
                 windowFlags |= ImGuiWindowFlags.MenuBar;
             if (fullscreen.Value)
             {
@@ -64,6 +64,7 @@ namespace VL.ImGui.Nodes
             {
                 if (visible)
                 {
+                    // With the MenuBar flag but no menu widgets the bar stays empty.
                     if ((windowFlags & ImGuiWindowFlags.MenuBar) != 0 && ImGuiNET.ImGui.BeginMenuBar())
                     {
                         foreach (var m in menuWidgets)
