@@ -35,6 +35,27 @@ namespace Tests.VLImGui
         }
 
         [Fact]
+        public void Table_P_runs_its_region_in_a_table_of_the_column_count()
+        {
+            using (var frame = new ImGuiFrame())
+            {
+                var table = _VL_ImGui_.ImGui.Widgets.Table_P.Create(NodeContext.Default);
+                var cells = new System.Collections.Generic.List<string>();
+                var region = ImGuiFrame.Region(c =>
+                {
+                    for (int i = 0; i < 3; i++)
+                    {
+                        ImGui.TableNextColumn();
+                        cells.Add($"column {ImGui.TableGetColumnIndex()} row {ImGui.TableGetRowIndex()}");
+                    }
+                });
+                frame.InWindow(c => table = table.Update(region, c, "table", 2, default, 0, null, ImGuiTableFlags.Borders, out _));
+
+                Assert.Equal(new[] { "column 0 row 0", "column 1 row 0", "column 0 row 1" }, cells);
+            }
+        }
+
+        [Fact]
         public void Without_header_the_cells_start_in_the_first_row_and_follow_a_new_column_count()
         {
             using (var frame = new ImGuiFrame())

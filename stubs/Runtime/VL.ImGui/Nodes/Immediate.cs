@@ -55,9 +55,9 @@ namespace VL.ImGui.Nodes
         }
     }
 
-    /// <summary>A table with Count columns whose body (column descriptions, header and cells) is the widget on Inputs[2].</summary>
-    [NodeId("TableCore", "ImGui.Widgets.Internal.Immediate")]
-    sealed class TableCoreNode : ImmediateNode
+    /// <summary>The inputs of a table, in the order both TableCore nodes take them: column count, the body (column
+    /// descriptions, header and cells), label, size, inner width and flags.</summary>
+    sealed class TableInputs
     {
         readonly Pin<int> count;
         readonly Pin<Widget> body;
@@ -66,18 +66,18 @@ namespace VL.ImGui.Nodes
         readonly Pin<float> innerWidth;
         readonly Pin<ImGuiTableFlags> flags;
 
-        public TableCoreNode(NodeContext context) : base(context)
+        public TableInputs(Node node)
         {
-            count = In(1);
-            body = In<Widget>();
-            label = In("");
-            size = In<Vector2>();
-            innerWidth = In(0f);
-            flags = In(ImGuiTableFlags.None);
-            ContextOutput();
+            count = node.In(1);
+            body = node.In<Widget>();
+            label = node.In("");
+            size = node.In<Vector2>();
+            innerWidth = node.In(0f);
+            flags = node.In(ImGuiTableFlags.None);
         }
 
-        protected override void Update(Context context)
+        /// <summary>Draws the table with the body inside.</summary>
+        public void Draw(Context context)
         {
             // ImGui cannot make a table without columns.
             if (count.Value <= 0)
@@ -87,6 +87,21 @@ namespace VL.ImGui.Nodes
             try { context.Update(body.Value); }
             finally { ImGuiNET.ImGui.EndTable(); }
         }
+    }
+
+    /// <summary>A table whose inputs follow the Context (see <see cref="TableInputs"/>).</summary>
+    [NodeId("TableCore", "ImGui.Widgets.Internal.Immediate")]
+    sealed class TableCoreNode : ImmediateNode
+    {
+        readonly TableInputs table;
+
+        public TableCoreNode(NodeContext context) : base(context)
+        {
+            table = new TableInputs(this);
+            ContextOutput();
+        }
+
+        protected override void Update(Context context) => table.Draw(context);
     }
 
     [NodeId("TableHeadersRow", "ImGui.Widgets.Immediate")]

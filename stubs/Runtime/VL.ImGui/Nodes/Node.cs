@@ -37,7 +37,7 @@ namespace VL.ImGui.Nodes
         public IVLPin[] Inputs => inputArray ?? (inputArray = inputs.ToArray());
         public IVLPin[] Outputs => outputArray ?? (outputArray = outputs.ToArray());
 
-        protected Pin<T> In<T>(T value = default)
+        protected internal Pin<T> In<T>(T value = default)
         {
             var pin = new Pin<T>(value);
             inputs.Add(pin);

@@ -1,7 +1,8 @@
 // Stand-in for the VL.ImGui container widget nodes that 003's nodes make by name (outside runtime, written from the
 // callers): CollapsingHeader, Disabled, MainMenuBar, MenuBar, Menu, TabBar, TabItem, TreeNode, Tooltip, ItemTooltip,
-// Group, IndentUnindent, SetItemWidth, SetTextWrapPosition, SetIDCore, Popup and Modal. Each wraps the content widget on Inputs[0]; channel inputs follow and
-// get what the user did, bool outputs tell what the last frame drew.
+// Group, IndentUnindent, SetItemWidth, SetTextWrapPosition, SetIDCore, Popup, Modal and TableCore. Each wraps the
+// content widget on Inputs[0] (TableCore: on Inputs[1], after the column count); channel inputs follow and get what the
+// user did, bool outputs tell what the last frame drew.
 using System;
 using System.Reactive;
 using ImGuiNET;
@@ -284,6 +285,24 @@ namespace VL.ImGui.Nodes
                     ImGuiNET.ImGui.TreePop();
             }
         }
+    }
+
+    /// <summary>A table (see <see cref="TableInputs"/>) drawn in the style on Inputs[6].</summary>
+    [NodeId("TableCore", "ReGui.Widgets.Internal")]
+    sealed class RetainedTableCoreNode : StyledWidgetNode
+    {
+        readonly TableInputs table;
+        readonly Pin<IStyle> style;
+
+        public RetainedTableCoreNode(NodeContext context) : base(context)
+        {
+            table = new TableInputs(this);
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context) => table.Draw(context);
     }
 
     /// <summary>A tooltip window with the content, shown where it is drawn (typically while an item is hovered).</summary>
