@@ -33,10 +33,18 @@ namespace VL.ImGui.Nodes
         }
 
         /// <summary>Writes the value into the channel when it differs, so observers see changes only.</summary>
-        protected static void Push<T>(Channel<T> channel, T value)
+        internal static void Push<T>(IChannel<T> channel, T value)
         {
             if (channel != null && !Equals(channel.Value, value))
                 channel.Value = value;
+        }
+
+        /// <summary>What a click on a close button does: Close Clicked turns true, Visible false, and Closing gets a Unit.</summary>
+        internal static void Close(Pin<bool> closeClicked, IChannel<bool> visible, IObserver<Unit> closing)
+        {
+            closeClicked.Value = true;
+            Push(visible, false);
+            closing?.OnNext(Unit.Default);
         }
     }
 
@@ -97,11 +105,7 @@ namespace VL.ImGui.Nodes
                 : ImGuiNET.ImGui.CollapsingHeader(label.Value ?? "", flags.Value);
             Push(collapsed.Value, !shown);
             if (!open)
-            {
-                closeClicked.Value = true;
-                Push(visible.Value, false);
-                closing.Value.OnNext(Unit.Default);
-            }
+                Close(closeClicked, visible.Value, closing.Value);
             if (shown && open)
             {
                 contentIsVisible.Value = true;
@@ -233,11 +237,7 @@ namespace VL.ImGui.Nodes
             wasActive = selected;
             Push(active.Value, selected);
             if (!open)
-            {
-                closeClicked.Value = true;
-                Push(visible.Value, false);
-                closing.Value.OnNext(Unit.Default);
-            }
+                Close(closeClicked, visible.Value, closing.Value);
             if (!selected)
                 return;
             try

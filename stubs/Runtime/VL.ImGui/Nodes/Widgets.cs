@@ -1,15 +1,18 @@
 // Stand-in for the VL.ImGui widget nodes that generated code makes by name (outside runtime, written from the callers):
-// Window, Text, Button, Checkbox, Combo (String), Input (String Hint), Input (String Multiline), ProgressBar, Dummy,
-// TableSetupColumn, Tooltip (String), IsItemHovered and ImmediateModeWidget. Value widgets put a BehaviorSubject on
-// Outputs[1]: it gets what the user chose, and what the program pushes into it is what the widget shows.
+// Window, WindowCore (the window of 003's Window_P: immediate, with channels), Text, Button, Checkbox, Combo (String),
+// Input (String Hint), Input (String Multiline), ProgressBar, Dummy, TableSetupColumn, Tooltip (String), IsItemHovered
+// and ImmediateModeWidget. Value widgets put a BehaviorSubject on Outputs[1]: it gets what the user chose, and what the
+// program pushes into it is what the widget shows.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reactive;
 using System.Reactive.Subjects;
 using ImGuiNET;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.ImGui.Widgets;
+using VL.Lib.Reactive;
 
 namespace VL.ImGui.Nodes
 {
@@ -51,33 +54,104 @@ namespace VL.ImGui.Nodes
                 ImGuiNET.ImGui.SetNextWindowSize(viewport.WorkSize);
             }
             else if (setBounds.Value)
+                WindowDrawing.SetNextBounds(bounds.Value);
+            WindowDrawing.Draw(name.Value, closeButton.Value, windowFlags, visible =>
             {
-                var b = bounds.Value;
-                ImGuiNET.ImGui.SetNextWindowPos(new System.Numerics.Vector2(b.X, b.Y));
-                ImGuiNET.ImGui.SetNextWindowSize(new System.Numerics.Vector2(b.Width, b.Height));
-            }
-            var label = string.IsNullOrEmpty(name.Value) ? "Window" : name.Value;
-            var open = true;
-            var visible = closeButton.Value ? ImGuiNET.ImGui.Begin(label, ref open, windowFlags) : ImGuiNET.ImGui.Begin(label, windowFlags);
+                if (!visible)
+                    return;
+                // With the MenuBar flag but no menu widgets the bar stays empty.
+                if ((windowFlags & ImGuiWindowFlags.MenuBar) != 0 && ImGuiNET.ImGui.BeginMenuBar())
+                {
+                    foreach (var m in menuWidgets)
+                        context.Update(m);
+                    ImGuiNET.ImGui.EndMenuBar();
+                }
+                context.Update(content.Value);
+            }, out var open);
             closing.Value = !open;
+        }
+    }
+
+    /// <summary>What both window nodes share: the next window's bounds, and Begin and End around the window's body.</summary>
+    static class WindowDrawing
+    {
+        public static void SetNextBounds(RectangleF b)
+        {
+            ImGuiNET.ImGui.SetNextWindowPos(new System.Numerics.Vector2(b.X, b.Y));
+            ImGuiNET.ImGui.SetNextWindowSize(new System.Numerics.Vector2(b.Width, b.Height));
+        }
+
+        /// <summary>Begins the window (with a close button when asked), runs the body with whether ImGui shows the content,
+        /// and ends the window. Returns whether the content was shown; open turns false when the close button was clicked.</summary>
+        public static bool Draw(string name, bool closeButton, ImGuiWindowFlags flags, Action<bool> body, out bool open)
+        {
+            var label = string.IsNullOrEmpty(name) ? "Window" : name;
+            open = true;
+            var visible = closeButton ? ImGuiNET.ImGui.Begin(label, ref open, flags) : ImGuiNET.ImGui.Begin(label, flags);
+            try { body(visible); }
+            finally { ImGuiNET.ImGui.End(); }
+            return visible;
+        }
+    }
+
+    /// <summary>The window of 003's Window_P, drawn in Update: shown while the Visible channel is true, collapsed while
+    /// Collapsed is, placed at the Bounds channel's rectangle when that changes, with a close button when Closing is given.
+    /// A collapse or close by the user goes back into the channels; the outputs tell what this frame drew.</summary>
+    [NodeId("WindowCore", "ImGui.Widgets.Internal")]
+    sealed class WindowCoreNode : ImmediateNode
+    {
+        readonly Pin<Widget> content;
+        readonly Pin<string> name;
+        readonly Pin<Optional<IChannel<Unit>>> closing;
+        readonly Pin<IChannel<RectangleF>> bounds;
+        readonly Pin<IChannel<bool>> visible, collapsed;
+        readonly Pin<ImGuiWindowFlags> flags;
+        readonly Pin<IStyle> style;
+        readonly Pin<bool> contentIsVisible, closeClicked;
+        RectangleF placed;
+
+        public WindowCoreNode(NodeContext context) : base(context)
+        {
+            content = In<Widget>();
+            name = In("Window");
+            closing = In<Optional<IChannel<Unit>>>();
+            bounds = In<IChannel<RectangleF>>();
+            visible = In<IChannel<bool>>();
+            collapsed = In<IChannel<bool>>();
+            flags = In(ImGuiWindowFlags.None);
+            style = In<IStyle>();
+            ContextOutput();
+            contentIsVisible = Out<bool>();
+            closeClicked = Out<bool>();
+        }
+
+        protected override void Update(Context context)
+        {
+            contentIsVisible.Value = closeClicked.Value = false;
+            if (visible.Value != null && !visible.Value.Value)
+                return;
+            if (collapsed.Value != null)
+                ImGuiNET.ImGui.SetNextWindowCollapsed(collapsed.Value.Value);
+            // Placed when the rectangle changes, so the user can move and resize the window in between.
+            var b = bounds.Value?.Value ?? default(RectangleF);
+            if (b != placed && b.Width > 0 && b.Height > 0)
+                WindowDrawing.SetNextBounds(b);
+            placed = b;
+            var s = style.Value;
+            s?.Set(context);
+            bool open;
             try
             {
-                if (visible)
+                contentIsVisible.Value = WindowDrawing.Draw(name.Value, closing.Value.HasValue, flags.Value, shown =>
                 {
-                    // With the MenuBar flag but no menu widgets the bar stays empty.
-                    if ((windowFlags & ImGuiWindowFlags.MenuBar) != 0 && ImGuiNET.ImGui.BeginMenuBar())
-                    {
-                        foreach (var m in menuWidgets)
-                            context.Update(m);
-                        ImGuiNET.ImGui.EndMenuBar();
-                    }
-                    context.Update(content.Value);
-                }
+                    StyledWidgetNode.Push(collapsed.Value, ImGuiNET.ImGui.IsWindowCollapsed());
+                    if (shown)
+                        context.Update(content.Value);
+                }, out open);
             }
-            finally
-            {
-                ImGuiNET.ImGui.End();
-            }
+            finally { s?.Reset(context); }
+            if (!open)
+                StyledWidgetNode.Close(closeClicked, visible.Value, closing.Value.Value);
         }
     }
 
