@@ -1,7 +1,8 @@
 // Stand-in for the VL.ImGui container widget nodes that 003's nodes make by name (outside runtime, written from the
 // callers): CollapsingHeader, Disabled, MainMenuBar, MenuBar, Menu, TabBar, TabItem, TreeNode, Tooltip, ItemTooltip,
-// Group, IndentUnindent, SetItemWidth, SetTextWrapPosition, SetIDCore, Popup and Modal. Each wraps the content widget on Inputs[0]; channel inputs follow and
-// get what the user did, bool outputs tell what the last frame drew.
+// Group, IndentUnindent, SetItemWidth, SetTextWrapPosition, SetIDCore, Popup, Modal and TableCore. Each wraps the
+// content widget on Inputs[0] (TableCore: on Inputs[1], after the column count); channel inputs follow and get what the
+// user did, bool outputs tell what the last frame drew.
 using System;
 using System.Reactive;
 using ImGuiNET;
@@ -32,10 +33,18 @@ namespace VL.ImGui.Nodes
         }
 
         /// <summary>Writes the value into the channel when it differs, so observers see changes only.</summary>
-        protected static void Push<T>(Channel<T> channel, T value)
+        internal static void Push<T>(IChannel<T> channel, T value)
         {
             if (channel != null && !Equals(channel.Value, value))
                 channel.Value = value;
+        }
+
+        /// <summary>What a click on a close button does: Close Clicked turns true, Visible false, and Closing gets a Unit.</summary>
+        internal static void Close(Pin<bool> closeClicked, IChannel<bool> visible, IObserver<Unit> closing)
+        {
+            closeClicked.Value = true;
+            Push(visible, false);
+            closing?.OnNext(Unit.Default);
         }
     }
 
@@ -96,11 +105,7 @@ namespace VL.ImGui.Nodes
                 : ImGuiNET.ImGui.CollapsingHeader(label.Value ?? "", flags.Value);
             Push(collapsed.Value, !shown);
             if (!open)
-            {
-                closeClicked.Value = true;
-                Push(visible.Value, false);
-                closing.Value.OnNext(Unit.Default);
-            }
+                Close(closeClicked, visible.Value, closing.Value);
             if (shown && open)
             {
                 contentIsVisible.Value = true;
@@ -232,11 +237,7 @@ namespace VL.ImGui.Nodes
             wasActive = selected;
             Push(active.Value, selected);
             if (!open)
-            {
-                closeClicked.Value = true;
-                Push(visible.Value, false);
-                closing.Value.OnNext(Unit.Default);
-            }
+                Close(closeClicked, visible.Value, closing.Value);
             if (!selected)
                 return;
             try
@@ -284,6 +285,24 @@ namespace VL.ImGui.Nodes
                     ImGuiNET.ImGui.TreePop();
             }
         }
+    }
+
+    /// <summary>A table (see <see cref="TableInputs"/>) drawn in the style on Inputs[6].</summary>
+    [NodeId("TableCore", "ReGui.Widgets.Internal")]
+    sealed class RetainedTableCoreNode : StyledWidgetNode
+    {
+        readonly TableInputs table;
+        readonly Pin<IStyle> style;
+
+        public RetainedTableCoreNode(NodeContext context) : base(context)
+        {
+            table = new TableInputs(this);
+            style = In<IStyle>();
+        }
+
+        protected override IStyle Style => style.Value;
+
+        protected override void DrawStyled(Context context) => table.Draw(context);
     }
 
     /// <summary>A tooltip window with the content, shown where it is drawn (typically while an item is hovered).</summary>
