@@ -100,21 +100,40 @@ namespace Tests.CoreLibBasics
         }
     
         [Fact]
-        public void Batteries_QueryRuns_WithoutCrashing_AndGivesMatchingSpreads()
+        public void Batteries_ReadsEachBattery_OfThePowerSupplyFolder()
         {
-            var node = Batteries_FZRgLMgjTgONmPe4AEI6VT.Create(NodeContext.Default);
-            VL.Lib.Collections.Spread<string> ids = null, status = null;
-            VL.Lib.Collections.Spread<float> percentage = null;
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < 1500)
+            var root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "batteries-" + Guid.NewGuid());
+            void Supply(string name, params string[] files)
             {
-                node = node.Update(watch.ElapsedMilliseconds < 100, out ids, out status, out percentage);
-                Thread.Sleep(50);
+                System.IO.Directory.CreateDirectory(System.IO.Path.Combine(root, name));
+                for (int i = 0; i < files.Length; i += 2)
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(root, name, files[i]), files[i + 1] + "\n");
             }
-            Assert.Equal(ids.Count, status.Count);
-            Assert.Equal(ids.Count, percentage.Count);
-            Assert.All(percentage, p => Assert.InRange(p, 0f, 1f));
-            node.Dispose();
+            Supply("BAT1", "type", "Battery", "status", "Discharging", "capacity", "5");
+            Supply("BAT0", "type", "Battery", "status", "Charging", "capacity", "87");
+            Supply("AC", "type", "Mains", "online", "1");
+            Environment.SetEnvironmentVariable("POWER_SUPPLY_DIR", root);
+            try
+            {
+                var node = Batteries_FZRgLMgjTgONmPe4AEI6VT.Create(NodeContext.Default);
+                VL.Lib.Collections.Spread<string> ids = null, status = null;
+                VL.Lib.Collections.Spread<float> percentage = null;
+                var watch = Stopwatch.StartNew();
+                while (watch.ElapsedMilliseconds < 3000 && (ids == null || ids.Count == 0))
+                {
+                    node = node.Update(watch.ElapsedMilliseconds < 100, out ids, out status, out percentage);
+                    Thread.Sleep(20);
+                }
+                Assert.Equal(new[] { "BAT0", "BAT1" }, ids);
+                Assert.Equal(new[] { " Charging", " Discharging" }, status); // the node's list keeps the space after each comma
+                Assert.Equal(new[] { 0.87f, 0.05f }, percentage);
+                node.Dispose();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("POWER_SUPPLY_DIR", null);
+                System.IO.Directory.Delete(root, true);
+            }
         }
     }
 }
