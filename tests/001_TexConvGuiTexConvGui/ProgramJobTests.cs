@@ -295,6 +295,22 @@ namespace Tests.TexConvGuiProgram
         }
 
         [Fact]
+        public void Controller_SourceFolderRemoved_ListsNothing()
+        {
+            var dir = TempDir();
+            WritePng(System.IO.Path.Combine(dir, "a.png"), 4, 4);
+            using (var program = new Program())
+            {
+                program.W.SrcTbx.OnNext(dir);
+                program.Frame();
+                Directory.Delete(dir, true);
+                program.W.FileMask.OnNext("png");
+                program.Frame();
+                Assert.Equal("0", program.W.FileCount.Value);
+            }
+        }
+
+        [Fact]
         public void Controller_FolderByDrop_GoesToTheBoxHoveredNext()
         {
             var dir = TempDir();

@@ -97,9 +97,9 @@ namespace _TexConvGui_.TexConvGui.Controller
                         // "*.png", which matches any file with that extension.
                         var __result_28 = VL.Lib.Primitive.StringExtensions.Plus(slotValue__21 , Filemask_27);
                         // Directory.EnumerateFiles throws if the folder does not exist or the path
-                        // is empty or invalid. Nothing here catches that, so such an input
-                        // surfaces as an exception from the callback.
-                        _VL_Collections_.Collections.Sequence._Operations_.Select<string, string>(System.IO.Directory.EnumerateFiles(Source_24 , __result_28 , __result_25) , (Input_1_In_32, Input_2_In_33) =>
+                        // is empty or invalid. Such a source is treated as an empty folder, so the
+                        // listing comes out empty.
+                        _VL_Collections_.Collections.Sequence._Operations_.Select<string, string>(System.IO.Directory.Exists(Source_24) ? System.IO.Directory.EnumerateFiles(Source_24 , __result_28 , __result_25) : System.Array.Empty<string>() , (Input_1_In_32, Input_2_In_33) =>
                         {
                             using (var time_1 = __fallback___14.MakeCurrentIfNone())
                             {
