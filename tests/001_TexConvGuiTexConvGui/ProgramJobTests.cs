@@ -311,6 +311,25 @@ namespace Tests.TexConvGuiProgram
         }
 
         [Fact]
+        public void Controller_StoredFolderRemoved_TypedMissingFolderFallsBackOnce()
+        {
+            var src = TempDir();
+            var dst = TempDir();
+            using (var program = new Program())
+            {
+                program.W.SrcTbx.OnNext(src);
+                program.W.DestTbx.OnNext(dst);
+                program.Frame();
+                Directory.Delete(dst);
+                program.W.DestTbx.OnNext(System.IO.Path.Combine(dst, "missing"));
+                Assert.Equal(dst, program.W.DestTbx.Value);
+                Directory.Delete(src);
+                program.W.SrcTbx.OnNext(System.IO.Path.Combine(src, "missing"));
+                Assert.Equal(src, program.W.SrcTbx.Value);
+            }
+        }
+
+        [Fact]
         public void Controller_FolderByDrop_GoesToTheBoxHoveredNext()
         {
             var dir = TempDir();

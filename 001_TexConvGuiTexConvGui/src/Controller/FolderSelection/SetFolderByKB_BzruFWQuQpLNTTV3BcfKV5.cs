@@ -122,7 +122,10 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
                 if (!IsDx)
                 {
                     Output_1.Destination_(out var Destination);
-                    _VL_Reactive_.Reactive.Subjects.BehaviorSubject.Advanced._Operations_.OnNext(DestTbx, Destination, out var X_);
+                    if (Destination != Input_1_In)
+                    {
+                        _VL_Reactive_.Reactive.Subjects.BehaviorSubject.Advanced._Operations_.OnNext(DestTbx, Destination, out var X_);
+                    }
                     
                 }
                 
@@ -179,7 +182,10 @@ namespace _TexConvGui_.TexConvGui.Controller.FolderSelection
                 if (!IsDx)
                 {
                     Output_1.Source_(out var Source);
-                    _VL_Reactive_.Reactive.Subjects.BehaviorSubject.Advanced._Operations_.OnNext(SrcTbx, Source, out var X_);
+                    if (Source != Input_1_In)
+                    {
+                        _VL_Reactive_.Reactive.Subjects.BehaviorSubject.Advanced._Operations_.OnNext(SrcTbx, Source, out var X_);
+                    }
                     
                 }
                 
