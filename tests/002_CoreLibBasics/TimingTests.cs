@@ -75,6 +75,15 @@ namespace Tests.CoreLibBasics
             throttle = throttle.Update(2, 1000, out _);
             throttle.Update(3, 1000, out var c);
             Assert.Equal(3, c);
+
+            // A change held back is sampled one interval later on the node's clock.
+            clock.Now = 0;
+            throttle = Throttle_CIMuYtlg9G1O8cUcSTCGy2<float>.Create<FloatAdaptive>(Ctx, clock).Update(1, 1, out _);
+            clock.Now = 0.5;
+            throttle = throttle.Update(2, 1, out _);
+            clock.Now = 1.2;
+            throttle.Update(2, 1, out var sampled);
+            Assert.Equal(2, sampled);
         }
 
         [Fact]

@@ -189,10 +189,9 @@ namespace _CoreLibBasics_.Control
             const bool hasNewValueHandler = true;
             var changed_A8JGbead2bxNdnPybiEqVS = Changed_A8JGbead2bxNdnPybiEqVS<T>.Create<AdM>(context, hasNewValueHandler);
             var context0 = Node_Context.CreateSubContext("Of1O6bGyfkeP2GcHemIYTM", "Sq1MkwNGK4eBNzY6quayGN", 130878U);
-            // The LFO gets its own default frame clock rather than Clock_In, which only reaches
-            // the MonoFlop. The two can therefore advance on different clocks, and a change to
-            // either source affects sample timing separately.
-            VL.Lib.Animation.IFrameClock frameClock = _CoreLibBasics_.Animation.IFrameClock.Advanced._Operations_.CreateDefault();
+            // The LFO uses Clock_In, the same clock that reaches the MonoFlop. The two therefore
+            // advance together, and sample timing stays in step with the hold window.
+            VL.Lib.Animation.IFrameClock frameClock = Clock_In;
             var lFO_F48sA9CC7kzM1Y1LIpWRrD_Create = LFO_F48sA9CC7kzM1Y1LIpWRrD.Create(context0, frameClock);
             var togEdge_GJoUlOOEtqiM4g67HVecyr = TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("Of1O6bGyfkeP2GcHemIYTM", "RcO7kvw5ekgIZPxVWXqugI", 130886U));
 
