@@ -220,10 +220,10 @@ namespace _CoreLibBasics_.System
                             string value;
                             
                             _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(__glpg__IfConverterInput0, val0, out value);
-                            // ImmutableDictionary.Add returns a new dictionary. It throws if the
-                            // key is already present with a different value, so a switch repeated
-                            // with differing values stops the run.
-                            __glpg__Hld_dictionary0__ = dictionary.Add(key, value);
+                            // ImmutableDictionary.SetItem returns a new dictionary. If the key is
+                            // already present, its value is replaced, so a switch repeated with
+                            // differing values keeps the last value.
+                            __glpg__Hld_dictionary0__ = dictionary.SetItem(key, value);
                             
                             // In immutable mode the if state is copied only when its input spread
                             // reference changed. Otherwise the same object is kept.
