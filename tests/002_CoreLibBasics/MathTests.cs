@@ -42,6 +42,14 @@ namespace Tests.CoreLibBasics
             V3.Rotate_Quaternion(new Vector3(1, 0, 0), quarter, out var turned);
             Assert.Equal(0f, turned.X, 4);
             Assert.Equal(1f, Math.Abs(turned.Y), 4);
+
+            // Opposite directions give a 180 degree turn.
+            _CoreLibBasics_._3D.Quaternion.Advanced._Operations_.RotationBetween(new Vector3(1, 2, 3), new Vector3(-1, -2, -3), out var half);
+            _CoreLibBasics_._3D.Quaternion.Advanced._Operations_.RotationBetween_UnitVectors(new Vector3(0, 1, 0), new Vector3(0, -1, 0), out var halfUnit);
+            V3.Rotate_Quaternion(new Vector3(1, 2, 3), half, out var back);
+            V3.Rotate_Quaternion(new Vector3(0, 1, 0), halfUnit, out var down);
+            Assert.Equal(-2f, back.Y, 4);
+            Assert.Equal(-1f, down.Y, 4);
         }
 
         [Fact]

@@ -3,8 +3,8 @@ using System;
 
 namespace Stride.Core.Mathematics
 {
-    /// <summary>Scalar helpers shared by the stand-in types (no part calls MathUtil itself, so it stays internal).</summary>
-    internal static class MathUtil
+    /// <summary>Scalar helpers shared by the stand-in types and the parts.</summary>
+    public static class MathUtil
     {
         /// <summary>Tolerance for comparisons with zero.</summary>
         public const float ZeroTolerance = 1e-6f;

@@ -147,11 +147,28 @@ namespace _CoreLibBasics_._3D.Quaternion.Advanced
             // The square root of the product of the squared lengths equals the product of the
             // lengths, so only one root is taken.
             var len = Float32Extensions.Sqrt(LenMul);
-            // For opposite directions w becomes 0 and the cross product is zero, so the quaternion
-            // is all zeros before normalizing.
+            // For opposite directions w becomes 0 and the cross product is zero, so an axis
+            // perpendicular to From is used for a 180 degree turn instead.
             var w = dot + len;
 
             Vector(cross, out var x, out var y, out var z);
+
+            if (len > 0f && w <= MathUtil.ZeroTolerance * len)
+            {
+                w = 0f;
+                if (global::System.Math.Abs(From_Direction_In.X) > global::System.Math.Abs(From_Direction_In.Z))
+                {
+                    x = -From_Direction_In.Y;
+                    y = From_Direction_In.X;
+                    z = 0f;
+                }
+                else
+                {
+                    x = 0f;
+                    y = -From_Direction_In.Z;
+                    z = From_Direction_In.Y;
+                }
+            }
 
             var quaternion = new Stride.Core.Mathematics.Quaternion(x, y, z, w);
             // Normalizing absorbs the scale of the inputs.
@@ -173,6 +190,12 @@ namespace _CoreLibBasics_._3D.Quaternion.Advanced
 
             Vector3.Dot(From_Direction_In, To_Direction_In, out var dot);
             var finalW = dot + W;
+            // Opposite directions take the 180 degree turn of RotationBetween.
+            if (finalW <= MathUtil.ZeroTolerance)
+            {
+                RotationBetween(From_Direction_In, To_Direction_In, out Output_Out);
+                return;
+            }
 
             Vector(cross, out var x, out var y, out var z);
 
