@@ -59,7 +59,7 @@ namespace _VL_Collections_.Collections.Spread
         /// <param name="Width_In">Final width of the grid. Can be negative or zero for special results</param>
         /// <param name="Phase_In">Initial translation of the grid</param>
         /// <param name="Count_In">Number of coordinates in all three dimensions</param>
-        public GridSpread__3D_GbKoBslUVKWLOhuVujVws1 Update(Vector3 Center_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("1, 1", false)]Vector3 Width_In, VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment Alignment_In, Vector3 Phase_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("1, 1", false)]Int3 Count_In, out VL.Lib.Collections.Spread<Vector3> Output_Out)
+        public GridSpread__3D_GbKoBslUVKWLOhuVujVws1 Update(Vector3 Center_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1", false)]Vector3 Width_In, VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment Alignment_In, Vector3 Phase_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1", false)]Int3 Count_In, out VL.Lib.Collections.Spread<Vector3> Output_Out)
         {
             // Always zero here, so only InputsChanged decides whether the grid is rebuilt.
             int __VLHandledCachingFor_Lib_Collections = 0;
