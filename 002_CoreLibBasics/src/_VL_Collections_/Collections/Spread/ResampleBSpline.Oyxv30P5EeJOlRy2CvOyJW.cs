@@ -87,7 +87,7 @@ namespace _VL_Collections_.Collections.Spread
                 // span ends. For example, a span of 4 with Count 5 gives a step of 1.0 and
                 // positions 0, 1, 2, 3, 4.
                 float Cf = Countm1;
-                float KOverN = (CountMinus) / (Cf);
+                float KOverN = Cf != 0f ? (CountMinus) / (Cf) : 0f;
                 // CloseBool is true for an open curve. Only in that case are the neighbour indices
                 // clamped to the list ends.
                 var CloseBool = !Close_In;
