@@ -94,7 +94,9 @@ namespace Tests.CoreLibBasics
             Assert.All(tangents, t => Assert.True(t >= 0));
             // A count of one gives the first sample.
             ResampleBSpline_Oyxv30P5EeJOlRy2CvOyJW<Spread<float>, float>.Create(Ctx).Update<__AdaptiveImplementations__CsYvmiCXzFgMbCg5YvFjkW>(input, false, 1, out var one, out _);
+            ResampleBSpline_Tangent_FoeSgW0bZ2tMOSGpSQqnoF<Spread<float>, float>.Create(Ctx).Update<__AdaptiveImplementations__CsYvmiCXzFgMbCg5YvFjkW>(input, false, 1, out var oneCurve, out _, out _);
             Assert.Equal(new[] { bspline[0] }, one);
+            Assert.Equal(new[] { curve[0] }, oneCurve);
         }
     }
 }

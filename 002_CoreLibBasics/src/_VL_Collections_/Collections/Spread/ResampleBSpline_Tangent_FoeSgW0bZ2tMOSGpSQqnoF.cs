@@ -91,8 +91,8 @@ namespace _VL_Collections_.Collections.Spread
                 var @NE = @ND;
                 // Step between samples in index units. For example, 5 points and Count 9 give 4 /
                 // 8 = 0.5, so samples fall at 0, 0.5, 1, ..., 4. With Count 1 the divisor is 0, so
-                // the float division gives an infinity or NaN instead of throwing.
-                var @NF = (float) @OM / @NE;
+                // the step is 0 and the single sample falls at 0.
+                var @NF = @NE != 0 ? (float) @OM / @NE : 0f;
                 // Clamping to [0, last index] applies only when the curve is open. When it is
                 // closed, neighbour indices go to GetSlice unclamped.
                 var @NG = !Close_In;
