@@ -71,6 +71,7 @@ namespace _VL_ImGui_.ImGui.Commands
             // the widget reflects the previous frame's values.
             VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.ImmediateModeWidget>(this.WidgetNode.Inputs[0], ref immediateModeWidget);
             VL.AppServices.CompilationHelper.WritePin<float>(this.WidgetNode.Inputs[1], ref Value_In);
+            this.WidgetNode.Update();
             
             VL.ImGui.Widget widget;
             VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Widget>(this.WidgetNode.Outputs[0], out widget);
