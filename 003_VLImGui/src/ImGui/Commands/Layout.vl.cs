@@ -66,8 +66,9 @@ namespace _VL_ImGui_.ImGui.Commands {
             float value = Value_In;
             VL.AppServices.CompilationHelper.WritePin<float>(indentNode.Inputs[1], ref value);
             VL.ImGui.Widget indentWidget;
-            // The indent node is not updated explicitly here; its output is read straight after
-            // its inputs are written.
+            // The indent node is updated after its inputs are written, so its output reflects
+            // this frame's inputs.
+            indentNode.Update();
             VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Widget>(indentNode.Outputs[0], out indentWidget);
             VL.ImGui.Widget widget = indentWidget;
             VL.Core.IVLNode retainedModeNode = __p_PDDEcr2ksPPMGEDEdCMRRo;
