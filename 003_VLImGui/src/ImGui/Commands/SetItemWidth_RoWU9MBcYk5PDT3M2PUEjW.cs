@@ -61,8 +61,9 @@ namespace _VL_ImGui_.ImGui.Commands
 		        var __result__      = ImmediateModeNode.Update(Region_In, out VL.ImGui.Widgets.ImmediateModeWidget region);
 		        VL.AppServices.CompilationHelper.WritePin(SetItemWidthNode.Inputs[0], ref region);
 		        VL.AppServices.CompilationHelper.WritePin(SetItemWidthNode.Inputs[1], ref Width_In);
-		        // The widget is read right after both inputs are written, so it reflects this
-		        // frame's region and width.
+		        SetItemWidthNode.Update();
+		        // The widget is read after both inputs are written and the node is updated, so it
+		        // reflects this frame's region and width.
 		        VL.AppServices.CompilationHelper.ReadPin(SetItemWidthNode.Outputs[0], out VL.ImGui.Widget widget);
 		        
 		        VL.ImGui.IStyle style = default;
