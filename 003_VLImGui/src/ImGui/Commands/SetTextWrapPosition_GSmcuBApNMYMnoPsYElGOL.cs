@@ -60,6 +60,7 @@ namespace _VL_ImGui_.ImGui.Commands
             CompilationHelper.WritePin<ImmediateModeWidget>(SetTextWrapPositionNode.Inputs[0], ref immediateModeWidget);
             // Position is passed through unchanged; its serialized default is 1.
             CompilationHelper.WritePin<Single>(SetTextWrapPositionNode.Inputs[1], ref Position_In);
+            SetTextWrapPositionNode.Update();
             CompilationHelper.ReadPin<Widget>(SetTextWrapPositionNode.Outputs[0], out var widget);
             // No style is applied, so the retained-mode node receives a null style.
             IStyle style = default;
