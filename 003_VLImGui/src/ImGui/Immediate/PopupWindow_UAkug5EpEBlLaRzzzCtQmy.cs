@@ -62,6 +62,7 @@ namespace _VL_ImGui_.ImGui.Immediate
             VL.Core.CompilationHelper.WritePin(this.__p_Od3bdhpcpaPMdDpYGQeqRq.Inputs[1], ref Label_In);
             VL.Core.CompilationHelper.WritePin(this.__p_Od3bdhpcpaPMdDpYGQeqRq.Inputs[2], ref Bounds_In);
             VL.Core.CompilationHelper.WritePin(this.__p_Od3bdhpcpaPMdDpYGQeqRq.Inputs[3], ref Flags_In);
+            this.__p_Od3bdhpcpaPMdDpYGQeqRq.Update();
             VL.ImGui.Widgets.PopupWindow __p_Od3bdhpcpaPMdDpYGQeqRq_Outputs_0;
             VL.Core.CompilationHelper.ReadPin(this.__p_Od3bdhpcpaPMdDpYGQeqRq.Outputs[0], out __p_Od3bdhpcpaPMdDpYGQeqRq_Outputs_0);
             // The popup is written to RetainedMode only after its output has been read, so the
@@ -69,8 +70,7 @@ namespace _VL_ImGui_.ImGui.Immediate
             VL.Core.IVLPin[] __p_L7jSMlL3rRfMBXlDI9ZhMV_Inputs = this.__p_L7jSMlL3rRfMBXlDI9ZhMV.Inputs;
             VL.Core.CompilationHelper.WritePin(__p_L7jSMlL3rRfMBXlDI9ZhMV_Inputs[0], ref Context_In);
             VL.Core.CompilationHelper.WritePin(__p_L7jSMlL3rRfMBXlDI9ZhMV_Inputs[1], ref __p_Od3bdhpcpaPMdDpYGQeqRq_Outputs_0);
-            // RetainedMode is the only node updated explicitly here; the popup node is only
-            // written to and read from.
+            // RetainedMode is updated after the popup node, once its inputs are written.
             this.__p_L7jSMlL3rRfMBXlDI9ZhMV.Update();
             VL.ImGui.Context __p_L7jSMlL3rRfMBXlDI9ZhMV_Outputs_0;
             VL.Core.CompilationHelper.ReadPin(this.__p_L7jSMlL3rRfMBXlDI9ZhMV.Outputs[0], out __p_L7jSMlL3rRfMBXlDI9ZhMV_Outputs_0);
