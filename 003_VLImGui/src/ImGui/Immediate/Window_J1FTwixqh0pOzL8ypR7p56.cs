@@ -75,9 +75,10 @@ namespace _VL_ImGui_.ImGui.Immediate
       CompilationHelper.WritePin<System.Boolean>(this.__p_Gv461hYkELRLXbzMQJ42eg.Inputs[5], ref Set_Bounds_In);
       CompilationHelper.WritePin<IEnumerable<VL.ImGui.Widget>>(this.__p_Gv461hYkELRLXbzMQJ42eg.Inputs[6], ref Menu_Bar_In);
       CompilationHelper.WritePin<ImGuiWindowFlags>(this.__p_Gv461hYkELRLXbzMQJ42eg.Inputs[7], ref Window_Flags_In);
+      this.__p_Gv461hYkELRLXbzMQJ42eg.Update();
       VL.ImGui.Widget Pin;
-      // The window widget is read back from output 0 and passed on to RetainedMode, which is the
-      // only node here whose Update is called and which produces the outgoing context.
+      // The window widget is read back from output 0 and passed on to RetainedMode, which
+      // produces the outgoing context.
       CompilationHelper.ReadPin<VL.ImGui.Widget>(this.__p_Gv461hYkELRLXbzMQJ42eg.Outputs[0], out Pin);
       VL.ImGui.Widget instance_2 = Pin;
       IVLPin[] inputs_2 = this.__p_VoGVEHMGOL0LeBR83HIgmL.Inputs;
