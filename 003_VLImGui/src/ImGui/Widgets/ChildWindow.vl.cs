@@ -84,6 +84,7 @@ namespace _VL_ImGui_.ImGui.Widgets
                 VL.AppServices.CompilationHelper.WritePin(ChildWindowNode.Inputs[3], ref Size_In);
                 VL.AppServices.CompilationHelper.WritePin(ChildWindowNode.Inputs[4], ref Flags_In);
                 VL.AppServices.CompilationHelper.WritePin(ChildWindowNode.Inputs[5], ref Style_In);
+                ChildWindowNode.Update();
                 // The retained widget is read before RetainedModeNode runs because it is one of
                 // that node's inputs; reading it after RetainedModeNode.Update would leave the
                 // pins unwired for this frame.
