@@ -212,7 +212,8 @@ namespace _VL_ImGui_.ImGui.Widgets
             global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiChildFlags>(__p_GvUiGURP3DhM0XYAfL0vEj.Inputs[3], ref Child_Flags_In);
             global::VL.AppServices.CompilationHelper.WritePin<global::ImGuiNET.ImGuiWindowFlags>(__p_GvUiGURP3DhM0XYAfL0vEj.Inputs[4], ref Flags_In);
             global::VL.AppServices.CompilationHelper.WritePin<global::VL.ImGui.IStyle>(__p_GvUiGURP3DhM0XYAfL0vEj.Inputs[5], ref Style_In);
-            // The child window node is not updated explicitly here. The widget it outputs is a
+            __p_GvUiGURP3DhM0XYAfL0vEj.Update();
+            // The child window node is updated before its outputs are read. The widget it outputs is a
             // description that the retained-mode node draws later, and that output is passed on
             // unchanged as the widget to visit.
             global::VL.AppServices.CompilationHelper.ReadPin<global::VL.ImGui.Widget>(__p_GvUiGURP3DhM0XYAfL0vEj.Outputs[0], out var __Content_Out__);
