@@ -86,6 +86,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             CompilationHelper.WritePin<Channel<bool>>(headerInputs[4], ref Collapsed_In);
             CompilationHelper.WritePin<ImGuiTreeNodeFlags>(headerInputs[5], ref Flags_In);
             CompilationHelper.WritePin<VL.ImGui.IStyle>(headerInputs[6], ref Style_In);
+            CollapsingHeaderNode.Update();
 
             VL.ImGui.Widget headerWidget;
             // The header widget is read before the retained-mode inputs are written, since it is
