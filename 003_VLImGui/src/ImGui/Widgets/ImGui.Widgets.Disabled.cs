@@ -62,6 +62,7 @@ public sealed class DisabledWidget : VL.Core.PatchedObject, global::System.IDisp
         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.ImmediateModeWidget>(this.DisabledNode.Inputs[0], ref immediateWidget);
         VL.AppServices.CompilationHelper.WritePin<bool>(this.DisabledNode.Inputs[1], ref Apply_In);
         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(this.DisabledNode.Inputs[2], ref Style_In);
+        this.DisabledNode.Update();
         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Widget>(this.DisabledNode.Outputs[0], out var disabledWidget);
         // Style goes to the disabled node only. The retained mode node gets the default style, so
         // the style is not pushed a second time around the same widget.
@@ -69,7 +70,7 @@ public sealed class DisabledWidget : VL.Core.PatchedObject, global::System.IDisp
         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Context>(this.RetainedModeNode.Inputs[0], ref Context_In);
         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widget>(this.RetainedModeNode.Inputs[1], ref disabledWidget);
         VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(this.RetainedModeNode.Inputs[2], ref noStyle);
-        // Only the retained mode node is updated explicitly. It draws the disabled widget into the
+        // The retained mode node is updated next. It draws the disabled widget into the
         // incoming context, and its output context is then passed on to the next node.
         this.RetainedModeNode.Update();
         VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Context>(this.RetainedModeNode.Outputs[0], out var contextOut);
