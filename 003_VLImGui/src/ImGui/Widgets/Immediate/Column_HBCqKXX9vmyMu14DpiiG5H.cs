@@ -111,6 +111,7 @@ namespace _VL_ImGui_.ImGui.Widgets.Immediate
 			System.Collections.Generic.IEnumerable<VL.ImGui.Widget> pWidgets_2 = spread_1;
 			// Node: Column (ImGui.Widgets)
 			VL.Core.CompilationHelper.WritePin<System.Collections.Generic.IEnumerable<VL.ImGui.Widget>>(__p_PUjRK2GknI4ND6q1JmNkYK.Inputs[0], ref pWidgets_2);
+			__p_PUjRK2GknI4ND6q1JmNkYK.Update();
 			
 			VL.ImGui.Widget pWidget_3;
 			// Column's output is read right after its input is written, and before RetainedMode is
