@@ -410,16 +410,18 @@ namespace _VL_ImGui_.ImGui.Widgets.Immediate {
 			// widget before it is drawn.
 			VL.Core.CompilationHelper.WritePin(__p_F5iXJNUH5FDMmXYhfuHlp7.Inputs[0], ref Text_In);
 			VL.Core.CompilationHelper.WritePin(__p_F5iXJNUH5FDMmXYhfuHlp7.Inputs[1], ref Disabled_In);
+			__p_F5iXJNUH5FDMmXYhfuHlp7.Update();
 			VL.Core.CompilationHelper.ReadPin(__p_F5iXJNUH5FDMmXYhfuHlp7.Outputs[0], out VL.ImGui.Widget _additional);
 			// The widget from the Text node becomes input 0 of SetTextWrapPosition, and Width_In,
 			// 100 by default, is the wrap width at input 1.
 			VL.Core.CompilationHelper.WritePin(__p_THAnFu9POHJP8ubeZNgAk1.Inputs[0], ref _additional);
 			VL.Core.CompilationHelper.WritePin(__p_THAnFu9POHJP8ubeZNgAk1.Inputs[1], ref Width_In);
+			__p_THAnFu9POHJP8ubeZNgAk1.Update();
 			VL.Core.CompilationHelper.ReadPin(__p_THAnFu9POHJP8ubeZNgAk1.Outputs[0], out VL.ImGui.Widget Widget_Out);
 			var _inputPins = __p_FF6DufomZ3kOxNYCEFjzTy.Inputs;
 			VL.Core.CompilationHelper.WritePin(_inputPins[0], ref Context_In);
-			// RetainedMode receives the wrapped widget and the incoming context. Only this node's
-			// Update is called here, and its context output is what flows to the next block.
+			// RetainedMode receives the wrapped widget and the incoming context. Its context
+			// output is what flows to the next block.
 			VL.Core.CompilationHelper.WritePin(_inputPins[1], ref Widget_Out);
 			__p_FF6DufomZ3kOxNYCEFjzTy.Update();
 			VL.ImGui.Context _additional_1;
