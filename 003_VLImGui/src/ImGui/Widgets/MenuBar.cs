@@ -99,6 +99,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             CompilationHelper.WritePin(menuBarNode.Inputs[1], ref style);
             // The widget is read back only after both inputs are written, so it reflects this
             // frame's style.
+            menuBarNode.Update();
             CompilationHelper.ReadPin<Widget>(menuBarNode.Outputs[0], out var menubar);
 
             // Connect it to retained mode
@@ -315,6 +316,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             CompilationHelper.WritePin(menuNode.Inputs[3], ref style);
             // The widget is read back only after all four inputs are written, so it reflects this
             // frame's label, enabled flag and style.
+            menuNode.Update();
             CompilationHelper.ReadPin<Widget>(menuNode.Outputs[0], out var menu);
 
             // Connect it to retained mode
