@@ -74,10 +74,10 @@ namespace _VL_ImGui_.ImGui.Widgets
                 ImmediateModeNode
                 .Update(Region_In, out   @MenuBar);
             // Pin order matters: input 0 takes the content widget and input 1 the style. The
-            // widget is read from output 0 after writing and without an explicit Update call on
-            // MenuBarNode.
+            // widget is read from output 0 after writing and after updating MenuBarNode.
             global::VL.AppServices.CompilationHelper.WritePin(MenuBarNode.Inputs[0], ref @MenuBar);
             global::VL.AppServices.CompilationHelper.WritePin(MenuBarNode.Inputs[1], ref Style_In);
+            MenuBarNode.Update();
             global::VL.ImGui.Widget @MenuBarout_Widget;
             global::VL.AppServices.CompilationHelper.ReadPin(MenuBarNode.Outputs[0], out   @MenuBarout_Widget);
             // The style already went to the menu bar widget, so the retained-mode step gets a null
