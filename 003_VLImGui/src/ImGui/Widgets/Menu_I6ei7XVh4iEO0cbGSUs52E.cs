@@ -67,6 +67,7 @@ namespace _VL_ImGui_.ImGui.Widgets
 			CompilationHelper.WritePin((MenuNode.Inputs)[1], ref Label_In);
 			CompilationHelper.WritePin((MenuNode.Inputs)[2], ref Enabled_In);
 			CompilationHelper.WritePin((MenuNode.Inputs)[3], ref Style_In);
+			MenuNode.Update();
 			VL.ImGui.Widget Widget;
 			CompilationHelper.ReadPin((MenuNode.Outputs)[0], out Widget);
 			// The RetainedMode style input always receives null here. The caller's style goes only
