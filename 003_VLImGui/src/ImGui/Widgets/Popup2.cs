@@ -85,9 +85,10 @@ namespace _VL_ImGui_.ImGui.Widgets
             CompilationHelper.WritePin<Channel<bool>>(PopupNode.Inputs[3], ref Visible_In);
             CompilationHelper.WritePin<ImGuiWindowFlags>(PopupNode.Inputs[4], ref Flags_In);
             CompilationHelper.WritePin<VL.ImGui.IStyle>(PopupNode.Inputs[5], ref Style_In);
-            // These outputs are read right after the inputs are written, with no explicit Update
-            // call on PopupNode. The popup value and its visibility flag therefore come from that
-            // node's pins as they stand at this point.
+            PopupNode.Update();
+            // These outputs are read right after PopupNode is updated with the written inputs.
+            // The popup value and its visibility flag therefore come from that node's pins as
+            // they stand at this point.
             CompilationHelper.ReadPin<VL.ImGui.Widgets.Popup>(PopupNode.Outputs[0], out VL.ImGui.Widgets.Popup popup);
             CompilationHelper.ReadPin<bool>(PopupNode.Outputs[1], out bool contentIsVisible);
 
