@@ -69,6 +69,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.Channel<bool>>(ModalNode!.Inputs[4], ref Visible_In);
             VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiWindowFlags>(ModalNode!.Inputs[5], ref Flags_In);
             VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(ModalNode!.Inputs[6], ref Style_In);
+            ModalNode!.Update();
             // Modal outputs are read by index: the modal object, then content-visible, then
             // close-clicked; the last two are returned swapped relative to that order.
             VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Widgets.Modal>(ModalNode!.Outputs[0], out var modal);
