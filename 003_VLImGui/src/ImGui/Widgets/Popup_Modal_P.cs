@@ -100,6 +100,7 @@ public sealed class Popup_Modal_P : global::VL.Core.PatchedObject<Popup_Modal_P>
         CompilationHelper.WritePin(__modal__.Inputs[4], ref Visible_In);
         CompilationHelper.WritePin(__modal__.Inputs[5], ref Flags_In);
         CompilationHelper.WritePin(__modal__.Inputs[6], ref Style_In);
+        __modal__.Update();
         // The modal's outputs are read only after all inputs are written, so they reflect this
         // frame's label, bounds, flags and style.
         CompilationHelper.ReadPin(__modal__.Outputs[0], out global::VL.ImGui.Widgets.Modal __modalWidget__);
