@@ -98,8 +98,8 @@ namespace _VL_ImGui_.ImGui.Widgets
     		CompilationHelper.WritePin(Popup_Node.Inputs[3], ref Visible_In1);
     		CompilationHelper.WritePin(Popup_Node.Inputs[4], ref Flags_In);
     		CompilationHelper.WritePin(Popup_Node.Inputs[5], ref Style_In);
-    		// Both outputs are read right after the inputs are written, with no Update call on
-    		// this node in between.
+    		// Both outputs are read after the inputs are written and this node is updated.
+    		Popup_Node.Update();
     		CompilationHelper.ReadPin(Popup_Node.Outputs[0], out VL.ImGui.Widgets.Popup popup);
     		CompilationHelper.ReadPin(Popup_Node.Outputs[1], out bool Content_Is_Visible);
     		var Context_2 = Context_In;
