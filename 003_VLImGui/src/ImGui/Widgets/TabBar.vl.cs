@@ -151,6 +151,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             VL.AppServices.CompilationHelper.WritePin(TabBarNode.Inputs[1], ref Label_In);
             VL.AppServices.CompilationHelper.WritePin(TabBarNode.Inputs[2], ref Flags_In);
             VL.AppServices.CompilationHelper.WritePin(TabBarNode.Inputs[3], ref Style_In);
+            this.TabBarNode.Update();
             VL.ImGui.Widget __o_Widget;
             // The tab bar widget is read only after all four inputs are written, so it reflects
             // this frame's label, flags and style.
