@@ -103,6 +103,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             VL.AppServices.CompilationHelper.WritePin(@__p_LRRzujq24YOQJaug04pVIo.Inputs[2], ref @__p_LRRzujq24YOQJaug04pVIo_input_3);
             var @__p_LRRzujq24YOQJaug04pVIo_input_4 =  @Style_In;
             VL.AppServices.CompilationHelper.WritePin(@__p_LRRzujq24YOQJaug04pVIo.Inputs[3], ref @__p_LRRzujq24YOQJaug04pVIo_input_4);
+            @__p_LRRzujq24YOQJaug04pVIo.Update();
             
             VL.AppServices.CompilationHelper.ReadPin(@__p_LRRzujq24YOQJaug04pVIo.Outputs[0], out VL.ImGui.Widget @__p_LRRzujq24YOQJaug04pVIo_output);
             var @__p_Q6itTiNlayaOywdDprHpbm = this.__p_Q6itTiNlayaOywdDprHpbm;
@@ -115,8 +116,8 @@ namespace _VL_ImGui_.ImGui.Widgets
             VL.AppServices.CompilationHelper.WritePin(@__p_Q6itTiNlayaOywdDprHpbm_inputs[0], ref @__p_Q6itTiNlayaOywdDprHpbm_input);
             VL.AppServices.CompilationHelper.WritePin(@__p_Q6itTiNlayaOywdDprHpbm_inputs[1], ref @__p_Q6itTiNlayaOywdDprHpbm_input_2);
             VL.AppServices.CompilationHelper.WritePin(@__p_Q6itTiNlayaOywdDprHpbm_inputs[2], ref @__p_Q6itTiNlayaOywdDprHpbm_input_3);
-            // Only the retained-mode node is explicitly updated; the tab bar node's output is read
-            // directly after its inputs are written.
+            // Like the tab bar node above, the retained-mode node is updated after its inputs are
+            // written.
             @__p_Q6itTiNlayaOywdDprHpbm.Update();
             
             VL.AppServices.CompilationHelper.ReadPin(@__p_Q6itTiNlayaOywdDprHpbm.Outputs[0], out VL.ImGui.Context @__p_Q6itTiNlayaOywdDprHpbm_output);
