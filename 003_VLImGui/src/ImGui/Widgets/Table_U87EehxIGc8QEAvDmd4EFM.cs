@@ -66,6 +66,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             global::VL.AppServices.CompilationHelper.WritePin(this.TableCore.Inputs[4], ref Inner_Width_In);
             global::VL.AppServices.CompilationHelper.WritePin(this.TableCore.Inputs[5], ref Flags_In);
             global::VL.AppServices.CompilationHelper.WritePin(this.TableCore.Inputs[6], ref Style_In);
+            this.TableCore.Update();
             global::VL.ImGui.Widget tableWidget;
             // TableCore's only read output is the assembled table widget. It is read after all
             // inputs have been written, so it reflects this frame's values.
