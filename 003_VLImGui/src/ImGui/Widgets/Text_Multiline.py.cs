@@ -264,7 +264,7 @@ namespace _VL_ImGui_.ImGui.Widgets
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             // Keys missing from values keep the current field values.
-            return __WITH__(CompilationHelper.GetValueOrExisting(values, "__p_HZxTBEkTYcGJSDCirr37vO", ref __p_HZbMNWaYSbYLBOCbyv17dS), CompilationHelper.GetValueOrExisting(values, "__customRegion_HZxTBEkTYcGJSDCirr37vO", ref __customRegion_HZbMNWaYSbYLBOCbyv17dS));
+            return __WITH__(CompilationHelper.GetValueOrExisting(values, nameof(__p_HZbMNWaYSbYLBOCbyv17dS), ref __p_HZbMNWaYSbYLBOCbyv17dS), CompilationHelper.GetValueOrExisting(values, nameof(__customRegion_HZbMNWaYSbYLBOCbyv17dS), ref __customRegion_HZbMNWaYSbYLBOCbyv17dS));
         }
 
         internal Text_Multiline_P __WITH__(_VL_ImGui_.ImGui.Commands.SetTextWrapPosition_P __p_HZbMNWaYSbYLBOCbyv17dS, VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_HZbMNWaYSbYLBOCbyv17dS)
