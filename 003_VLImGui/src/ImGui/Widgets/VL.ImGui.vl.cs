@@ -101,6 +101,7 @@ namespace _VL_ImGui_.ImGui.Widgets
 			CompilationHelper.WritePin<ImGuiNET.ImGuiTreeNodeFlags>(treeNode.Inputs[3], ref flags);
 			var style = Style_In;
 			CompilationHelper.WritePin<VL.ImGui.IStyle>(treeNode.Inputs[4], ref style);
+			treeNode.Update();
 			VL.ImGui.Widget widgetOut;
 			CompilationHelper.ReadPin<VL.ImGui.Widget>(treeNode.Outputs[0], out widgetOut);
 			var widget = widgetOut;
