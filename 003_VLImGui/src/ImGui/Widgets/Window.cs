@@ -325,6 +325,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             // Input indices must match the ItemTooltip node's pin order: widget first, then style.
             VL.AppServices.CompilationHelper.WritePin(__0__ItemTooltip_Inputs[0], ref __0__ItemTooltip_Widget_In);
             VL.AppServices.CompilationHelper.WritePin(__0__ItemTooltip_Inputs[1], ref __0__ItemTooltip_Style_In);
+            __0__ItemTooltip_Node.Update();
             VL.Core.IVLPin[] __0__ItemTooltip_Outputs = __0__ItemTooltip_Node.Outputs;
             VL.ImGui.Widget __0__ItemTooltip_Widget_New;
             // The widget built by ItemTooltip is what gets rendered; it is read from output index
