@@ -166,14 +166,14 @@ namespace _VL_ImGui_.ReGui
 							value_10});
 					}
 				});
-                // The disposer only restores the state; releasing the inner node is left to the
-                // holder's Dispose.
+                // The disposer restores the state and releases the inner node it holds.
                 customRegion_10.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((stateInput_28, inputs_29) =>
 				{
 					using (VL.Core.AppHost.Frame frame_33 = this.__GetAppHost__().MakeCurrentIfNone())
 					{
 						var ctx_20 = (VL.ImGui.Context)inputs_29[0];
 						var state_20 = VL.AppServices.CompilationHelper.Restore<__Cv1ygRPxqiaLq1HT3R70Yv>(stateInput_28, nc_6);
+						VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state_20);
 					}
 				});
                 // Runs once per region instance: creates the inner SaveIniSettingsToMemory command
