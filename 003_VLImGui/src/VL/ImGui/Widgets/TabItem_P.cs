@@ -130,6 +130,7 @@ namespace VL.ImGui.Widgets
             CompilationHelper.WritePin(tabItem.Inputs[4], ref active);
             CompilationHelper.WritePin(tabItem.Inputs[5], ref flags);
             CompilationHelper.WritePin(tabItem.Inputs[6], ref style);
+            tabItem.Update();
             CompilationHelper.ReadPin(tabItem.Outputs[0], out Widget tab);
 
             // The tab widget is built fully before it is handed to the retained-mode renderer. The
