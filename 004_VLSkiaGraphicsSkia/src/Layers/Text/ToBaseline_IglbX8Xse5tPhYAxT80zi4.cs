@@ -56,7 +56,7 @@ namespace _VL_Skia_.Graphics.Skia.Layers.Text
                 {
                     // This still notifies the cache region on every frame, even though nothing is
                     // recomputed.
-                    cacheRegion.Update(region_inputs, base.__GetContext__().IsImmutable, changed);
+                    cacheRegion = cacheRegion.Update(region_inputs, base.__GetContext__().IsImmutable, changed);
                 }
                 
                 Output_Out = outputs.Item1;
