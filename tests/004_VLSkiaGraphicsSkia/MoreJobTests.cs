@@ -89,6 +89,17 @@ namespace Tests.VLSkiaGraphicsSkia
         }
 
         [Fact]
+        public void InvertKeepsTheAlphaOfATranslucentColour()
+        {
+            _VL_Skia_.Graphics.Skia.Paint.ColorFilters.Invert_NRfxgwFMpmDNhbBMzlzeQC.Create(Ctx).Update(out var invert);
+            SetColor_ErmwE010oOSLqOYWImAOgN.Create(Ctx).Update(SkiaPaint_R.CreateDefault(), new Color4(1, 0, 0, 0.5f), out var halfRed);
+            SetColorFilter_Sy5AIchAMWtM8XD0BHYUVd.Create(Ctx).Update(halfRed, invert, out var inverted);
+            // Half-transparent red inverts to half-transparent cyan: half-bright cyan on black.
+            var c = Render(Square(0, 0, 2, inverted)).GetPixel(50, 50);
+            Assert.True(c.Red <= 2 && Math.Abs(c.Green - 128) <= 2 && Math.Abs(c.Blue - 128) <= 2, c.ToString());
+        }
+
+        [Fact]
         public void RadialGradientWithoutPositionsSpreadsItsColoursEvenly()
         {
             _VL_Skia_.Graphics.Skia.Paint.Shaders.RadialGradient_BOrmA1qSDgENdFC2PtyaEF.Create(Ctx).Update(new Vector2(), 1,

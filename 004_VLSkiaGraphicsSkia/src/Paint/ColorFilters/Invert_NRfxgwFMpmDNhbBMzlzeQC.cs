@@ -43,16 +43,16 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
          public static float __slot_L5FttMC8MrmP3LCJH8N4Nn = -1f; 
          
         /// <summary>
-        /// Index 3 is the R row's offset column and gets 1, so R' = 1 - R.
+        /// Index 4 is the R row's offset column and gets 1, so R' = 1 - R.
         /// </summary>
         [VL.Core.ElementAttribute(TracingId = 25306u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "KqRL2FFZp0eLnbM7gw3zrI", Name = "__slot_KqRL2FFZp0eLnbM7gw3zrI")]
-         public static int __slot_KqRL2FFZp0eLnbM7gw3zrI = 3; 
+         public static int __slot_KqRL2FFZp0eLnbM7gw3zrI = 4; 
          
         [VL.Core.ElementAttribute(TracingId = 25307u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "J8QPcQ2N9cXMS0ZXyzh0aT", Name = "__slot_J8QPcQ2N9cXMS0ZXyzh0aT")]
          public static float __slot_J8QPcQ2N9cXMS0ZXyzh0aT = 1f; 
          
         /// <summary>
-        /// Index 6 (row G, column G) gets -1, and index 8 (the G row's offset) gets 1, so G' = 1 -
+        /// Index 6 (row G, column G) gets -1, and index 9 (the G row's offset) gets 1, so G' = 1 -
         /// G.
         /// </summary>
         [VL.Core.ElementAttribute(TracingId = 25313u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "KwVdKdauAHMOWSJ00ajXFd", Name = "__slot_KwVdKdauAHMOWSJ00ajXFd")]
@@ -62,13 +62,13 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
          public static float __slot_RjATkUU5aWVNICyBFDu5DA = -1f; 
          
         [VL.Core.ElementAttribute(TracingId = 25320u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "Eke5bxavJw6LPpcAac5P1Q", Name = "__slot_Eke5bxavJw6LPpcAac5P1Q")]
-         public static int __slot_Eke5bxavJw6LPpcAac5P1Q = 8; 
+         public static int __slot_Eke5bxavJw6LPpcAac5P1Q = 9; 
          
         [VL.Core.ElementAttribute(TracingId = 25321u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "L1rV7jnyyoLQNReDtYkfrC", Name = "__slot_L1rV7jnyyoLQNReDtYkfrC")]
          public static float __slot_L1rV7jnyyoLQNReDtYkfrC = 1f; 
          
         /// <summary>
-        /// Index 12 (row B, column B) gets -1, and index 13 (the B row's offset) gets 1, so B' = 1
+        /// Index 12 (row B, column B) gets -1, and index 14 (the B row's offset) gets 1, so B' = 1
         /// - B.
         /// </summary>
         [VL.Core.ElementAttribute(TracingId = 25327u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "SgYhlORTthXOEijVvdlOzd", Name = "__slot_SgYhlORTthXOEijVvdlOzd")]
@@ -78,7 +78,7 @@ namespace _VL_Skia_.Graphics.Skia.Paint.ColorFilters
          public static float __slot_UEKlwOEFqPnP1UxgqTldN0 = -1f; 
          
         [VL.Core.ElementAttribute(TracingId = 25334u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "IoPyI58r2yGNgftvyomDtv", Name = "__slot_IoPyI58r2yGNgftvyomDtv")]
-         public static int __slot_IoPyI58r2yGNgftvyomDtv = 13; 
+         public static int __slot_IoPyI58r2yGNgftvyomDtv = 14; 
          
         [VL.Core.ElementAttribute(TracingId = 25335u, DocumentId = "TTuiw20kKkCQVOiomg84XZ", PersistentId = "O32IsaDvcq1LixUU7wOt8l", Name = "__slot_O32IsaDvcq1LixUU7wOt8l")]
          public static float __slot_O32IsaDvcq1LixUU7wOt8l = 1f; 
