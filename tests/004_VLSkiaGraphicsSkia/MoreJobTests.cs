@@ -100,6 +100,15 @@ namespace Tests.VLSkiaGraphicsSkia
         }
 
         [Fact]
+        public void BlendModeFollowsANewForegroundFilter()
+        {
+            var blend = _VL_Skia_.Graphics.Skia.Paint.ImageFilters.BlendMode_DhdFYjB6U4NLisAkocMg5J.Create(Ctx);
+            blend = blend.Update(null, SKImageFilter.CreateOffset(1, 1), SKBlendMode.SrcOver, out var first);
+            blend.Update(null, SKImageFilter.CreateOffset(2, 2), SKBlendMode.SrcOver, out var second);
+            Assert.NotSame(first, second);
+        }
+
+        [Fact]
         public void RadialGradientWithoutPositionsSpreadsItsColoursEvenly()
         {
             _VL_Skia_.Graphics.Skia.Paint.Shaders.RadialGradient_BOrmA1qSDgENdFC2PtyaEF.Create(Ctx).Update(new Vector2(), 1,
