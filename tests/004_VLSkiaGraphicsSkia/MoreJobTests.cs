@@ -166,6 +166,20 @@ namespace Tests.VLSkiaGraphicsSkia
         }
     
         [Fact]
+        public void CameraIsNotIdleWhileTheWheelZooms()
+        {
+            var camera = _VL_Skia_.Graphics.Skia.Transform.Camera_O7LYHPQQKLULO8HuE2Sxbd.Create(Ctx);
+            bool idle = false;
+            for (int i = 0; i < 3; i++)
+                camera = camera.Update(Square(0, 0, 0.4f, Colored(1, 1, 1)), new Vector2(), 1, 1, 0.1f, 4, false, out _, out _, out idle);
+            Assert.True(idle);
+            camera = camera.Update(Square(0, 0, 0.4f, Colored(1, 1, 1)), new Vector2(), 1, 1, 0.1f, 4, false, out var layer, out _, out _);
+            layer.Notify(new VL.Lib.IO.Notifications.MouseWheelNotification(new Vector2(50, 50), new Vector2(100, 100), 120, VL.Lib.IO.MouseButtons.None), CallerInfo.InRenderer(100, 100, null, null));
+            camera.Update(Square(0, 0, 0.4f, Colored(1, 1, 1)), new Vector2(), 1, 1, 0.1f, 4, false, out _, out _, out idle);
+            Assert.False(idle);
+        }
+
+        [Fact]
         public void ClientBoundsReportsTheViewportAndSurvivesAKeyFirst()
         {
             var bounds = ClientBounds_C.Create(Ctx);

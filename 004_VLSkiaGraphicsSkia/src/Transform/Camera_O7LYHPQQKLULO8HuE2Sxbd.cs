@@ -62,8 +62,8 @@ namespace _VL_Skia_.Graphics.Skia.Transform {
         }
 
         public Camera_O7LYHPQQKLULO8HuE2Sxbd Update(VL.Skia.ILayer Input_In, Vector2 Initial_Translate_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Initial_Zoom_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Zoom_Speed_In, float Minimum_Zoom_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("4", false)] float Maximum_Zoom_In, bool Reset_In, out VL.Skia.ILayer Output_Out, out float Zoom_Out, out bool Idle_Out){
-            // Idle comes from a static slot that starts true and is shared by every instance of
-            // this node. The same value is passed into the controls as their idle input.
+            // The controls' idle input comes from a static slot that starts true and is shared by
+            // every instance of this node. Idle_Out is later set from Camera2D.
             Idle_Out = __slot_FATCq7dS3peNPGuMhugTso;
             VL.Skia.Console __p_VTR1NS0VonbNto0toRUMaz = this.__p_VTR1NS0VonbNto0toRUMaz;
             VL.Skia.Console __p_VTR1NS0VonbNto0toRUMaz_out;
@@ -92,6 +92,7 @@ namespace _VL_Skia_.Graphics.Skia.Transform {
             // and Reset_In returns to the initial translate and zoom. The view matrix and zoom
             // feed the steps below, so this must run before the transform.
             __p_Ob5hTZnQynDLCNhmPrzCIb_out = __p_Ob5hTZnQynDLCNhmPrzCIb.Update(Initial_Translate_In, Initial_Zoom_In, Minimum_Zoom_In, Maximum_Zoom_In, Control_Out_out, Reset_In, out View_Out_out, out ViewProjection_Out_out, out Zoom_Out_out, out Idle_Out_out);
+            Idle_Out = Idle_Out_out;
             Transform_FwX2Jt8yhtVOKxyXSTS8pk __p_Ii70H4DRmeKPfgdmmmHIWz = this.__p_Ii70H4DRmeKPfgdmmmHIWz;
             Transform_FwX2Jt8yhtVOKxyXSTS8pk __p_Ii70H4DRmeKPfgdmmmHIWz_out;
             VL.Skia.ILayer Layer_Out_out;
