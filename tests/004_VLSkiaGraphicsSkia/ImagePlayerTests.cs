@@ -119,6 +119,28 @@ namespace Tests.VLSkiaGraphicsSkia
         }
 
         [Fact]
+        public void FrameBasedPlayerReportsTheScanWhenItsFilesArrive()
+        {
+            var dir = MakeSequence();
+            var player = ImagePlayer_FrameBased_Skia_GfDdGDb87UaLOuIfe1qf1z.Create(NodeContext.Default);
+            try
+            {
+                bool complete = false;
+                int count = 0;
+                for (int i = 0; i < 300 && count == 0; i++, Thread.Sleep(10))
+                    player = player.Update(new VL.Lib.IO.Path(dir), "*.png", false, null, 0, 0, -1, VL.Lib.Collections.Spread<int>.Empty, 0, 1, 2, out _, out complete, out count, out _);
+                // The update that first holds the scanned files reports the finished scan.
+                Assert.Equal(FrameColors.Length, count);
+                Assert.True(complete);
+            }
+            finally
+            {
+                player.Dispose();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void SyncedPlayerFollowsTheServersTimeAndControls()
         {
             var dir = MakeSequence();

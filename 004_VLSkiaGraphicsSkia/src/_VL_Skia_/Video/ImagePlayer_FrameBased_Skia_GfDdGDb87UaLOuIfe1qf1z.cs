@@ -276,9 +276,9 @@ namespace _VL_Skia_.Video
             }
             var seekPreloadFrames = cacheOutputs.Item1;
 
-            // The current frame is added first on purpose. Output_Out and On_Scanning_Complete_Out
-            // take the first slot of the reader results, so that slot has to be the displayed
-            // frame. Preload and seek frames follow it.
+            // The current frame is added first on purpose. Output_Out takes the first slot of the
+            // reader results, so that slot has to be the displayed frame. Preload and seek frames
+            // follow it.
             var frameGroupsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<IEnumerable<int>>(__pin_group_Input_In_A6xm0VcA3RmP18c1fLqMqM, 4);
             frameGroupsBuilder.Add(currentFrames);
             frameGroupsBuilder.Add(preloadIds);
@@ -367,9 +367,9 @@ namespace _VL_Skia_.Video
             _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<Spread<bool>, bool>(loaded, fallbackLoaded, ref loadedPassThrough, ref firstLoaded);
 
             Output_Out = firstImage;
-            // This is the loaded flag of the displayed frame's reader, not the state of the
-            // directory scan. It is false whenever the frame list is empty.
-            On_Scanning_Complete_Out = firstLoaded;
+            // This is the HoldLatest data flag, which is true on the frame a directory scan
+            // result arrives.
+            On_Scanning_Complete_Out = holdLatestFlag;
             // The frame count is the number of files currently held, which is 0 before the first
             // scan result arrives.
             Frame_Count_Out = fileCount;
