@@ -132,7 +132,7 @@ namespace _VL_Skia_.Video
 
                 // This receives the chosen seek time, which may be the synced position, and feeds
                 // the cache key and the preload start frame.
-                position = synced_seek_time;
+                position = seek_time;
                 rate = synced_rate;
 
                 // Immutable contexts must not mutate shared state, so the state object is copied
