@@ -110,6 +110,19 @@ namespace Tests.WinFormsUtils
         }
 
         [Fact]
+        public void IconFromFile_LoadsEachPathOnce()
+        {
+            var node = IconFromFile_JkWBFyZyLrsOIaAfVs6bhe.Create(Context);
+            var png = new Path(WriteImage("file.png", false));
+            node.Update(png, out var first);
+            node.Update(png, out var again);
+            Assert.Same(first, again);
+            node.Update(new Path(WriteImage("file.ico", true)), out var icon);
+            Assert.Equal(16, icon.Width);
+            node.Dispose();
+        }
+
+        [Fact]
         public void MinimizeMaximizeShow_SetWindowState_OnlyWhileFlagIsTrue()
         {
             using var form = new Form();

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
 using System.Drawing;
+using System.Runtime.InteropServices;
 
 using VL.Core;
 using VL.Core.CompilerServices;
@@ -43,6 +44,13 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
         /// <param name="Path_In">The path to the .ico file.</param>
         public IconFromFile_JkWBFyZyLrsOIaAfVs6bhe Update(Path Path_In, out Icon Output_Out)
         {
+            var Path_String = (string)Path_In;
+            if (FIcon != null && Path_String == FLastPath)
+            {
+                Output_Out = FIcon;
+                return this;
+            }
+            ReleaseIcon();
             // The extension comes back without its dot, so "ico" matches "app.ico"; the comparison
             // is case sensitive, so "APP.ICO" goes the bitmap route.
             Path_In.Filename(out string Directory_cmKKhw, out string Filename_XPsIto, out string Extension_dZKkYU);
@@ -53,9 +61,11 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
                                       ?new Icon((string)Path_In)
                                       :(Icon)null;
             var IfThenElse_oLZnhw = !Equals_IYdMkA
-                                      ?Icon.FromHandle(new Bitmap((string)Path_In).GetHicon())
+                                      ?CreateIconFromBitmap((string)Path_In)
                                       :IfThenElse_lQEmYo;
             var _Output_Out = IfThenElse_oLZnhw;
+            FIcon = _Output_Out;
+            FLastPath = Path_String;
             Output_Out = _Output_Out;
             return this;
         }
@@ -73,6 +83,37 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
 
         public void Dispose()
         {
+            ReleaseIcon();
+        }
+
+        private string FLastPath;
+        private Icon FIcon;
+        private IntPtr FIconHandle;
+
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
+
+        private Icon CreateIconFromBitmap(string path)
+        {
+            using (var bitmap = new Bitmap(path))
+            {
+                FIconHandle = bitmap.GetHicon();
+                return Icon.FromHandle(FIconHandle);
+            }
+        }
+
+        private void ReleaseIcon()
+        {
+            FIcon?.Dispose();
+            FIcon = null;
+            FLastPath = null;
+            if (FIconHandle != IntPtr.Zero)
+            {
+                // DestroyIcon is a Windows call; Mono's user32 has no such entry point.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    DestroyIcon(FIconHandle);
+                FIconHandle = IntPtr.Zero;
+            }
         }
 
         void IDisposable.Dispose()
