@@ -82,6 +82,7 @@ namespace _VL_ImGui_.ImGui.Commands
             VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.ImmediateModeWidget>(____ReGui_Widgets_InternalSetTextWrapPosition_Control_Out____p_PMDkRYDx4veM5Eh6p23S67.Inputs[0], ref ___ReGui_Widgets_ImmediateModeNodeImmediateMode_Update_____Internal_as_p_Rrvlb1t2B3NNJc9nHMAFaK_Out);
             float ___Float_p_M9N7LeeiAAZOqqowRrKinO_In = Position_In;
             VL.AppServices.CompilationHelper.WritePin<float>(____ReGui_Widgets_InternalSetTextWrapPosition_Control_Out____p_PMDkRYDx4veM5Eh6p23S67.Inputs[1], ref ___Float_p_M9N7LeeiAAZOqqowRrKinO_In);
+            ____ReGui_Widgets_InternalSetTextWrapPosition_Control_Out____p_PMDkRYDx4veM5Eh6p23S67.Update();
             VL.ImGui.Widget ___ReGui_Widgets_InternalSetTextWrapPosition_Output_____Widget_Output_p_Y9nql3vDyVNL7TMVuhJoFq_Out;
             VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Widget>(____ReGui_Widgets_InternalSetTextWrapPosition_Control_Out____p_PMDkRYDx4veM5Eh6p23S67.Outputs[0], out ___ReGui_Widgets_InternalSetTextWrapPosition_Output_____Widget_Output_p_Y9nql3vDyVNL7TMVuhJoFq_Out);
             VL.ImGui.Widget ___ImGui_InternalRetainedModeWidget_In____Widget_In_p_IxVRx5u6Bf1OQ4ojm6N53c_In = ___ReGui_Widgets_InternalSetTextWrapPosition_Output_____Widget_Output_p_Y9nql3vDyVNL7TMVuhJoFq_Out;
@@ -365,6 +366,7 @@ namespace _VL_ImGui_.ImGui.Commands
             VL.AppServices.CompilationHelper.WritePin<VL.ImGui.Widgets.ImmediateModeWidget>(____ReGui_Widgets_InternalSetItemWidth_Control_Out____p_OstrIp4sy50MQBOCTgswmM.Inputs[0], ref ___ReGui_Widgets_ImmediateModeNodeImmediateMode_Update_____Internal_as_p_Rrvlb1t2B3NNJc9nHMAFaK_Out);
             float ___Float_p_M9N7LeeiAAZOqqowRrKinO_In = Width_In;
             VL.AppServices.CompilationHelper.WritePin<float>(____ReGui_Widgets_InternalSetItemWidth_Control_Out____p_OstrIp4sy50MQBOCTgswmM.Inputs[1], ref ___Float_p_M9N7LeeiAAZOqqowRrKinO_In);
+            ____ReGui_Widgets_InternalSetItemWidth_Control_Out____p_OstrIp4sy50MQBOCTgswmM.Update();
             VL.ImGui.Widget ___ReGui_Widgets_InternalSetItemWidth_Output_____Widget_Output_p_Y9nql3vDyVNL7TMVuhJoFq_Out;
             VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Widget>(____ReGui_Widgets_InternalSetItemWidth_Control_Out____p_OstrIp4sy50MQBOCTgswmM.Outputs[0], out ___ReGui_Widgets_InternalSetItemWidth_Output_____Widget_Output_p_Y9nql3vDyVNL7TMVuhJoFq_Out);
             VL.ImGui.Widget ___ImGui_InternalRetainedModeWidget_In____Widget_In_p_IxVRx5u6Bf1OQ4ojm6N53c_In = ___ReGui_Widgets_InternalSetItemWidth_Output_____Widget_Output_p_Y9nql3vDyVNL7TMVuhJoFq_Out;
