@@ -171,6 +171,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             VL.AppServices.CompilationHelper.WritePin(__p_S2T5UYxhJ0JM2PaY673iqM.Inputs[0], ref Widget1_T3J3I1kSCVqldS4n2CHIVV);
             VL.AppServices.CompilationHelper.WritePin(__p_S2T5UYxhJ0JM2PaY673iqM.Inputs[1], ref Apply_In);
             VL.AppServices.CompilationHelper.WritePin(__p_S2T5UYxhJ0JM2PaY673iqM.Inputs[2], ref Style_In);
+			__p_S2T5UYxhJ0JM2PaY673iqM.Update();
 			// The output widget of the internal Disabled node is the wrapped widget with the
 			// disabled state applied; it is read only after all three inputs are written, so a
 			// reordering would pick up the previous frame's values.
@@ -179,8 +180,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             VL.AppServices.CompilationHelper.WritePin(__p_CeINfyOrgiKLQB25HzdvFS.Inputs[0], ref Context_In);
             VL.AppServices.CompilationHelper.WritePin(__p_CeINfyOrgiKLQB25HzdvFS.Inputs[1], ref Widget_TWO6Bfk4nRwPWjsgxrOKiO);
             {global::VL.ImGui.IStyle __tmp__ = null;VL.AppServices.CompilationHelper.WritePin(__p_CeINfyOrgiKLQB25HzdvFS.Inputs[2], ref __tmp__);}
-			// Update runs only on the RetainedMode node; the Disabled node is driven purely
-			// through its pins, so its output reflects whatever was last written.
+			// RetainedMode is updated after the Disabled node, once its inputs are written.
 			__p_CeINfyOrgiKLQB25HzdvFS.Update();
 			VL.AppServices.CompilationHelper.ReadPin(__p_CeINfyOrgiKLQB25HzdvFS.Outputs[0], out global::VL.ImGui.Context Context_OutputIsIOBox_TeBbiJl9B5FNmoLtHgYA9Q);
 			Context_Out = Context_OutputIsIOBox_TeBbiJl9B5FNmoLtHgYA9Q;
