@@ -126,6 +126,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             CompilationHelper.WritePin(CollapsingHeader_buddyIface_BEObo8MFFKxLG63kxk6XcQ.Inputs[5], ref Flags_In_Input_2qqP8xUdrTVLxrP3GrC2rL);
             var Style_In_Input_2qqP8xUdrTVLxrP3GrC2rL = Style_In;
             CompilationHelper.WritePin(CollapsingHeader_buddyIface_BEObo8MFFKxLG63kxk6XcQ.Inputs[6], ref Style_In_Input_2qqP8xUdrTVLxrP3GrC2rL);
+            CollapsingHeader_buddyIface_BEObo8MFFKxLG63kxk6XcQ.Update();
             // The widget is read before the retained-mode node updates, because the widget is what
             // that node consumes on its second input.
             CompilationHelper.ReadPin<Widget>(CollapsingHeader_buddyIface_BEObo8MFFKxLG63kxk6XcQ.Outputs[0], out var Widget_Output_2qqP8xUdrTVLxrP3GrC2rL);
@@ -138,8 +139,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             // A default (null) style is always passed to the retained-mode node; Style_In reaches
             // only the inner widget on input 6.
             CompilationHelper.WritePin(RetainedMode_buddyIface_DKhADCtGYX7P90aPMUuNIL.Inputs[2], ref RetainedMode_Apply_Style_Default_buddyStyleHolder_DKhADCtGYX7P90aPMUuNIL);
-            // Only the retained-mode node is explicitly updated; the inner CollapsingHeader node
-            // is only written to and read from.
+            // The retained-mode node is updated after the inner CollapsingHeader node.
             RetainedMode_buddyIface_DKhADCtGYX7P90aPMUuNIL.Update();
             CompilationHelper.ReadPin<Context>(RetainedMode_buddyIface_DKhADCtGYX7P90aPMUuNIL.Outputs[0], out var Context_Out_Output_2qqP8xUdrTVLxrP3GrC2rL);
             // Content visibility and close-click are read after the retained-mode update, so they
