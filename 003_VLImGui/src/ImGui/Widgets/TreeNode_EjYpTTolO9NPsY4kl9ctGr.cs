@@ -63,6 +63,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             VL.AppServices.CompilationHelper.WritePin(this.WidgetNode.Inputs[2], ref Collapsed_In);
             VL.AppServices.CompilationHelper.WritePin(this.WidgetNode.Inputs[3], ref Flags_In);
             VL.AppServices.CompilationHelper.WritePin(this.WidgetNode.Inputs[4], ref Style_In);
+            this.WidgetNode.Update();
             // This widget value goes into retained-mode input 1. It is the link that makes the
             // retained-mode node draw this tree node into the incoming context.
             VL.AppServices.CompilationHelper.ReadPin(this.WidgetNode.Outputs[0], out VL.ImGui.Widget Internal_Out);
