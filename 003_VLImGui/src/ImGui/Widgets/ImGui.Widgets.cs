@@ -124,6 +124,7 @@ namespace _VL_ImGui_.ImGui.Widgets
                 var style = Style_In;
                 CompilationHelper.WritePin(tableCore.Inputs[6] /* VL.ImGui.IStyle */, ref style);
             }
+            tableCore.Update();
             // The table widget must be read after all seven input pins are written, so that it
             // reflects this frame's column count, label, size, inner width, flags and style.
             CompilationHelper.ReadPin(tableCore.Outputs[0] /* VL.ImGui.Widget */, out VL.ImGui.Widget tableWidget);
