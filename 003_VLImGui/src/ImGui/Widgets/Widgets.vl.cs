@@ -63,8 +63,9 @@ namespace _VL_ImGui_.ImGui.Widgets
             VL.AppServices.CompilationHelper.WritePin<VL.Lib.Reactive.Channel<bool>>((this.TabItemNode).Inputs[4], ref Active_In);
             VL.AppServices.CompilationHelper.WritePin<ImGuiNET.ImGuiTabItemFlags>((this.TabItemNode).Inputs[5], ref Flags_In);
             VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>((this.TabItemNode).Inputs[6], ref Style_In);
+            (this.TabItemNode).Update();
             VL.ImGui.Widget _Widget_Out_hCWfclywXdjPVBTu5qmiFZ;
-            // The widget is read back right after its inputs are written and before RetainedMode
+            // The widget is read back right after the node is updated and before RetainedMode
             // runs, because RetainedMode needs the widget as its own input this frame.
             VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.Widget>((this.TabItemNode).Outputs[0], out _Widget_Out_hCWfclywXdjPVBTu5qmiFZ);
             // RetainedMode always receives a default style here; the Style pin reaches only the
