@@ -123,8 +123,8 @@ namespace _VL_ImGui_.ImGui.Widgets
                 {
                     // Read values
                     _ = (Context)inputs[0];
-                    // Disposal only restores the state object. The inputs are read but not used.
-                    CompilationHelper.Restore<__PUVjfoJyC1sMhQRDXzSHbC>(stateInput, nc_22);
+                    // Disposal restores and releases the state object. The inputs are read but not used.
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__PUVjfoJyC1sMhQRDXzSHbC>(stateInput, nc_22));
                 }
             };
             customRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
