@@ -155,13 +155,13 @@ namespace _VL_ImGui_.ReGui
                         outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                     }
                 };
-                // Casts the context input and restores the command state.
+                // Casts the context input and restores and releases the command state.
                 region.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
                 {
                     using (__GetAppHost__().MakeCurrentIfNone())
                     {
                         _ = (VL.ImGui.Context)inputs[0];
-                        VL.AppServices.CompilationHelper.Restore<SaveCommandState>(stateInput, nc);
+                        VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<SaveCommandState>(stateInput, nc));
                     }
                 };
                 // Builds the inner command node once per region state, under its own sub-context
