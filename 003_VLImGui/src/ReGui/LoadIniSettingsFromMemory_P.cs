@@ -370,9 +370,10 @@ namespace _VL_ImGui_.ReGui
             context_In = (VL . ImGui . Context)(inputs_27[0]);
     
         
-            // The state is restored but nothing is disposed here; the inner node is released
-            // through the state's own Dispose.
+            // The state is restored and disposed here; the inner node is released through the
+            // state's own Dispose.
             var state_CZACR1HnglBNTDXTQgaHjJ = VL . AppServices . CompilationHelper . Restore < __CHaYLredNPdQbj1Fe6C58r >(stateInput_26, __GetContext__());
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state_CZACR1HnglBNTDXTQgaHjJ);
         
         }
     }
