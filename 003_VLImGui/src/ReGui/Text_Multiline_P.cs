@@ -184,13 +184,13 @@ namespace _VL_ImGui_.ReGui
                                 outputs_25 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
                             }
                         });
-                        // Disposal only restores the state object under the current app host, so
-                        // that it is released through the same state type.
+                        // Disposal restores the state object under the current app host and
+                        // releases it through the same state type.
                         fork_l2A2y7gENtTLIhn1EO6kds.PatchDisposer = (object stateInput_36, IReadOnlyList<object> inputs_37) =>
                         {
                             using (var frame_36 = this.__GetAppHost__().MakeCurrentIfNone())
                             {
-                                CompilationHelper.Restore<__EqrJz8h85nCPrRDnDm4mQO>(stateInput_36, nc_35);
+                                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__EqrJz8h85nCPrRDnDm4mQO>(stateInput_36, nc_35));
                             }
                         };
                         fork_l2A2y7gENtTLIhn1EO6kds.PatchCreator = textCreator ?? (textCreator = (IReadOnlyList<object> initialInputs_39, out object stateOutput_40, out Spread<object> initialOutputs_41) =>
@@ -243,7 +243,7 @@ namespace _VL_ImGui_.ReGui
                 {
                     using (var frame_45 = this.__GetAppHost__().MakeCurrentIfNone())
                     {
-                        CompilationHelper.Restore<__DjXuNqM7actMeqK9EQh6oR>(stateInput_45, nc_35);
+                        CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__DjXuNqM7actMeqK9EQh6oR>(stateInput_45, nc_35));
                     }
                 };
 
