@@ -216,8 +216,8 @@ namespace _VL_ImGui_.ReGui.Widgets
                             }
                         }
                     });
-                    // The disposer only restores the state; the nodes it holds are disposed
-                    // through the state class's Dispose, which disposes its managed fields.
+                    // The disposer restores the state and disposes the nodes it holds through
+                    // the state class's Dispose, which disposes its managed fields.
                     customRegion_EqTsJVVOTGMPC3ZMHtnNjj.PatchDisposer = (object stateInput_46, IReadOnlyList<object> inputs_47) =>
                     {
                         using (VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
@@ -225,6 +225,7 @@ namespace _VL_ImGui_.ReGui.Widgets
                             var inputs = inputs_47;
                             var Heartbeat_50 = (VL.ImGui.Context)inputs[0];
                             var __SVERoCtJyHKL6336ZFCx03 = CompilationHelper.Restore<__SVERoCtJyHKL6336ZFCx03>(stateInput_46, nc_45);
+                            CompilationHelper.ShieldedDisposeForManagedFields(__SVERoCtJyHKL6336ZFCx03);
                         }
                     };
                     // Runs once when the inner region first needs state: it creates the
@@ -318,6 +319,7 @@ namespace _VL_ImGui_.ReGui.Widgets
                     var inputs = inputs_59;
                     var Heartbeat_60 = (VL.ImGui.Context)inputs[0];
                     var __REFV3uiyGEpMOFFM7vPH6t = CompilationHelper.Restore<__REFV3uiyGEpMOFFM7vPH6t>(stateInput_58, nc_45);
+                    CompilationHelper.ShieldedDisposeForManagedFields(__REFV3uiyGEpMOFFM7vPH6t);
                 }
             };
             // Creates the inner Popup node the first time the outer region needs state, also keyed
