@@ -416,9 +416,9 @@ namespace _VL_ImGui_.ReGui.Widgets
 	            using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
 	            {
 	                _ = (VL.ImGui.Context)inputs[0];
-	                // Disposal only restores the state. The managed fields are released through
-	                // the state's own Dispose when the host disposes it.
-	                VL.AppServices.CompilationHelper.Restore<CloseCommandState>(stateInput, nodeContext);
+	                // Disposal restores the state and releases its managed fields through the
+	                // state's own Dispose.
+	                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<CloseCommandState>(stateInput, nodeContext));
 	            }
 	        }
 	        
@@ -445,9 +445,9 @@ namespace _VL_ImGui_.ReGui.Widgets
 	            using (var frame = owner.__GetAppHost__().MakeCurrentIfNone())
 	            {
 	                _ = (VL.ImGui.Context)inputs[0];
-	                // As with content disposal, this only restores the popup state. The popup and
-	                // its inner region are released by PopupState.Dispose.
-	                VL.AppServices.CompilationHelper.Restore<PopupState>(stateInput, nodeContext);
+	                // As with content disposal, this restores the popup state and releases the
+	                // popup and its inner region through PopupState.Dispose.
+	                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VL.AppServices.CompilationHelper.Restore<PopupState>(stateInput, nodeContext));
 	            }
 	        }
 	        
