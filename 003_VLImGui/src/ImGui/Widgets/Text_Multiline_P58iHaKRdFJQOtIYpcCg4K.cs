@@ -35,6 +35,7 @@ namespace _VL_ImGui_.ImGui.Widgets
 			// passed here but to the wrap node.
 			VL.Core.CompilationHelper.WritePin(__p_NAsN7FonmkLP9isnqewE3D.Inputs[0], ref Text_In);
 			VL.Core.CompilationHelper.WritePin(__p_NAsN7FonmkLP9isnqewE3D.Inputs[1], ref Disabled_In);
+			__p_NAsN7FonmkLP9isnqewE3D.Update();
 			VL.ImGui.Widget _p_NAsN7FonmkLP9isnqewE3D_Output_0;
 			VL.Core.CompilationHelper.ReadPin(__p_NAsN7FonmkLP9isnqewE3D.Outputs[0], out _p_NAsN7FonmkLP9isnqewE3D_Output_0);
 			// The Text node's widget is fed into SetTextWrapPosition, so the returned widget is
@@ -42,6 +43,7 @@ namespace _VL_ImGui_.ImGui.Widgets
 			// chain in order.
 			VL.Core.CompilationHelper.WritePin(__p_La77O7XjeHqOVyi8sl6qML.Inputs[0], ref _p_NAsN7FonmkLP9isnqewE3D_Output_0);
 			VL.Core.CompilationHelper.WritePin(__p_La77O7XjeHqOVyi8sl6qML.Inputs[1], ref Width_In);
+			__p_La77O7XjeHqOVyi8sl6qML.Update();
 			VL.ImGui.Widget _p_La77O7XjeHqOVyi8sl6qML_Output_0;
 			VL.Core.CompilationHelper.ReadPin(__p_La77O7XjeHqOVyi8sl6qML.Outputs[0], out _p_La77O7XjeHqOVyi8sl6qML_Output_0);
 			Output_Out = _p_La77O7XjeHqOVyi8sl6qML_Output_0;
