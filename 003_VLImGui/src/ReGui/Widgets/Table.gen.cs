@@ -552,9 +552,9 @@ namespace _VL_ImGui_.ReGui.Widgets
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     // The context is cast only to keep the input shape the same as in the other
-                    // callbacks. Disposal just restores the state.
+                    // callbacks. Disposal restores the state and releases it.
                     _ = (VL.ImGui.Context)inputs[0];
-                    CompilationHelper.Restore<__BAjw2W9fYy3PSe5IZvrXtp>(stateInput, OwnerContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__BAjw2W9fYy3PSe5IZvrXtp>(stateInput, OwnerContext));
                 }
             }
 
@@ -576,7 +576,7 @@ namespace _VL_ImGui_.ReGui.Widgets
                 using (Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (VL.ImGui.Context)inputs[0];
-                    CompilationHelper.Restore<__IObHxB8TNiWOEmz0JmlPwz>(stateInput, OwnerContext);
+                    CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__IObHxB8TNiWOEmz0JmlPwz>(stateInput, OwnerContext));
                 }
             }
 
