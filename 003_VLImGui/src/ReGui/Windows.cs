@@ -645,7 +645,7 @@ namespace _VL_ImGui_.ReGui
             using (var __appHost__ = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
                 _ = (VL.ImGui.Context)inputs[0];
-                CompilationHelper.Restore<__NONlLnCtaDPLNUaTdlpis4>(stateInput, OwnerContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__NONlLnCtaDPLNUaTdlpis4>(stateInput, OwnerContext));
             }
         }
 
@@ -664,7 +664,7 @@ namespace _VL_ImGui_.ReGui
             using (var __appHost__ = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
                 _ = (VL.ImGui.Context)inputs[0];
-                CompilationHelper.Restore<__FpCvnhrwDD0NyiZzaFoZma>(stateInput, OwnerContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__FpCvnhrwDD0NyiZzaFoZma>(stateInput, OwnerContext));
             }
         }
 
@@ -687,7 +687,7 @@ namespace _VL_ImGui_.ReGui
             using (var __appHost__ = Owner.__GetAppHost__().MakeCurrentIfNone())
             {
                 _ = (VL.ImGui.Context)inputs[0];
-                CompilationHelper.Restore<__MEgBoQlapGyNjzHg3H2nwY>(stateInput, OwnerContext);
+                CompilationHelper.ShieldedDisposeForManagedFields(CompilationHelper.Restore<__MEgBoQlapGyNjzHg3H2nwY>(stateInput, OwnerContext));
             }
         }
 
