@@ -62,9 +62,12 @@ namespace _VL_WinFormsUtils_.VL.WinFormsUtils
                 // Any other file is read as a Bitmap and converted through its HICON. A missing or
                 // unreadable file throws here even when no form is assigned.
                 Icon_In.Filename(out _, out _, out var extension);
+                var bitmap = extension == "ico" ? null : new System.Drawing.Bitmap(iconPath);
                 var icon = extension == "ico"
                     ? new System.Drawing.Icon(iconPath)
-                    : System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(iconPath).GetHicon());
+                    : System.Drawing.Icon.FromHandle(bitmap.GetHicon());
+                // The icon holds its own copy of the pixels, so the bitmap can go.
+                bitmap?.Dispose();
 
                 // With no form the icon is built but not applied. The inputs are still recorded,
                 // so assigning a form later counts as a change.
