@@ -476,15 +476,15 @@ namespace _VL_Skia_
                             Ellipsis_In,
                             Size_In,
                             Paint_In,
-                            out bool tooSmallSpace,
+                            out bool fits,
                             out VL.Lib.Collections.Spread<string>
                                 result);
                         IEnumerable<string> values = result;
                         string text;
-                        // When PickCharactersFromStart reports tooSmallSpace as false the output
+                        // When PickCharactersFromStart reports fits as false the output
                         // is empty, and no ellipsis is appended; only a true flag produces the
                         // picked characters plus Ellipsis_In.
-                        if (!tooSmallSpace)
+                        if (!fits)
                         {
                             text = "";
                         }
