@@ -54,11 +54,11 @@ namespace _VL_Sync_.IO
             bool _Update = false;
             VL.Lib.Collections.Spread<string> IPs_Out;
             VL.Lib.Collections.Spread<string> IPs_SocketIO_IP_Addresses_Out;
-            VL.Lib.Collections.Spread<string> Count_Out;
-            VL.Lib.Collections.Spread<bool> HasChanged_Out;
+            VL.Lib.Collections.Spread<string> Description_Out;
+            VL.Lib.Collections.Spread<bool> Is_Up_Out;
             // The address list is polled with a constant false update flag, so this call never
             // asks it to refresh.
-            _VL_CoreLib_IO_.IO.Net.IPs_SU385Q2zoCqLj1U3xPCyTo __p_VdrbOl2TfXVOXPpFR2XPYo22 = this.__p_VdrbOl2TfXVOXPpFR2XPYo.Update(_Update, out IPs_Out, out IPs_SocketIO_IP_Addresses_Out, out Count_Out, out HasChanged_Out);
+            _VL_CoreLib_IO_.IO.Net.IPs_SU385Q2zoCqLj1U3xPCyTo __p_VdrbOl2TfXVOXPpFR2XPYo22 = this.__p_VdrbOl2TfXVOXPpFR2XPYo.Update(_Update, out IPs_Out, out IPs_SocketIO_IP_Addresses_Out, out Description_Out, out Is_Up_Out);
             bool Contains_Out;
             _VL_Collections_.Collections.Spread._Operations_.Contains<string>(in IPs_Out, Server_Address_In, out Contains_Out);
             bool Not_Out = !Contains_Out;
