@@ -92,15 +92,13 @@ namespace _VL_ImGui_.ImGui.Widgets
         )
         {
             var __Region_In = Region_In;
-            _VL_Reactive_.Reactive.Channel._Operations_.Value<bool>(Visible_In, out var Visible_In_Update0_2qqP8xUdrTVLxrP3GrC2rL, out var IsValid_Visible_In0_mbNCI5SvTXAQgE1IQgMiqa);
-            _VL_Reactive_.Reactive.Channel._Operations_.Value<bool>(Collapsed_In, out var Collapsed_In_Update1_2qqP8xUdrTVLxrP3GrC2rL, out var IsValid_Visible_In1_mbNCI5SvTXAQgE1IQgMiqa);
-            // Collapsed_In's validity flag is read under a name borrowed from Visible_In; the name
-            // is wrong, and the value is whether the Collapsed channel holds a valid value.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(IsValid_Visible_In1_mbNCI5SvTXAQgE1IQgMiqa, out var NOT_38xXcdrQyKFPXyMQI1f1aZ);
-            // The immediate-mode node is told to run only when Visible has a valid value and
-            // Collapsed does not. For example, Visible valid and Collapsed valid gives true AND
-            // NOT true, which is false.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(IsValid_Visible_In0_mbNCI5SvTXAQgE1IQgMiqa, NOT_38xXcdrQyKFPXyMQI1f1aZ, out var AND_fEsZ4ospUvINOZxT29TGcv);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value<bool>(Visible_In, out var Visible_In_Update0_2qqP8xUdrTVLxrP3GrC2rL, out var Visible_Value0_mbNCI5SvTXAQgE1IQgMiqa);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value<bool>(Collapsed_In, out var Collapsed_In_Update1_2qqP8xUdrTVLxrP3GrC2rL, out var Collapsed_Value1_mbNCI5SvTXAQgE1IQgMiqa);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Collapsed_Value1_mbNCI5SvTXAQgE1IQgMiqa, out var NOT_38xXcdrQyKFPXyMQI1f1aZ);
+            // The immediate-mode node is told to run only when Visible is true and Collapsed is
+            // false. For example, Visible true and Collapsed true gives true AND NOT true, which
+            // is false.
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Visible_Value0_mbNCI5SvTXAQgE1IQgMiqa, NOT_38xXcdrQyKFPXyMQI1f1aZ, out var AND_fEsZ4ospUvINOZxT29TGcv);
             var Lifespan_In_Input_2qqP8xUdrTVLxrP3GrC2rL = Lifespan_In;
             var _ImmediateModeNode_KLN9xANmpqYLB3AXYkgUWi_1 = this.__p_KLN9xANmpqYLB3AXYkgUWi;
             bool ImmediateModeNode_demandRecomputation_KLN9xANmpqYLB3AXYkgUWi = default(bool);
