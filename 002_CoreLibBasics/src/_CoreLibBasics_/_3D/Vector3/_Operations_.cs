@@ -6,9 +6,8 @@ namespace _CoreLibBasics_._3D.Vector3
     using VL.Lib.Collections;
     using VL.Lib.Mathematics;
     using VL.Lib.Primitive;
-    using c = global::_CoreLibBasics_.Math.Generic.Advanced._Operations_;
-    using r = global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_;
-    using g = global::System;
+    using MathOperations = global::_CoreLibBasics_.Math.Generic.Advanced._Operations_;
+    using RangeOperations = global::_CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_;
     using t = global::System.Threading.Tasks;
     using G = global::System.Collections.Generic;
 
@@ -23,9 +22,9 @@ namespace _CoreLibBasics_._3D.Vector3
         public static void Abs(Vector3 Input_In, out Vector3 Output_Out)
         {
             Vector3Nodes.Vector(ref Input_In, out var x, out var y, out var z);
-            c.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out var vx);
-            c.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out var vy);
-            c.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, out var vz);
+            MathOperations.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out var vx);
+            MathOperations.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out var vy);
+            MathOperations.Abs<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, out var vz);
             Output_Out = new Vector3(vx, vy, vz);
         }
         public static void All(Vector3 Input_In, out bool Result_Out)
@@ -57,9 +56,9 @@ namespace _CoreLibBasics_._3D.Vector3
 
             // Each component falls back to the matching Default component on its own, so one NaN
             // axis does not replace the other axes.
-            c.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_x, b_x, out var x);
-            c.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_y, b_y, out var y);
-            c.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_z, b_z, out var z);
+            MathOperations.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_x, b_x, out var x);
+            MathOperations.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_y, b_y, out var y);
+            MathOperations.AvoidNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_z, b_z, out var z);
             Output_Out = new Vector3(x, y, z);
         }
         public static void Ceil_Float(Vector3 Input_In, out Vector3 Output_Out)
@@ -80,9 +79,9 @@ namespace _CoreLibBasics_._3D.Vector3
             Vector3Nodes.Vector(ref Minimum_In, out var b_x, out var b_y, out var b_z);
             Vector3Nodes.Vector(ref Maximum_In, out var c_x, out var c_y, out var c_z);
 
-            r.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_x, b_x, c_x, out var x);
-            r.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_y, b_y, c_y, out var y);
-            r.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_z, b_z, c_z, out var z);
+            RangeOperations.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_x, b_x, c_x, out var x);
+            RangeOperations.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_y, b_y, c_y, out var y);
+            RangeOperations.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(a_z, b_z, c_z, out var z);
             Output_Out = new Vector3(x, y, z);
         }
         /// <summary>
@@ -97,9 +96,9 @@ namespace _CoreLibBasics_._3D.Vector3
             Range_In.Split(out var min, out var max);
             Vector3Nodes.Vector(ref min, out var _0, out var _1, out var _2);
             Vector3Nodes.Vector(ref max, out var _3, out var _4, out var _5);
-            r.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, _0, _3, out var vx);
-            r.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, _1, _4, out var vy);
-            r.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, _2, _5, out var vz);
+            RangeOperations.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, _0, _3, out var vx);
+            RangeOperations.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, _1, _4, out var vy);
+            RangeOperations.Clamp<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, _2, _5, out var vz);
             Output_Out = new Vector3(vx, vy, vz);
         }
         /// <summary>
@@ -108,9 +107,9 @@ namespace _CoreLibBasics_._3D.Vector3
         public static void Clamp_UnitRange(Vector3 Input_In, out Vector3 Output_Out)
         {
             Vector3Nodes.Vector(ref Input_In, out var x, out var y, out var z);
-            r.Clamp_UnitRange<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out var vx);
-            r.Clamp_UnitRange<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out var vy);
-            r.Clamp_UnitRange<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, out var vz);
+            RangeOperations.Clamp_UnitRange<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out var vx);
+            RangeOperations.Clamp_UnitRange<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out var vy);
+            RangeOperations.Clamp_UnitRange<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, out var vz);
             Output_Out = new Vector3(vx, vy, vz);
         }
         /// <summary>
@@ -184,9 +183,9 @@ namespace _CoreLibBasics_._3D.Vector3
         public static void IsNaN(Vector3 Input_In, out bool Result_Out)
         {
             Vector3Nodes.Vector(ref Input_In, out var x, out var y, out var z);
-            c.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out var vx);
-            c.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out var vy);
-            c.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, out var vz);
+            MathOperations.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out var vx);
+            MathOperations.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out var vy);
+            MathOperations.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, out var vz);
             // The result is true when any single component is NaN. Use IsNaN_Component to find out
             // which one.
             Result_Out = vx || vy || vz;
@@ -194,12 +193,12 @@ namespace _CoreLibBasics_._3D.Vector3
         public static void IsNaN_Component(Vector3 Input_In, out Vector3 Output_Out)
         {
             Vector3Nodes.Vector(ref Input_In, out var x, out var y, out var z);
-            c.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out var vx);
-            c.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out var vy);
-            c.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, out var vz);
+            MathOperations.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, out var vx);
+            MathOperations.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, out var vy);
+            MathOperations.IsNaN<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, out var vz);
             // Convert.ToSingle turns true into 1 and false into 0, so the result works as a
             // per-axis mask.
-            Output_Out = new Vector3(g.Convert.ToSingle(vx), g.Convert.ToSingle(vy), g.Convert.ToSingle(vz));
+            Output_Out = new Vector3(global::System.Convert.ToSingle(vx), global::System.Convert.ToSingle(vy), global::System.Convert.ToSingle(vz));
         }
         public static void Length(Vector3 Input_In, out float Result_Out)
         {
@@ -242,18 +241,18 @@ namespace _CoreLibBasics_._3D.Vector3
         {
             Vector3Nodes.Vector(ref Input_In, out var x, out var y, out var z);
             Vector3Nodes.Vector(ref Input_2_In, out var x2, out var y2, out var z2);
-            r.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x2, out var vx);
-            r.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y2, out var vy);
-            r.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, z2, out var vz);
+            RangeOperations.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x2, out var vx);
+            RangeOperations.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y2, out var vy);
+            RangeOperations.Max<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, z2, out var vz);
             Output_Out = new Vector3(vx, vy, vz);
         }
         public static void Min(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Output_Out)
         {
             Vector3Nodes.Vector(ref Input_In, out var x, out var y, out var z);
             Vector3Nodes.Vector(ref Input_2_In, out var x2, out var y2, out var z2);
-            r.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x2, out var vx);
-            r.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y2, out var vy);
-            r.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, z2, out var vz);
+            RangeOperations.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, x2, out var vx);
+            RangeOperations.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, y2, out var vy);
+            RangeOperations.Min<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, z2, out var vz);
             Output_Out = new Vector3(vx, vy, vz);
         }
         public static void MOD(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Output_Out)
@@ -287,7 +286,7 @@ namespace _CoreLibBasics_._3D.Vector3
             var vz = z == z2;
             // Each axis gets 1 where the components are exactly equal and 0 where they are not.
             // NaN is never equal to anything, including itself, so a NaN axis gives 0.
-            Result_Out = new Vector3(g.Convert.ToSingle(vx), g.Convert.ToSingle(vy), g.Convert.ToSingle(vz));
+            Result_Out = new Vector3(global::System.Convert.ToSingle(vx), global::System.Convert.ToSingle(vy), global::System.Convert.ToSingle(vz));
         }
         public static void OperatorGreater_Component(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Result_Out)
         {
@@ -298,7 +297,7 @@ namespace _CoreLibBasics_._3D.Vector3
             var vz = z > z2;
             // Each axis gets 1 where the first input is strictly greater and 0 otherwise. Any
             // comparison involving NaN gives 0.
-            Result_Out = new Vector3(g.Convert.ToSingle(vx), g.Convert.ToSingle(vy), g.Convert.ToSingle(vz));
+            Result_Out = new Vector3(global::System.Convert.ToSingle(vx), global::System.Convert.ToSingle(vy), global::System.Convert.ToSingle(vz));
         }
         public static void OperatorGreaterThan_Component(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Result_Out)
         {
@@ -308,7 +307,7 @@ namespace _CoreLibBasics_._3D.Vector3
             var vx = x >= x2;
             var vy = y >= y2;
             var vz = z >= z2;
-            Result_Out = new Vector3(g.Convert.ToSingle(vx), g.Convert.ToSingle(vy), g.Convert.ToSingle(vz));
+            Result_Out = new Vector3(global::System.Convert.ToSingle(vx), global::System.Convert.ToSingle(vy), global::System.Convert.ToSingle(vz));
         }
         public static void OperatorLess_Component(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Result_Out)
         {
@@ -319,7 +318,7 @@ namespace _CoreLibBasics_._3D.Vector3
             // Each axis gets 1 where the first input is strictly less and 0 otherwise. Any
             // comparison involving NaN gives 0.
             var vz = z < z2;
-            Result_Out = new Vector3(g.Convert.ToSingle(vx), g.Convert.ToSingle(vy), g.Convert.ToSingle(vz));
+            Result_Out = new Vector3(global::System.Convert.ToSingle(vx), global::System.Convert.ToSingle(vy), global::System.Convert.ToSingle(vz));
         }
         public static void OperatorLessThan_Component(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Result_Out)
         {
@@ -329,7 +328,7 @@ namespace _CoreLibBasics_._3D.Vector3
             var vx = x <= x2;
             var vy = y <= y2;
             var vz = z <= z2;
-            Result_Out = new Vector3(g.Convert.ToSingle(vx), g.Convert.ToSingle(vy), g.Convert.ToSingle(vz));
+            Result_Out = new Vector3(global::System.Convert.ToSingle(vx), global::System.Convert.ToSingle(vy), global::System.Convert.ToSingle(vz));
         }
         public static void OperatorMinus(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Output_Out)
         {
@@ -355,7 +354,7 @@ namespace _CoreLibBasics_._3D.Vector3
             var vz = z != z2;
             // Each axis gets 1 where the components differ. A NaN axis always gives 1, because NaN
             // is unequal even to itself.
-            Result_Out = new Vector3(g.Convert.ToSingle(vx), g.Convert.ToSingle(vy), g.Convert.ToSingle(vz));
+            Result_Out = new Vector3(global::System.Convert.ToSingle(vx), global::System.Convert.ToSingle(vy), global::System.Convert.ToSingle(vz));
         }
         public static void OperatorMulitply(Vector3 Input_In, Vector3 Input_2_In, out Vector3 Output_Out)
         {
@@ -400,9 +399,9 @@ namespace _CoreLibBasics_._3D.Vector3
             Vector3Nodes.Vector(ref Input_In, out var x, out var y, out var z);
             Vector3Nodes.Vector(ref Step_Size_In, out var sT_x, out var sT_y, out var sT_z);
             // Each axis uses its own step size from Step_Size.
-            c.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, sT_x, out var vx);
-            c.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, sT_y, out var vy);
-            c.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, sT_z, out var vz);
+            MathOperations.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(x, sT_x, out var vx);
+            MathOperations.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(y, sT_y, out var vy);
+            MathOperations.Quantize<float, __AdaptiveImplementations__Of1O6bGyfkeP2GcHemIYTM>(z, sT_z, out var vz);
             Output_Out = new Vector3(vx, vy, vz);
         }
         public static void Random(Vector3 From_In, Vector3 To_In, out Vector3 Output_Out)
